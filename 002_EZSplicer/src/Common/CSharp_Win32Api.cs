@@ -1,0 +1,6 @@
+using System.Windows.Forms.VisualStyles;
+using System.Windows.Forms;
+
+namespace EZSplicer.Common
+{
+}
