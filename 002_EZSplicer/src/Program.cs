@@ -18,6 +18,7 @@ namespace EZSplicer
         {
             try
             {
+                 System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance); //Mono 缺少代码页 51936
                  Process[] pSet=Process.GetProcessesByName("EZSplicer");
                  if (pSet.Length > 1)
                  {

@@ -4,7 +4,7 @@ using log4net;
 using log4net.Config;
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using EZSplicer.Xml.XmlEdit;
+using static EZSplicer.Xml.XmlEdit;
 
 namespace EZSplicer.Common
 {

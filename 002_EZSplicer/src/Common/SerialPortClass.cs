@@ -33,7 +33,10 @@ namespace EZSplicer.Common
                 m_mainform = mainform;
 
                 SerialPortScreen = new System.IO.Ports.SerialPort();
-                SerialPortScreen.ReceivedBytesThreshold = 21;
+                if (Type.GetType("Mono.Runtime") == null) //Mono 未实现该属性
+                {
+                    SerialPortScreen.ReceivedBytesThreshold = 21;
+                }
                 if (string.Empty == Properties.Settings.Default.ScreenCOM)
                 {
                     string[] strSerialPort = System.IO.Ports.SerialPort.GetPortNames(); //获取所有可用串口
@@ -315,6 +318,7 @@ namespace EZSplicer.Common
                 if (bIsOpen)
                 {
                     serialPort.Open();
+                    StartMonoReader(serialPort);
                 }
 
                 return true;
@@ -362,6 +366,7 @@ namespace EZSplicer.Common
                 serialPort.PortName = portName;
                 serialPort.BaudRate = baudRate;
                 serialPort.Open();
+                StartMonoReader(serialPort);
 
                 if (serialPort.IsOpen)
                 {
@@ -377,6 +382,44 @@ namespace EZSplicer.Common
                 m_mainform.lbComState.Text = serialPort.PortName + " 未连接";
                 log.Error("InitSerialPort", ex);
             }
+        }
+
+        /// <summary>
+        /// Mono 从不触发 DataReceived：串口打开后在后台线程轮询，数据到达时调用同一处理函数
+        /// （屏串口等满 21 字节）。端口关闭或重新打开后线程结束。
+        /// </summary>
+        private static void StartMonoReader(SerialPort serialPort)
+        {
+            if (Type.GetType("Mono.Runtime") == null)
+            {
+                return;
+            }
+            System.IO.Stream stream = serialPort.BaseStream;
+            new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    while (serialPort.IsOpen && stream == serialPort.BaseStream)
+                    {
+                        if (serialPort == SerialPortScreen && serialPort.BytesToRead >= 21)
+                        {
+                            m_mainform.serialPortScreen_DataReceived(serialPort, null);
+                        }
+                        else if (serialPort != SerialPortScreen && serialPort.BytesToRead > 0)
+                        {
+                            m_mainform.serialPortOther_DataReceived(serialPort, null);
+                        }
+                        else
+                        {
+                            System.Threading.Thread.Sleep(10);
+                        }
+                    }
+                }
+                catch (Exception ex)
+                {
+                    log.Error(ex.Message, ex);
+                }
+            }) { IsBackground = true }.Start();
         }
 
         /// <summary>

@@ -303,4 +303,39 @@ namespace EZSplicer.Common
         High = 3,
         Default = 4,
     }
+
+    /// <summary>
+    /// 串口指令号（字节6）
+    /// </summary>
+    public enum MsgID
+    {
+        SCREEN_POWER_ADJUST = 0x03,
+        VIDEO_PARA_CONTOROL = 0x04,
+        SCREEN_POSITION_ADJUST = 0x05,
+        VIDEO_NR_SENGIN = 0x06,
+        SCREEN_MATRIX = 0x07,
+        SCREEN_FAN = 0x08,
+        SCREEN_TEMPERATURE = 0x09,
+        SCREEN_SETID = 0x0A,
+        SCREEN_AUTOADC_ADJUST = 0x0C,
+        SCREEN_SYSTEMINFO = 0x0D,
+        SCREEN_SHARPNESS_GET = 0x0F,
+    }
+
+    /// <summary>
+    /// 串口指令类型（字节7）
+    /// </summary>
+    public enum MsgType_E
+    {
+        CONTROL = 1,
+        INQUIRY = 2,
+    }
+
+    /// <summary>
+    /// 画质参数项（字节8）
+    /// </summary>
+    public enum PARA_CONTOROL
+    {
+        PARA_BRIGHT = 6,
+    }
 }

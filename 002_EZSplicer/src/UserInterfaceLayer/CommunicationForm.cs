@@ -5,8 +5,6 @@ using EZSplicer.UserInterfaceLayer;
 using EZSplicer.Common;
 using GarmeMex;
 using log4net;
-using EZSplicer.BusinessLayer;
-using EZSplicer.Business;
 namespace EZSplicer.UserInterfaceLayer
 {
     public partial class CommunicationForm : YVS2012Form

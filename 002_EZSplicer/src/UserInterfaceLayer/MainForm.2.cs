@@ -4,10 +4,6 @@ using System.Windows.Forms;
 using log4net;
 using log4net.Config;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.AdvTree;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.Editors;
 using EZSplicer.Common;
 using EZSplicer.Xml;
@@ -728,6 +724,7 @@ namespace EZSplicer.UserInterfaceLayer
                 // modifyParam and confirmUsedProtocolNow both read _mp, so they run after
                 // readMatrixSettings.
                 readMatrixSettings();
+                spliceControl._mp = _mp;
                 modifyParam(_mp);
                 confirmUsedProtocolNow();
             }

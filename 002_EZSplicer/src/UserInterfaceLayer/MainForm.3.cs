@@ -10,7 +10,6 @@ using DevComponents.DotNetBar.Controls;
 using EZSplicer.Common;
 using EZSplicer.Properties;
 using EZSplicer.UserInterfaceLayer;
-using DevComponents.DotNetBar.Rendering;
 using EZSplicer.Xml;
 
 #endregion
@@ -141,7 +140,7 @@ namespace EZSplicer.UserInterfaceLayer
                     // At most 32 scenes are allowed, counted from cbSceneList. With 31 listed, one
                     // more may be saved; with 32, saving is refused. cbSceneList must therefore
                     // stay in step with the saved scenes.
-                    CommonWarningForm.Show(Resources.SCENE_FULL_CANT_ADD);
+                    GarmeMex.IMOSMessageBox.Show(Resources.SCENE_FULL_CANT_ADD);
                     return;
                 }
 

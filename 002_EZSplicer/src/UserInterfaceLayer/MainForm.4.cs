@@ -18,7 +18,6 @@ namespace EZSplicer.UserInterfaceLayer
         /// <summary>
         /// 日志区域
         /// </summary>
-        public static readonly log4net.ILog log = log4net.LogManager.GetLogger(System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType);
 
         /// <summary>
         /// 窗口位置调整
@@ -246,7 +245,7 @@ namespace EZSplicer.UserInterfaceLayer
                 // boxes keep their Enabled state.
                 if (null == cbID.SelectedItem)
                 {
-                    CommonWarningForm.Show(Resources.CHOOSE_ID);
+                    GarmeMex.IMOSMessageBox.Show(Resources.CHOOSE_ID);
                     return;
                 }
 
@@ -308,7 +307,7 @@ namespace EZSplicer.UserInterfaceLayer
 
                 if (null == cbID.SelectedItem)
                 {
-                    CommonWarningForm.Show(Resources.CHOOSE_ID);
+                    GarmeMex.IMOSMessageBox.Show(Resources.CHOOSE_ID);
                     return;
                 }
 
@@ -351,7 +350,7 @@ namespace EZSplicer.UserInterfaceLayer
 
                 if (null == cbID.SelectedItem)
                 {
-                    CommonWarningForm.Show(Resources.CHOOSE_ID);
+                    GarmeMex.IMOSMessageBox.Show(Resources.CHOOSE_ID);
                     return;
                 }
 

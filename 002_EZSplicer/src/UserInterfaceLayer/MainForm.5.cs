@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using log4net;
-using IMOSCommandLine;
-using IMOSCommandLine.CdFiles;
 using EZSplicer.Xml;
 
 namespace EZSplicer.UserInterfaceLayer
@@ -14,7 +12,6 @@ namespace EZSplicer.UserInterfaceLayer
         /// Shared by every handler in this form. Each handler catches its own exceptions and logs
         /// them here instead of letting them reach the UI.
         /// </summary>
-        public static readonly ILog log = LogManager.GetLogger("MainForm");
 
         #region 多解析默认选项
         /// <summary>

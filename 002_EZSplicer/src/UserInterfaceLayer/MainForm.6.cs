@@ -8,27 +8,18 @@ using System.IO;
 using System.Text;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using EZSplicer.UserInterfaceLayer.ctrlSignalSource;
-using EZSplicer.UserInterfaceLayer.Customize;
-using EZSplicer.LogicLayer;
 using EZSplicer.Common;
 using EZSplicer.UserInterfaceLayer;
 using EZSplicer.UserInterfaceLayer.tabContorl;
 using EZSplicer.Xml;
 
 using log4net;
-using EZSplicer.UserInterfaceLayer.ctrlOption;
 using System.Reflection;
 using EZSplicer.Properties;
-using ctrlSource_AV;
-using ctrlSource_DVI;
-using ctrlSource_VGA;
-using ctrlSource_HDMI;
 namespace EZSplicer.UserInterfaceLayer
 {
     public partial class MainForm : System.Windows.Forms.Form
     {
-        public static readonly ILog log = Common.LogHelper.LogInstance;
         #region 场景轮切
 
         /// <summary>
@@ -414,7 +405,7 @@ namespace EZSplicer.UserInterfaceLayer
 
                 if (!m_stSelectSpliceInfo.strBeginArea.Equals(m_stSelectSpliceInfo.strEndArea))
                 {
-                    CommonWarningForm.Show(Resources.ONE_SCREEN);
+                    GarmeMex.IMOSMessageBox.Show(Resources.ONE_SCREEN);
                     return;
                 }
 
@@ -775,30 +766,29 @@ namespace EZSplicer.UserInterfaceLayer
         private void btn_SwitchVga_Click(object sender, EventArgs e)
         {
             int Output = (int)numericUpDownVga.Value;
-            // The input number is the last character of the combo text, so the text must end in a
-            // digit. For example, text ending in "3" gives "3".
-            string source = comboBoxVga.Text.Substring(comboBoxVga.Text.Length - 1);
+            // The input number is the combo's position plus one: "VGA12" gives "12".
+            string source = (comboBoxVga.SelectedIndex + 1).ToString();
             SendMatrixCommand(SOURCE_TYPE_E.VGA, source, Output);
         }
 
         private void btn_SwitchVideo_Click(object sender, EventArgs e)
         {
             int Output = (int)numericUpDownVideo.Value;
-            string source = comboBoxVideo.Text.Substring(comboBoxVideo.Text.Length - 1);
+            string source = (comboBoxVideo.SelectedIndex + 1).ToString();
             SendMatrixCommand(SOURCE_TYPE_E.AV, source, Output);
         }
 
         private void btn_SwitchDvi_Click(object sender, EventArgs e)
         {
             int Output = (int)numericUpDownDvi.Value;
-            string source = comboBoxDvi.Text.Substring(comboBoxDvi.Text.Length - 1);
+            string source = (comboBoxDvi.SelectedIndex + 1).ToString();
             SendMatrixCommand(SOURCE_TYPE_E.DVI, source, Output);
         }
 
         private void btn_SwitchHdmi_Click(object sender, EventArgs e)
         {
             int Output = (int)numericUpDownHdmi.Value;
-            string source = comboBoxHdmi.Text.Substring(comboBoxHdmi.Text.Length - 1);
+            string source = (comboBoxHdmi.SelectedIndex + 1).ToString();
             // HDMIA uses the HDMI protocol entry and port shared by all HDMI kinds.
             SendMatrixCommand(SOURCE_TYPE_E.HDMIA, source, Output);
         }
@@ -946,12 +936,12 @@ namespace EZSplicer.UserInterfaceLayer
 
         private void buttonItem3_Click(object sender, EventArgs e)
         {
-            customizeBtnChange(buttonItem3.Text, 0);
+            customizeBtnChange(buttonItem3.Text, 1);
         }
 
         private void buttonItem4_Click(object sender, EventArgs e)
         {
-            customizeBtnChange(buttonItem4.Text, 0);
+            customizeBtnChange(buttonItem4.Text, 2);
         }
 
         private void customizeBtn_Click(object sender, EventArgs e)

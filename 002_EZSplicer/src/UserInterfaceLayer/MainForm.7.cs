@@ -1,7 +1,4 @@
-using BusinessLayer;
 using DevComponents.DotNetBar;
-using IMOSAgent;
-using IMOSCommon;
 using System.Drawing.Imaging;
 using System.IO.Compression;
 using System.Net.NetworkInformation;
@@ -16,7 +13,6 @@ namespace EZSplicer.UserInterfaceLayer
         /// <summary>
         /// One logger named "MainForm" serves all instances.
         /// </summary>
-        public static readonly log4net.ILog log = log4net.LogManager.GetLogger("MainForm");
         /// <summary>
         /// Static, so one value is shared by every MainForm instance; it starts false.
         /// </summary>

@@ -16,9 +16,7 @@ using EZSplicer.Xml;
 using log4net;
 using EZSplicer.Properties;
 using DevComponents.Editors;
-using DevComponents.AdvTree;
 using System.IO;
-using EZSplicer.DBXml;
 using System.Globalization;
 
 namespace EZSplicer.UserInterfaceLayer

@@ -135,6 +135,7 @@ namespace EZSplicer.Xml
 
                 XmlElement child = doc.CreateElement("Protocol");
                 child.SetAttribute("Name", protocolContent.Name);
+                child.SetAttribute("EnName", protocolContent.Name);
                 child.SetAttribute("Head", protocolContent.Head);
                 child.SetAttribute("Tail", protocolContent.Tail);
                 child.SetAttribute("Separator", protocolContent.Separator);

@@ -1952,9 +1952,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                 //如果存在控件，先删除原来的支
                 if (m_stSpliceCtrlList.Count > 0)
                 {
-                    CommonConfirmForm form = new CommonConfirmForm();
-                    form.Show(Properties.Resources.ALLCONFIG);
-                    if (DialogResult.OK != form.DialogResult)
+                    if (DialogResult.OK != GarmeMex.IMOSMessageBox.Show(Properties.Resources.ALLCONFIG, "", MessageBoxButtons.OKCancel))
                     {
                         return;
                     }

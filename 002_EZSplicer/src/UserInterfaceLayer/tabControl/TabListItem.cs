@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace EZSplicer.UserInterfaceLayer.tabControl
 {
     /// <summary>
-    /// The argument type comes from the tabContorl namespace, not tabControl.
+    /// The argument type is GarmeMex's UpDownButtonPaintEventArgs.
     /// </summary>
-    public delegate void UpDownButtonPaintEventHandler(object sender, UpDownButtonPaintEventArgs e);
+    public delegate void UpDownButtonPaintEventHandler(object sender, GarmeMex.UpDownButtonPaintEventArgs e);
 }

@@ -1,0 +1,64 @@
+using System;
+using System.Windows.Forms;
+using System.Xml;
+using EZSplicer.Common;
+using EZSplicer.Properties;
+
+namespace EZSplicer.UserInterfaceLayer
+{
+    public partial class SaveSceneForm : GarmeMex.YVS2012Form
+    {
+        public static readonly log4net.ILog log = log4net.LogManager.GetLogger("SaveSceneForm");
+
+        /// <summary>
+        /// 场景名，作为Scene.xml中的节点名
+        /// </summary>
+        public string strSceneName;
+
+        public SaveSceneForm()
+        {
+            try
+            {
+                InitializeComponent();
+                ChangeFont changeFont = new ChangeFont();
+                changeFont.batchChangeFont(this.Controls);
+
+                this.TitleText = Resources.SAVE;
+                this.lbSceneName.Text = Resources.SCENE;
+                this.btnOK.Text = Resources.SAVE;
+            }
+            catch (Exception ex)
+            {
+                log.Error(ex.Message, ex);
+            }
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (string.IsNullOrEmpty(this.tbSceneName.Text))
+                {
+                    GarmeMex.IMOSMessageBox.Show(Resources.NAME_JUDGMENT, Resources.INFO);
+                    return;
+                }
+                //场景名是XML节点名，不能以数字开头
+                try
+                {
+                    XmlConvert.VerifyNCName(this.tbSceneName.Text);
+                }
+                catch (XmlException)
+                {
+                    GarmeMex.IMOSMessageBox.Show(Resources.NAME_CANT_NUMBER, Resources.INFO);
+                    return;
+                }
+                this.strSceneName = this.tbSceneName.Text;
+                this.DialogResult = DialogResult.OK;
+            }
+            catch (Exception ex)
+            {
+                log.Error(ex.Message, ex);
+            }
+        }
+    }
+}

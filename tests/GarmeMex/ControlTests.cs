@@ -1,0 +1,98 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using GarmeMex;
+using Xunit;
+using static Tests.GarmeMex.Ui;
+
+namespace Tests.GarmeMex
+{
+    public class ControlTests
+    {
+        [Fact]
+        public void ButtonExLookFollowsTheMouse()
+        {
+            using (var b = new ButtonEx())
+            {
+                Func<Color> face = () => { using (var bmp = Paint(b)) return bmp.GetPixel(4, 12); };
+                Color normal = face();
+                Call(b, "OnMouseEnter", EventArgs.Empty);
+                Assert.Equal(ButtonMode.Hover, Get<ButtonMode>(b, "_mode"));
+                Assert.NotEqual(normal, face());
+                Call(b, "OnMouseDown", Mouse(5, 5));
+                Assert.Equal(ButtonMode.Pressed, Get<ButtonMode>(b, "_mode"));
+                Call(b, "OnMouseUp", Mouse(5, 5));
+                Assert.Equal(ButtonMode.Hover, Get<ButtonMode>(b, "_mode"));
+                Call(b, "OnGotFocus", EventArgs.Empty);
+                Assert.Equal(ButtonMode.Focused, Get<ButtonMode>(b, "_mode"));
+                Call(b, "OnMouseLeave", EventArgs.Empty);
+                Assert.Equal(normal, face());
+            }
+        }
+
+        [Fact]
+        public void HeaderCheckBoxTicksEveryRowAndUntickingARowClearsIt()
+        {
+            using (var form = new Form())
+            {
+                var grid = new DataGridViewEx { Dock = DockStyle.Fill, AllowUserToAddRows = false };
+                form.Controls.Add(grid);
+                grid.Columns.Add(new DataGridViewCheckBoxColumn());
+                grid.Columns.Add("Name", "Name");
+                grid.Rows.Add(3);
+                form.Show();
+                var header = (DataGridViewEx.CheckBoxClickedHeaderCell)grid.Columns[0].HeaderCell;
+                System.Action paint = () => { grid.Refresh(); Application.DoEvents(); };
+                paint();
+                grid.CurrentCell = grid[1, 0];
+                var at = grid.GetCellDisplayRectangle(0, -1, false);
+                Call(header, "OnMouseClick", new DataGridViewCellMouseEventArgs(0, -1, at.Width / 2 + 3, at.Height / 2,
+                    new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+                paint();
+                Assert.True(grid.Rows.Cast<DataGridViewRow>().All(r => (bool)r.Cells[0].Value));
+                Assert.True(header.CheckBoxStatus);
+                grid[0, 1].Value = false;
+                paint();
+                Assert.False(header.CheckBoxStatus);
+            }
+        }
+
+        [Fact]
+        public void PageNavigatorPagesMovesEnablesAndBinds()
+        {
+            using (var nav = new PageNavigatorX())
+            {
+                int binds = 0;
+                nav.PageBindData += () => binds++;
+                nav.TotalNum = 95;
+                Func<string> state = () => $"{nav.PresentPage}/{nav.TotalPageNum} {nav.BeginNum}-{nav.EndNum} " + string.Concat(
+                    new[] { "FirstPage", "PrePage", "NextPage", "LastPage" }.Select(n => Get<Label>(nav, n).Enabled ? "1" : "0"));
+                Assert.Equal(20, nav.NumInPage);
+                Assert.Equal("1/5 1-20 0011", state());
+                Assert.Same(PageNavImageList.NextPageEnable, Get<Label>(nav, "NextPage").Image);
+                Assert.NotNull(PageNavImageList.NextPageEnable);
+                Call(nav, "NextPage_Click", null, EventArgs.Empty);
+                Assert.Equal("2/5 21-40 1111", state());
+                Call(nav, "LastPage_Click", null, EventArgs.Empty);
+                Assert.Equal("5/5 81-95 1100", state());
+                Call(nav, "PrePage_Click", null, EventArgs.Empty);
+                Assert.Equal("4/5 61-80 1111", state());
+                Call(nav, "FirstPage_Click", null, EventArgs.Empty);
+                Assert.Equal("1/5 1-20 0011", state());
+                Assert.Equal(4, binds);
+            }
+        }
+
+        [Fact]
+        public void UserControlExPaintsRoundFillAndTopLine()
+        {
+            using (var u = new UserControlEx { FillRoundCorner = true, Size = new Size(100, 60) })
+            using (var bmp = Paint(u, "OnPaintBackground"))
+            {
+                Assert.Equal(Color.FromArgb(0xE0, 0xE3, 0xE6).ToArgb(), bmp.GetPixel(50, 30).ToArgb());
+                Assert.Equal(Color.White.ToArgb(), bmp.GetPixel(50, 1).ToArgb());
+            }
+        }
+    }
+}
