@@ -136,18 +136,19 @@ def on_screen(fd, buf):
 
 
 roles = ['screen', 'VGA', 'Video', 'DVI', 'HDMI']
-ports, links = {}, []
-for role, name in zip(roles, args.names.split(',')):
+ports, links = {}, {}
+# made last to first: Mono lists /dev newest first, so the screen port comes first
+for role, name in reversed(list(zip(roles, args.names.split(',')))):
     master, slave = pty.openpty()  # the slave stays open here too, so the master never sees EIO
     tty.setraw(slave)
     link = os.path.join(args.dir, name)
     if os.path.islink(link):
         os.unlink(link)
     os.symlink(os.ttyname(slave), link)
-    links.append(link)
+    links[link] = os.ttyname(slave)
     ports[master] = (role, bytearray())
 signal.signal(signal.SIGTERM, signal.default_int_handler)  # kill also removes the links
-print('ready: ' + ', '.join('%s %s' % (r, l) for r, l in zip(roles, links)), flush=True)
+print('ready: ' + ', '.join('%s %s' % (r, l) for r, l in zip(roles, reversed(links))), flush=True)
 try:
     while True:
         for fd in select.select(list(ports), [], [])[0]:
@@ -161,5 +162,6 @@ try:
 except KeyboardInterrupt:
     pass
 finally:
-    for link in links:
-        os.unlink(link)
+    for link, target in links.items():
+        if os.path.islink(link) and os.readlink(link) == target:  # not one a later stand-in made
+            os.unlink(link)

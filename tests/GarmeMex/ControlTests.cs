@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GarmeMex;
 using Xunit;
-using static Tests.GarmeMex.Ui;
+using static Tests.Ui;
 
 namespace Tests.GarmeMex
 {

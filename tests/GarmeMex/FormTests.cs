@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GarmeMex;
 using Xunit;
-using static Tests.GarmeMex.Ui;
+using static Tests.Ui;
 
 namespace Tests.GarmeMex
 {
@@ -44,20 +44,7 @@ namespace Tests.GarmeMex
                 Assert.Equal(Color.FromArgb(244, 245, 247).ToArgb(), bmp.GetPixel(20, 60).ToArgb());
         }
 
-        /// <summary>Runs show; once the box is up, act gets it and ends it.</summary>
-        static DialogResult WhileShown(Func<DialogResult> show, Action<IMOSMessageBox> act)
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var box = Application.OpenForms.OfType<IMOSMessageBox>().FirstOrDefault(b => b.Visible);
-                if (box == null) return;
-                timer.Stop();
-                act(box);
-            };
-            timer.Start();
-            try { return show(); } finally { timer.Dispose(); }
-        }
+        static DialogResult WhileShown(Func<DialogResult> show, Action<IMOSMessageBox> act) => WhileShown<IMOSMessageBox, DialogResult>(show, act);
 
         static string Buttons(IMOSMessageBox box) => string.Join(",",
             new[] { "button3", "button2", "button1" }.Select(n => Get<Button>(box, n)).Where(b => b.Visible).Select(b => b.Text));

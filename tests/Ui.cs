@@ -1,9 +1,10 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
-namespace Tests.GarmeMex
+namespace Tests
 {
     /// <summary>Reaches the controls' protected/private members, and paints a control into a bitmap.</summary>
     static class Ui
@@ -35,6 +36,43 @@ namespace Tests.GarmeMex
             using (var g = Graphics.FromImage(bmp))
                 Call(c, method, new PaintEventArgs(g, c.ClientRectangle));
             return bmp;
+        }
+
+        public static void Set(object o, string name, object value)
+        {
+            for (var t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, All | BindingFlags.DeclaredOnly);
+                if (f != null) { f.SetValue(o, value); return; }
+            }
+            throw new MissingFieldException(name);
+        }
+
+        /// <summary>Pumps the message loop until done() holds or ms pass; returns done().</summary>
+        public static bool Pump(Func<bool> done, int ms = 5000)
+        {
+            var end = DateTime.Now.AddMilliseconds(ms);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(5);
+            }
+            return done();
+        }
+
+        /// <summary>Runs show; once a modal form of type T is up, act gets it (and must end it).</summary>
+        public static R WhileShown<T, R>(Func<R> show, Action<T> act) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var box = Application.OpenForms.OfType<T>().FirstOrDefault(b => b.Visible);
+                if (box == null) return;
+                timer.Stop();
+                act(box);
+            };
+            timer.Start();
+            try { return show(); } finally { timer.Dispose(); }
         }
 
         public static MouseEventArgs Mouse(int x, int y) => new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);

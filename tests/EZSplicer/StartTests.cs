@@ -1,0 +1,29 @@
+using System.Linq;
+using System.Windows.Forms;
+using EZSplicer.UserInterfaceLayer;
+using EZSplicer.UserInterfaceLayer.tabContorl;
+using Xunit;
+using static Tests.Ui;
+
+namespace Tests.EZSplicer
+{
+    [Collection("wall")]
+    public class StartTests
+    {
+        [Fact]
+        public void AdminLogsInToTheMainWindowWithWallTreeAndScreenPortAndClosingEndsBoth()
+        {
+            Wall.Reset();
+            var main = Wall.Login();
+            var wall = Get<SpliceControl>(main, "spliceControl");
+            var plRedraw = Get<Panel>(wall, "plRedraw");
+            Assert.True(plRedraw.Visible);
+            Assert.False(Get<Panel>(wall, "plLeftRedraw").Visible);
+            var tree = Get<TreeView>(main, "tvSignalSource");
+            Assert.Equal(8, tree.Nodes[0].Nodes[1].Nodes.Count); // VGA inputs from MatrixParams.xml
+            Assert.Equal("/dev/ttyUSB0 已连接", main.lbComState.Text);
+            main.Close();
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is MainForm || f is LoginForm);
+        }
+    }
+}
