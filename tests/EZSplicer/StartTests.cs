@@ -21,7 +21,7 @@ namespace Tests.EZSplicer
             Assert.False(Get<Panel>(wall, "plLeftRedraw").Visible);
             var tree = Get<TreeView>(main, "tvSignalSource");
             Assert.Equal(8, tree.Nodes[0].Nodes[1].Nodes.Count); // VGA inputs from MatrixParams.xml
-            Assert.Equal("/dev/ttyUSB0 已连接", main.lbComState.Text);
+            Assert.Equal(Wall.Port(0) + " 已连接", main.lbComState.Text);
             main.Close();
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is MainForm || f is LoginForm);
         }

@@ -37,11 +37,15 @@ namespace Tests.EZSplicer
         static readonly string Root = Path.GetFullPath(Path.Combine(Bin, "../../../.."));
         static readonly BlockingCollection<string> lines = new BlockingCollection<string>();
         static Process device;
+        /// <summary>The device's ports are /dev/ttyUSB{n}..{n+4}, n from WALL_TTY_BASE (default 0), so runs can share a machine.</summary>
+        static readonly int Base = int.TryParse(Environment.GetEnvironmentVariable("WALL_TTY_BASE"), out var n) ? n : 0;
+        public static string Port(int i) => "/dev/ttyUSB" + (Base + i);
 
         public static void StartDevice()
         {
             if (device != null) return;
-            device = Process.Start(new ProcessStartInfo("python3", "-u " + Path.Combine(Root, "stubs/device/stand_in.py"))
+            device = Process.Start(new ProcessStartInfo("python3", "-u " + Path.Combine(Root, "stubs/device/stand_in.py") + " --names " +
+                string.Join(",", Enumerable.Range(0, 5).Select(i => Port(i).Substring(5))))
             { UseShellExecute = false, RedirectStandardOutput = true });
             device.OutputDataReceived += (s, e) => { if (e.Data != null) lines.Add(e.Data); };
             device.BeginOutputReadLine();
@@ -92,12 +96,12 @@ namespace Tests.EZSplicer
                 port?.Close();
             foreach (SettingsProperty p in Settings.Default.Properties) // Mono's Reset() leaves them empty
                 Settings.Default[p.Name] = TypeDescriptor.GetConverter(p.PropertyType).ConvertFromInvariantString((string)p.DefaultValue);
-            Settings.Default.ScreenCOM = "/dev/ttyUSB0";
+            Settings.Default.ScreenCOM = Port(0);
             Settings.Default.ScreenPortIsOpen = true;
             string[] other = { "Vga", "Video", "Dvi", "Hdmi" };
             for (int i = 0; i < 4; i++)
             {
-                Settings.Default[other[i] + "COM"] = "/dev/ttyUSB" + (i + 1);
+                Settings.Default[other[i] + "COM"] = Port(i + 1);
                 Settings.Default[other[i] + "PortIsOpen"] = matrix;
             }
             Settings.Default.Save();
