@@ -148,6 +148,9 @@ namespace EZSplicer.Common
                     case "YPBPR":
                         SourceType = SOURCE_TYPE_E.YPBPR;
                         break;
+                    case "AV":
+                        SourceType = SOURCE_TYPE_E.AV;
+                        break;
                     default:
                         break;
                 }
