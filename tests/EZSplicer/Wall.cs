@@ -111,6 +111,7 @@ namespace Tests.EZSplicer
         public static MainForm Login(string user = "admin", string passwd = "admin")
         {
             StartDevice();
+            System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance); // as Program.Main does
             var login = new LoginForm();
             Get<TextBox>(login, "tbUsername").Text = user;
             Get<TextBox>(login, "tbPasswd").Text = passwd;

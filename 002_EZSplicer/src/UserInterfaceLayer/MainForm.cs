@@ -633,10 +633,11 @@ namespace EZSplicer.UserInterfaceLayer
                     }
             }
             // DataReceived is raised off the UI thread, so the grid can only be touched through
-            // Invoke. Invoke blocks this worker thread until the UI thread has run the handler.
+            // BeginInvoke, which does not wait for the UI thread (the gamma wait in btnGamma_Click
+            // counts replies while the UI thread sleeps).
             if (this.InvokeRequired)
             {
-                this.Invoke(new dgReceivedData(DataReceivedProcess), byReceivedData);
+                this.BeginInvoke(new dgReceivedData(DataReceivedProcess), byReceivedData);
                 Application.DoEvents();
             }
             }
