@@ -44,9 +44,11 @@ namespace Tests.EZSplicer
         public static void StartDevice()
         {
             if (device != null) return;
-            device = Process.Start(new ProcessStartInfo("python3", "-u " + Path.Combine(Root, "stubs/device/stand_in.py") + " --names " +
+            var start = new ProcessStartInfo("python3", "-u " + Path.Combine(Root, "stubs/device/stand_in.py") + " --names " +
                 string.Join(",", Enumerable.Range(0, 5).Select(i => Port(i).Substring(5))))
-            { UseShellExecute = false, RedirectStandardOutput = true });
+            { UseShellExecute = false, RedirectStandardOutput = true };
+            start.EnvironmentVariables.Remove("LD_PRELOAD"); // the shim is for the program's SerialPort only
+            device = Process.Start(start);
             device.OutputDataReceived += (s, e) => { if (e.Data != null) lines.Add(e.Data); };
             device.BeginOutputReadLine();
             Assert.NotNull(Line(l => l.StartsWith("ready")));
@@ -90,10 +92,7 @@ namespace Tests.EZSplicer
             foreach (var f in Directory.GetFiles(Path.Combine(Root, "002_EZSplicer/src/config")))
                 File.Copy(f, Path.Combine(Bin, "config", Path.GetFileName(f)), true);
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
-            foreach (var port in new[] { SerialPortClass.SerialPortScreen, SerialPortClass.SerialPortVga, SerialPortClass.SerialPortVideo, SerialPortClass.SerialPortDvi, SerialPortClass.SerialPortHdmi })
-                port?.Close();
-            foreach (var port in new[] { SerialPortClass.SerialPortScreen, SerialPortClass.SerialPortVga, SerialPortClass.SerialPortVideo, SerialPortClass.SerialPortDvi, SerialPortClass.SerialPortHdmi })
-                port?.Close();
+            ClosePorts();
             foreach (SettingsProperty p in Settings.Default.Properties) // Mono's Reset() leaves them empty
                 Settings.Default[p.Name] = TypeDescriptor.GetConverter(p.PropertyType).ConvertFromInvariantString((string)p.DefaultValue);
             Settings.Default.ScreenCOM = Port(0);
@@ -107,10 +106,23 @@ namespace Tests.EZSplicer
             Settings.Default.Save();
         }
 
+        /// <summary>What the end of the process does: a port left open would keep its reader and take replies.</summary>
+        public static void ClosePorts()
+        {
+            Pump(() => false, 100); // replies still on their way
+            foreach (var port in new[] { SerialPortClass.SerialPortScreen, SerialPortClass.SerialPortVga, SerialPortClass.SerialPortVideo, SerialPortClass.SerialPortDvi, SerialPortClass.SerialPortHdmi })
+                if (port != null && port.IsOpen)
+                {
+                    port.DiscardInBuffer(); // a part of a frame left here would shift every later read
+                    port.Close();
+                }
+        }
+
         /// <summary>Logs in as Program.Main's LoginForm does and returns the MainForm it opened, shown and loaded.</summary>
         public static MainForm Login(string user = "admin", string passwd = "admin")
         {
             StartDevice();
+            ClosePorts(); // a new start
             System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance); // as Program.Main does
             var login = new LoginForm();
             Get<TextBox>(login, "tbUsername").Text = user;

@@ -401,7 +401,11 @@ namespace EZSplicer.Common
                 {
                     while (serialPort.IsOpen && stream == serialPort.BaseStream)
                     {
-                        if (serialPort == SerialPortScreen && serialPort.BytesToRead >= 21)
+                        if (!m_mainform.InvokeRequired) //Mono 在主窗体 Load 结束前 InvokeRequired 为 false，处理函数会丢弃数据
+                        {
+                            System.Threading.Thread.Sleep(10);
+                        }
+                        else if (serialPort == SerialPortScreen && serialPort.BytesToRead >= 21)
                         {
                             m_mainform.serialPortScreen_DataReceived(serialPort, null);
                         }

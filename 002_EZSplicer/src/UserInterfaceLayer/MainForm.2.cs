@@ -213,6 +213,7 @@ namespace EZSplicer.UserInterfaceLayer
                 //Image Screen Type
                 if ((0x13 == byReceivedData[6]) && (0x03 == byReceivedData[7]))
                 {
+                    m_bIsImageScreenChangeSendMessage = false;
                     switch (byReceivedData[8])
                     {
                         case 0:
@@ -234,6 +235,7 @@ namespace EZSplicer.UserInterfaceLayer
                             cbImageScreentype.SelectedIndex = 5;
                             break;
                     }
+                    m_bIsImageScreenChangeSendMessage = true;
                 }
 
                 //Customize
@@ -778,9 +780,9 @@ namespace EZSplicer.UserInterfaceLayer
             spilceUnit.tsmiVGA.DropDownItems.Clear();
             spilceUnit.tsmiAV.DropDownItems.Clear();
             spilceUnit.tsmiDVI.DropDownItems.Clear();
-            spilceUnit.tsmiHDMI.DropDownItems.Clear();
-            // Clearing first means a second call replaces the VGA, AV and DVI items instead of
-            // appending them. Items are numbered from 1 and carry that number as a string in Tag.
+            spilceUnit.tsmiHDMIB.DropDownItems.Clear();
+            // Clearing first means a second call replaces the items instead of appending them.
+            // Items are numbered from 1 and carry that number as a string in Tag.
             // A count of 0 or less adds none.
             if (mp.vga.bIsOn)
             {

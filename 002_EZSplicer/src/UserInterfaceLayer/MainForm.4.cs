@@ -173,7 +173,7 @@ namespace EZSplicer.UserInterfaceLayer
             m_enSourceID = (string)e.Node.Tag;
 
             // m_enoutputCount takes the Maximum of the up-down box for that source kind, with
-            // HDMIA using the HDMI box. Any other type keeps the value from the previous click.
+            // HDMIA and HDMIB using the HDMI box. Any other type keeps the value from the previous click.
             switch (m_enSourceType)
             {
                 case SOURCE_TYPE_E.AV:
@@ -183,6 +183,7 @@ namespace EZSplicer.UserInterfaceLayer
                     m_enoutputCount = (int)this.numericUpDownDvi.Maximum;
                     break;
                 case SOURCE_TYPE_E.HDMIA:
+                case SOURCE_TYPE_E.HDMIB:
                     m_enoutputCount = (int)this.numericUpDownHdmi.Maximum;
                     break;
                 case SOURCE_TYPE_E.VGA:

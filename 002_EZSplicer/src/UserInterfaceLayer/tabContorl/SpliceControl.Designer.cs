@@ -2304,11 +2304,12 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                     }
 
                     SpliceUnitControl ctrl = new SpliceUnitControl();
+                    m_mainform.modifyRightKeyMenu(ctrl, _mp);
                     ctrl.enSceenType = (SCEEN_TYPE_E)Convert.ToInt32(stSceneInfoList[i].strScreenType);
                     ctrl.strStartPosition = stSceneInfoList[i].strStartPosition;
                     ctrl.strSize = stSceneInfoList[i].strSize;
-                    ctrl.enSourceType = (SOURCE_TYPE_E)Convert.ToInt32(stSceneInfoList[i].strSourceType);
                     ctrl.enSourceID = stSceneInfoList[i].strSourceID;
+                    ctrl.enSourceType = (SOURCE_TYPE_E)Convert.ToInt32(stSceneInfoList[i].strSourceType);
 
                     int xIndex = stSceneInfoList[i].strStartPosition.IndexOf("*");
                     int xLen = stSceneInfoList[i].strStartPosition.Length - xIndex;

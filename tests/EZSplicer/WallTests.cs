@@ -1,0 +1,273 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using DevComponents.DotNetBar;
+using EZSplicer.Properties;
+using EZSplicer.UserInterfaceLayer;
+using EZSplicer.UserInterfaceLayer.tabContorl;
+using Xunit;
+using static Tests.Ui;
+using Box = GarmeMex.IMOSMessageBox;
+
+namespace Tests.EZSplicer
+{
+    /// <summary>The wall (SpliceControl) from the main window: layout, selection, units, scenes.</summary>
+    [Collection("wall")]
+    public class WallTests
+    {
+        static string Config(string file) => Path.Combine(Wall.Bin, "config", file);
+        static SpliceControl WallOf(MainForm m) => Get<SpliceControl>(m, "spliceControl");
+        static List<SpliceUnitControl> Units(MainForm m) => Get<List<SpliceUnitControl>>(WallOf(m), "m_stSpliceCtrlList");
+        static object[] CbID(MainForm m) => Get<ComboBox>(m, "cbID").Items.Cast<object>().ToArray();
+        static object Click(object o, string handler) => Call(o, handler, o, EventArgs.Empty);
+
+        /// <summary>The device's line for a screen frame: FF 15, the bytes given, zeros to byte 18, the checksum.</summary>
+        static string F(string bytes, string sum) =>
+            "screen < " + string.Join(" ", ("FF 15 " + bytes).Split(' ').Concat(Enumerable.Repeat("00", 19)).Take(19)) + " " + sum + "  checksum ok";
+
+        /// <summary>All the device printed until quiet (the ports' lines interleave freely).</summary>
+        static string Sent()
+        {
+            string all = "", l;
+            while ((l = Wall.Line(x => true, 400)) != null) all += l + "\n";
+            return all;
+        }
+
+        /// <summary>Drops input i of the tree's group g on the main screen at (x, y), as WinForms ends the tree's ItemDrag.</summary>
+        static void Drop(MainForm m, int g, int i, int x, int y)
+        {
+            var pl = Get<Panel>(WallOf(m), "plRedraw");
+            Cursor.Position = pl.PointToScreen(new Point(x, y)); // the handler reads the mouse position
+            var e = new DragEventArgs(new DataObject(Get<TreeView>(m, "tvSignalSource").Nodes[0].Nodes[g].Nodes[i]), 0, 0, 0, DragDropEffects.Link, 0);
+            Call(WallOf(m), "plRedraw_DragEnter", pl, e);
+            Assert.Equal(DragDropEffects.Link, e.Effect);
+            Call(WallOf(m), "plRedraw_DragDrop", pl, e);
+        }
+
+        /// <summary>Starts with the matrix ports and drops VGA2 on row 1, column 1.</summary>
+        static MainForm LoginWithVga2()
+        {
+            Wall.Reset(matrix: true);
+            var main = Wall.Login();
+            Drop(main, 1, 1, 10, 10);
+            return main;
+        }
+
+        /// <summary>Hovers at (x, y) of the unit, presses, moves by (dx, dy) and releases.</summary>
+        static void Drag(SpliceUnitControl u, int x, int y, int dx, int dy)
+        {
+            Call(u, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, x, y, 0));
+            Call(u, "OnMouseDown", Mouse(x, y));
+            Call(u, "OnMouseMove", Mouse(x + dx, y + dy));
+            Call(u, "OnMouseUp", Mouse(x + dx, y + dy));
+        }
+
+        [Fact]
+        public void SplicingFormsLayoutRedrawsTheWallAndCancelKeepsIt()
+        {
+            Wall.Reset();
+            var main = Wall.Login();
+            string before = File.ReadAllText(Config("SpliceWall.xml"));
+            WhileShown<SplicingForm, object>(() => Click(main, "btnSplicing_Click"), f => f.CancelButton.PerformClick());
+            Assert.Equal(before, File.ReadAllText(Config("SpliceWall.xml")));
+
+            WhileShown<SplicingForm, object>(() => Click(main, "btnSplicing_Click"), f =>
+            {
+                Get<NumericUpDown>(f, "nudMainColumn").Value = 4;
+                Get<CheckBox>(f, "cbLeft").Checked = true;
+                Click(f, "btnOK_Click");
+            });
+            var screens = XDocument.Load(Config("SpliceWall.xml")).Root.Elements().Select(e => (string)e.Attribute("enable") + e.Attribute("column").Value + e.Attribute("row").Value);
+            Assert.Equal(new[] { "true42", "true11", "false11" }, screens);
+            Panel pl = Get<Panel>(WallOf(main), "plRedraw"), left = Get<Panel>(WallOf(main), "plLeftRedraw");
+            Func<Panel, string> cells = p => string.Join(" ", p.Controls.OfType<Label>().Select(l => l.Text));
+            Assert.Equal(new Size(4 * 64, 2 * 36), pl.Size);
+            Assert.Equal("0101 0102 0103 0104 0201 0202 0203 0204", cells(pl));
+            Assert.True(left.Visible && left.Right < pl.Left);
+            Assert.Equal("0105", cells(left)); // numbered after the main screen's columns
+            Assert.Contains(F("00 00 00 00 02 01 05 04", "01 20"), Sent()); // the new wall closes all windows
+        }
+
+        [Fact]
+        public void AClickOnTheWallSelectsItsCellAndTheWheelZooms()
+        {
+            Wall.Reset();
+            var main = Wall.Login();
+            var pl = Get<Panel>(WallOf(main), "plRedraw");
+            Call(WallOf(main), "plRedraw_MouseDown", pl, Mouse(70, 40)); // row 2, column 2
+            Assert.Equal(new object[] { "0202" }, CbID(main));
+            Assert.Contains(F("02 02 02 02 16 02", "01 34"), Sent()); // board type inquiry
+            Call(WallOf(main), "SpliceControl_MouseWheel", WallOf(main), new MouseEventArgs(0, 0, 0, 0, 120));
+            Assert.Equal(new Size(3 * 80, 2 * 45), pl.Size);
+        }
+
+        [Fact]
+        public void ADroppedSourceMakesAUnitAndMovingOrResizingItSendsItsNewArea()
+        {
+            var main = LoginWithVga2();
+            var u = Units(main).Single();
+            Assert.Equal("VGA2", u.lbType.Text);
+            var s = Sent();
+            Assert.Contains("b'2V1.'", s); // the VGA matrix: input 2 to output 1
+            Assert.Contains(F("01 01 01 01 02 01 01 02", "01 1E"), s);
+
+            Drag(u, 30, 20, 70, 0); // one cell right
+            Assert.Equal("2*1", u.strStartPosition);
+            s = Sent();
+            Assert.Contains("b'2V2.'", s);
+            Assert.Contains(F("01 01 01 01 02 01 01 04 01 02 01 02", "01 26"), s); // closes 0101, opens 0102
+
+            Drag(u, 62, 34, 40, 20); // the bottom right corner, to 2 by 2 cells
+            Assert.Equal("2*2", u.strSize);
+            s = Sent();
+            Assert.Contains("b'2V2,5,3,6.'", s);
+            Assert.Contains(F("01 02 01 02 02 01 01 04 01 02 02 03", "01 2A"), s);
+            Assert.Equal(new object[] { "0102", "0103", "0202", "0203" }, CbID(main));
+        }
+
+        [Fact]
+        public void AUnitsMenuSwitchesItsSourceLoopsHdmiAndClosesIt()
+        {
+            var main = LoginWithVga2();
+            var u = Units(main).Single();
+            Sent();
+            u.tsmiVGA.DropDownItems[2].PerformClick(); // VGA3
+            var s = Sent();
+            Assert.Contains("b'3V1.'", s);
+            Assert.Contains(F("01 01 01 01 02 01 01 03", "01 1F"), s);
+
+            u.tsmiHDMI.PerformClick(); // HDMIA
+            Assert.Contains(F("01 01 01 01 02 01 07 03", "01 25"), Sent());
+            var ric = Get<ToolStripMenuItem>(u, "tsmiHDMIRic");
+            Call(u, "cmsRightClick_Opening", u, new CancelEventArgs());
+            Assert.False(ric.Enabled); // one cell
+            Drag(u, 62, 18, 40, 0); // the right edge, to 2 cells
+            Call(u, "cmsRightClick_Opening", u, new CancelEventArgs());
+            Assert.True(ric.Enabled);
+            Sent();
+            object[] cells = null;
+            WhileShown<HDMIRicForm, object>(() => Call(u, "tsmiHDMIRic_Click", ric, EventArgs.Empty), f =>
+            {
+                var clb = Get<CheckedListBox>(f, "clbCell");
+                cells = clb.Items.Cast<object>().ToArray();
+                clb.SetItemChecked(1, true);
+                Click(f, "btnOK_Click");
+            });
+            Assert.Equal(new object[] { "1*1", "2*1" }, cells);
+            Assert.Contains(F("01 02 01 02 02 01 08 03", "01 28"), Sent()); // HDMILOOP on 0102 only
+
+            Get<ToolStripMenuItem>(u, "tsmiClose").PerformClick();
+            Assert.Empty(Units(main));
+            Assert.Contains(F("01 01 01 02 02 01 07 04", "01 27"), Sent());
+        }
+
+        [Fact]
+        public void NewFillsEveryCellAskingFirstWhenUnitsExistAndClearRemovesAll()
+        {
+            Wall.Reset(matrix: true);
+            var main = Wall.Login();
+            var tree = Get<TreeView>(main, "tvSignalSource");
+            Call(main, "tvSignalSource_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(tree.Nodes[0].Nodes[0].Nodes[2], MouseButtons.Left, 1, 0, 0)); // DVI3
+            Click(main, "btnNew_Click");
+            var units = Units(main).ToList();
+            Assert.Equal("1*1 2*1 3*1 1*2 2*2 3*2", string.Join(" ", units.Select(x => x.strStartPosition)));
+            var s = Sent();
+            Assert.Equal(8, Regex.Matches(s, "BB 03 0[1-8] EE").Count); // DVI3 to the matrix's 8 outputs
+            Assert.Contains(F("00 00 00 00 02 01 02 01", "01 1A"), s);
+
+            WhileShown<Box, object>(() => Click(main, "btnNew_Click"), b => b.Close()); // not OK
+            Assert.Equal(units, Units(main));
+            Click(main, "btnClear_Click");
+            Assert.Empty(Units(main));
+            Assert.Contains(F("00 00 00 00 02 01 02 04", "01 1D"), Sent());
+        }
+
+        [Fact]
+        public void SaveKeepsTheUnitsAsANamedSceneItsItemReopensItAndDeleteRemovesIt()
+        {
+            var main = LoginWithVga2();
+            var refused = new List<string>();
+            WhileShown<SaveSceneForm, object>(() => Click(main, "btnSave_Click"), f =>
+            {
+                foreach (var name in new[] { "", "1a" })
+                {
+                    Get<TextBox>(f, "tbSceneName").Text = name;
+                    WhileShown<Box, object>(() => Click(f, "btnOK_Click"), b => { refused.Add(Get<Label>(b, "lblText").Text); b.Close(); });
+                }
+                Get<TextBox>(f, "tbSceneName").Text = "s1";
+                Click(f, "btnOK_Click");
+            });
+            Assert.Equal(new[] { Resources.NAME_JUDGMENT, Resources.NAME_CANT_NUMBER }, refused);
+            Assert.Equal("<SHARP ScreenType=\"1\" SourceType=\"1\" SourceID=\"2\" StartPosition=\"1*1\" Size=\"1*1\" />",
+                XDocument.Load(Config("Scene.xml")).Root.Element("s1").Elements().Single().ToString());
+            var btnOpen = Get<ButtonX>(main, "btnOpen");
+            var list = Get<CheckedListBox>(main, "cbSceneList");
+            Assert.Equal("s1", btnOpen.SubItems["s1"].Text);
+            Assert.Equal(new object[] { "s1" }, list.Items.Cast<object>());
+
+            Click(main, "btnClear_Click");
+            Sent();
+            Call(btnOpen.SubItems["s1"], "RaiseClick");
+            var u = Units(main).Single();
+            Assert.Equal("VGA2", u.lbType.Text);
+            Assert.Equal(8, u.tsmiVGA.DropDownItems.Count); // its menu offers the VGA matrix's inputs
+            var s = Sent();
+            Assert.Contains("b'2V1.'", s);
+            Assert.Contains(F("01 01 01 01 02 01 01 02", "01 1E"), s);
+
+            list.SetItemChecked(0, true);
+            Click(main, "btnDelScene_Click");
+            Assert.Null(XDocument.Load(Config("Scene.xml")).Root.Element("s1"));
+            Assert.Empty(btnOpen.SubItems);
+            Assert.Empty(list.Items);
+        }
+
+        [Fact]
+        public void SwitchOpensTheCheckedSceneAndCyclingOpensTheCheckedOnesInTurn()
+        {
+            Wall.Reset(matrix: true);
+            File.WriteAllText(Config("Scene.xml"), "<SCENE><a><SHARP ScreenType='1' SourceType='1' SourceID='2' StartPosition='1*1' Size='1*1' /></a>" +
+                "<b><SHARP ScreenType='1' SourceType='2' SourceID='3' StartPosition='2*2' Size='2*1' /></b></SCENE>");
+            var main = Wall.Login();
+            var list = Get<CheckedListBox>(main, "cbSceneList");
+            Func<string> unit = () => string.Join(" ", Units(main).Select(x => x.strStartPosition + " " + x.strSize));
+            Assert.Equal(new object[] { "a", "b" }, list.Items.Cast<object>());
+            list.SetItemChecked(1, true);
+            Call(main, "cbSceneList_SelectedIndexChanged", list, EventArgs.Empty);
+            Assert.True(Get<ButtonX>(main, "btnSwicth").Enabled);
+            Click(main, "btnSwicth_Click");
+            Assert.Equal("2*2 2*1", unit());
+            Assert.Contains(F("02 02 02 03 02 01 02 02", "01 24"), Sent());
+
+            list.SetItemChecked(0, true);
+            Get<NumericUpDown>(main, "nudSec").Value = 30;
+            Assert.True(Get<ButtonX>(main, "btnStartCirculate").Enabled);
+            Click(main, "btnStartCirculate_Click");
+            var timer = Get<Timer>(main, "Scenetimer");
+            Assert.True(Pump(() => timer.Interval == 30000)); // the first tick came at once and set the period
+            Assert.Equal("1*1 1*1", unit());
+            Call(main, "Scenetimer_Tick", timer, EventArgs.Empty); // the period has passed
+            Assert.Equal("2*2 2*1", unit());
+            Click(main, "btnStopCirculate_Click");
+            Assert.False(timer.Enabled);
+        }
+
+        [Fact]
+        public void ClosingSavesTheWallAsTheDefaultSceneAndTheNextStartReopensIt()
+        {
+            var main = LoginWithVga2();
+            main.Close();
+            Assert.Equal("<SHARP ScreenType=\"1\" SourceType=\"VGA\" SourceID=\"2\" StartPosition=\"1*1\" Size=\"1*1\" />",
+                XDocument.Load(Config("DefaultScene.xml")).Root.Elements().Single().ToString());
+            main = Wall.Login();
+            var u = Units(main).Single();
+            Assert.Equal("1*1 VGA2", u.strStartPosition + " " + u.lbType.Text);
+        }
+    }
+}
