@@ -75,6 +75,9 @@ namespace Tests
             try { return show(); } finally { timer.Dispose(); }
         }
 
+        /// <summary>Runs a handler as its control's event would: handler(o, EventArgs.Empty).</summary>
+        public static object Press(object o, string handler) => Call(o, handler, o, EventArgs.Empty);
+
         public static MouseEventArgs Mouse(int x, int y) => new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
     }
 }

@@ -28,36 +28,32 @@ namespace Tests.EZSplicer
 
         static byte[] Bytes(string body) => Fr(body).Split(' ').Select(h => Convert.ToByte(h, 16)).ToArray();
 
-        static void Press(MainForm main, string handler) => Call(main, handler, main, EventArgs.Empty);
-
-        static T C<T>(MainForm main, string name) => Get<T>(main, name);
-
         /// <summary>Waits until the device's last reply is in the serial grid.</summary>
         static void Settle(MainForm main)
         {
             string last = null, l;
             while ((l = Wall.Line(x => x.StartsWith("screen > "), 300)) != null) last = l.Substring(9, 62);
-            var grid = C<DataGridView>(main, "dgvSerialdata");
+            var grid = Get<DataGridView>(main, "dgvSerialdata");
             Assert.True(Pump(() => last == null || (string)grid.Rows[grid.Rows.Count - 1].Cells[0].Value == last));
         }
 
         static void Tab(MainForm main, string tab)
         {
-            C<RibbonTabItem>(main, tab).Checked = true;
+            Get<RibbonTabItem>(main, tab).Checked = true;
             Settle(main);
         }
 
         /// <summary>Clicks a cell of the main wall as the mouse does.</summary>
         static void Click(MainForm main, int row, int col)
         {
-            var wall = C<SpliceControl>(main, "spliceControl");
+            var wall = Get<SpliceControl>(main, "spliceControl");
             Call(wall, "plRedraw_MouseDown", Get<Panel>(wall, "plRedraw"),
                 Mouse(Get<int>(wall, "u32OneWidth") * (col - 1) + 2, Get<int>(wall, "u32OneHeight") * (row - 1) + 2));
         }
 
         /// <summary>Selects a range as SpliceControl reports one.</summary>
         static void SelectRange(MainForm main, string begin, string end) =>
-            Get<CS_SELECTED>(C<SpliceControl>(main, "spliceControl"), "CS_SELECTED_EVENT")(
+            Get<CS_SELECTED>(Get<SpliceControl>(main, "spliceControl"), "CS_SELECTED_EVENT")(
                 new SELECT_SPLICE_INFO_S { strBeginArea = begin, strEndArea = end, enSourceType = SOURCE_TYPE_E.AV });
 
         [Fact]
@@ -65,7 +61,7 @@ namespace Tests.EZSplicer
         {
             Wall.Reset();
             var main = Wall.Login();
-            var groups = C<TreeView>(main, "tvSignalSource").Nodes[0].Nodes;
+            var groups = Get<TreeView>(main, "tvSignalSource").Nodes[0].Nodes;
             main.DataReceivedProcess(Bytes("01 01 01 01 16 03 01")); // a full board
             Assert.Equal(new[] { "DVI", "VGA", "HDMIA IN", "HDMIB IN", "YPBPR", "AV" }, groups.Cast<TreeNode>().Select(n => n.Text));
             Assert.Equal("HDMIB1", groups[3].Nodes[0].Text);
@@ -74,12 +70,12 @@ namespace Tests.EZSplicer
             Click(main, 2, 2);
             foreach (var cmd in new[] { "16", "04", "06", "13" })
                 Assert.Equal(Fr("02 02 02 02 " + cmd + " 02"), Wall.Frame());
-            Assert.True(Pump(() => C<Slider>(main, "sdBacklight").Value == 100 && C<ComboBoxEx>(main, "cbImageScreentype").SelectedIndex == 0));
-            Assert.Equal(0, C<ComboBoxEx>(main, "cbImageType").SelectedIndex); // Standard
+            Assert.True(Pump(() => Get<Slider>(main, "sdBacklight").Value == 100 && Get<ComboBoxEx>(main, "cbImageScreentype").SelectedIndex == 0));
+            Assert.Equal(0, Get<ComboBoxEx>(main, "cbImageType").SelectedIndex); // Standard
             Assert.Equal(new[] { "DVI", "VGA", "HDMI", "YPBPR", "AV" }, groups.Cast<TreeNode>().Select(n => n.Text)); // the device's standard board
             Assert.Null(Wall.Frame(ms: 300)); // the replies send nothing back
 
-            var rows = C<DataGridView>(main, "dgvSerialdata").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).ToList();
+            var rows = Get<DataGridView>(main, "dgvSerialdata").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).ToList();
             Assert.Contains(rows, r => r.EndsWith("ScreenPort Send ************************"));
             Assert.Contains(Fr("02 02 02 02 13 02"), rows);
             Assert.Contains(Fr("02 02 02 02 04 03 01 32 3C 3C 3C 32 64 07"), rows);
@@ -94,36 +90,36 @@ namespace Tests.EZSplicer
             Click(main, 1, 3);
             Settle(main);
 
-            C<ComboBoxEx>(main, "cbImageType").SelectedIndex = 3; // User
+            Get<ComboBoxEx>(main, "cbImageType").SelectedIndex = 3; // User
             Assert.Equal(Fr("01 03 01 03 04 01 00 00"), Wall.Frame());
             Assert.Equal(Fr("01 03 01 03 04 02"), Wall.Frame());
             Settle(main);
             var nuds = new[] { "nudBrightness", "nudContrast", "nudSaturation", "nudAcuity", "nudTone" };
             for (int i = 0; i < 5; i++)
             {
-                C<NumericUpDown>(main, nuds[i]).Value = 70;
+                Get<NumericUpDown>(main, nuds[i]).Value = 70;
                 Assert.Equal(Fr("01 03 01 03 04 01 0" + (i + 1) + " 46"), Wall.Frame());
             }
-            C<Slider>(main, "sdBacklight").Value = 80;
+            Get<Slider>(main, "sdBacklight").Value = 80;
             Assert.Equal(Fr("01 03 01 03 04 01 06 50"), Wall.Frame());
-            C<ComboBoxEx>(main, "cbNoiseReduct").SelectedIndex = 2;
+            Get<ComboBoxEx>(main, "cbNoiseReduct").SelectedIndex = 2;
             Assert.Equal(Fr("01 03 01 03 06 01 02"), Wall.Frame());
-            C<ComboBoxEx>(main, "cbImageScreentype").SelectedIndex = 3;
+            Get<ComboBoxEx>(main, "cbImageScreentype").SelectedIndex = 3;
             Assert.Equal(Fr("01 03 01 03 13 01 03"), Wall.Frame());
             Assert.Equal(Fr("01 03 01 03 13 02"), Wall.Frame());
 
             Click(main, 1, 1); // another screen, then this one: the replies bring them back
             Settle(main);
             Click(main, 1, 3);
-            Assert.True(Pump(() => C<ComboBoxEx>(main, "cbImageScreentype").SelectedIndex == 3));
-            Assert.Equal(3, C<ComboBoxEx>(main, "cbImageType").SelectedIndex);
-            Assert.Equal(2, C<ComboBoxEx>(main, "cbNoiseReduct").SelectedIndex);
-            Assert.Equal(80, C<Slider>(main, "sdBacklight").Value);
-            Assert.All(nuds, n => Assert.Equal(70, C<NumericUpDown>(main, n).Value));
+            Assert.True(Pump(() => Get<ComboBoxEx>(main, "cbImageScreentype").SelectedIndex == 3));
+            Assert.Equal(3, Get<ComboBoxEx>(main, "cbImageType").SelectedIndex);
+            Assert.Equal(2, Get<ComboBoxEx>(main, "cbNoiseReduct").SelectedIndex);
+            Assert.Equal(80, Get<Slider>(main, "sdBacklight").Value);
+            Assert.All(nuds, n => Assert.Equal(70, Get<NumericUpDown>(main, n).Value));
             Settle(main);
 
             SelectRange(main, "0101", "0103");
-            C<ComboBoxEx>(main, "cbImageType").SelectedIndex = 1; // Soft
+            Get<ComboBoxEx>(main, "cbImageType").SelectedIndex = 1; // Soft
             Assert.Equal(Fr("01 01 01 03 04 01 00 02"), Wall.Frame());
             Assert.Null(Wall.Frame(ms: 500));
         }
@@ -134,11 +130,11 @@ namespace Tests.EZSplicer
             Wall.Reset();
             var main = Wall.Login();
             Set(main, "m_stSelectSpliceInfo", new SELECT_SPLICE_INFO_S());
-            C<NumericUpDown>(main, "nudBrightness").Value = 70;
-            C<ComboBoxEx>(main, "cbImageType").SelectedIndex = 2;
-            C<ComboBoxEx>(main, "cbNoiseReduct").SelectedIndex = 1;
-            C<ComboBoxEx>(main, "cbImageScreentype").SelectedIndex = 1;
-            C<Slider>(main, "sdBacklight").Value = 20;
+            Get<NumericUpDown>(main, "nudBrightness").Value = 70;
+            Get<ComboBoxEx>(main, "cbImageType").SelectedIndex = 2;
+            Get<ComboBoxEx>(main, "cbNoiseReduct").SelectedIndex = 1;
+            Get<ComboBoxEx>(main, "cbImageScreentype").SelectedIndex = 1;
+            Get<Slider>(main, "sdBacklight").Value = 20;
             foreach (var h in new[] { "btnPositionAdjust", "btnPhaseAdd", "btnADCAuto", "btnFanRun", "btnJustAlarm", "btnMenu", "btn5" })
                 Press(main, h + "_Click");
             Assert.Null(Wall.Frame(ms: 500));
@@ -149,13 +145,13 @@ namespace Tests.EZSplicer
         {
             Wall.Reset();
             var main = Wall.Login();
-            var vga1 = C<TreeView>(main, "tvSignalSource").Nodes[0].Nodes[1].Nodes[0];
+            var vga1 = Get<TreeView>(main, "tvSignalSource").Nodes[0].Nodes[1].Nodes[0];
             Call(main, "tvSignalSource_NodeMouseClick", null, new TreeNodeMouseClickEventArgs(vga1, MouseButtons.Left, 1, 0, 0));
             Press(main, "btnNew_Click");
-            var wall = C<SpliceControl>(main, "spliceControl");
+            var wall = Get<SpliceControl>(main, "spliceControl");
             var unit = Get<Panel>(wall, "plRedraw").Controls.OfType<SpliceUnitControl>().Single(u => u.strStartPosition == "2*2");
             Call(wall, "MyMouseDown", unit, Mouse(2, 2));
-            Assert.True(C<ButtonX>(main, "btnADCAuto").Enabled && C<RibbonBar>(main, "rbVGA").Enabled);
+            Assert.True(Get<ButtonX>(main, "btnADCAuto").Enabled && Get<RibbonBar>(main, "rbVGA").Enabled);
             Settle(main);
 
             foreach (var (h, bytes) in new[] { ("btnPositionAdjust", "01 01"), ("btnHorizontalAdd", "02 01"), ("btnHorizontalReduction", "02 00"),
@@ -169,7 +165,7 @@ namespace Tests.EZSplicer
             Assert.Equal(Fr("02 02 02 02 0C 01 00"), Wall.Frame());
 
             Click(main, 1, 1); // a bare cell of the wall reports an AV source
-            Assert.False(C<ButtonX>(main, "btnADCAuto").Enabled || C<RibbonBar>(main, "rbVGA").Enabled);
+            Assert.False(Get<ButtonX>(main, "btnADCAuto").Enabled || Get<RibbonBar>(main, "rbVGA").Enabled);
         }
 
         [Fact]
@@ -178,22 +174,22 @@ namespace Tests.EZSplicer
             Wall.Reset();
             var main = Wall.Login();
             Tab(main, "rtiAdvance");
-            var fanBar = C<RibbonBar>(main, "ribbonBar10");
+            var fanBar = Get<RibbonBar>(main, "ribbonBar10");
             main.DataReceivedProcess(Bytes("01 01 01 01 08 03 00 00 00 00")); // a screen without a fan
             Assert.False(fanBar.Visible);
 
             Click(main, 2, 3);
             foreach (var cmd in new[] { "16", "07", "08", "09", "15" })
                 Assert.Equal(Fr("02 03 02 03 " + cmd + " 02"), Wall.Frame());
-            Assert.True(Pump(() => fanBar.Visible && C<ButtonX>(main, "btnFanAuto").Checked && C<ButtonX>(main, "btnOff").Checked));
-            Assert.Equal("45℃", C<LabelX>(main, "lbOn").Text);
+            Assert.True(Pump(() => fanBar.Visible && Get<ButtonX>(main, "btnFanAuto").Checked && Get<ButtonX>(main, "btnOff").Checked));
+            Assert.Equal("45℃", Get<LabelX>(main, "lbOn").Text);
             Settle(main);
 
-            var piece = C<CheckBoxX>(main, "cbPiece");
-            var threshold = C<NumericUpDown>(main, "nudTemperatureThreshold");
+            var piece = Get<CheckBoxX>(main, "cbPiece");
+            var threshold = Get<NumericUpDown>(main, "nudTemperatureThreshold");
             foreach (var (act, body) in new (Action, string)[] {
-                (() => piece.Checked = true, "07 01 01"), (() => C<NumericUpDown>(main, "nudHorizontalPiece").Value = 2, "07 01 02 02"),
-                (() => C<NumericUpDown>(main, "nudVerticalPiece").Value = 3, "07 01 03 00 03"), // the count in byte 10
+                (() => piece.Checked = true, "07 01 01"), (() => Get<NumericUpDown>(main, "nudHorizontalPiece").Value = 2, "07 01 02 02"),
+                (() => Get<NumericUpDown>(main, "nudVerticalPiece").Value = 3, "07 01 03 00 03"), // the count in byte 10
                 (() => Press(main, "btnFanOff_Click"), "08 01 00"), (() => Press(main, "btnFanRun_Click"), "08 01 01"),
                 (() => threshold.Value = 70, "09 01 00 46"), (() => Press(main, "btnJustAlarm_Click"), "09 01 01 46"),
                 (() => Press(main, "btnOffForAlarm_Click"), "09 01 02 46"), (() => Press(main, "btnOff_Click"), "09 01 00"),
@@ -207,18 +203,18 @@ namespace Tests.EZSplicer
             SelectRange(main, "0101", "0203");
             Assert.Equal(Fr("01 01 01 01 07 02"), Wall.Frame());
             Assert.True(Pump(() => !piece.Checked));
-            var ids = C<ComboBoxEx>(main, "cbID");
+            var ids = Get<ComboBoxEx>(main, "cbID");
             Assert.Equal(new[] { "0101", "0102", "0103", "0201", "0202", "0203" }, ids.Items.Cast<string>());
             ids.SelectedIndex = 5;
             Assert.Equal(Fr("02 03 02 03 07 02"), Wall.Frame());
-            Assert.True(Pump(() => piece.Checked && C<NumericUpDown>(main, "nudVerticalPiece").Value == 3));
+            Assert.True(Pump(() => piece.Checked && Get<NumericUpDown>(main, "nudVerticalPiece").Value == 3));
 
             Click(main, 1, 1); // another screen, then this one: fan, temperature and customize come back as set
             Settle(main);
-            var custom = C<ButtonX>(main, "customizeBtn");
+            var custom = Get<ButtonX>(main, "customizeBtn");
             Assert.Equal("无", custom.Text);
             Click(main, 2, 3);
-            Assert.True(Pump(() => C<ButtonX>(main, "btnFanRun").Checked && C<ButtonX>(main, "btnOffForAlarm").Checked && custom.Text == "测试图"));
+            Assert.True(Pump(() => Get<ButtonX>(main, "btnFanRun").Checked && Get<ButtonX>(main, "btnOffForAlarm").Checked && custom.Text == "测试图"));
             Assert.Equal(70, threshold.Value);
             Settle(main);
 
@@ -237,7 +233,7 @@ namespace Tests.EZSplicer
             var main = Wall.Login();
             Click(main, 2, 1);
             Settle(main);
-            Assert.True(C<SuperTabControlPanel>(main, "superTabControlPanel4").Enabled);
+            Assert.True(Get<SuperTabControlPanel>(main, "superTabControlPanel4").Enabled);
 
             var keys = "Power Menu Source Up Down Left Right OK State Exit 1 2 3 4 5 6 7 8 9 0 Static".Split(' '); // codes 1..0x15
             for (int i = 0; i < keys.Length; i++)
@@ -256,20 +252,20 @@ namespace Tests.EZSplicer
         {
             Wall.Reset();
             var main = Wall.Login();
-            var name = C<LabelX>(main, "lbName");
+            var name = Get<LabelX>(main, "lbName");
             Press(main, "bthClose_Click");
-            Assert.False(C<PanelEx>(main, "plLeftResouce").Visible || name.Visible);
-            Assert.Equal(5, C<ButtonX>(main, "bthClose").Left);
+            Assert.False(Get<PanelEx>(main, "plLeftResouce").Visible || name.Visible);
+            Assert.Equal(5, Get<ButtonX>(main, "bthClose").Left);
             Press(main, "bthClose_Click");
-            Assert.True(C<PanelEx>(main, "plLeftResouce").Visible && name.Visible);
-            Assert.Equal(204, C<ButtonX>(main, "bthClose").Left);
+            Assert.True(Get<PanelEx>(main, "plLeftResouce").Visible && name.Visible);
+            Assert.Equal(204, Get<ButtonX>(main, "bthClose").Left);
 
             var pages = new[] { "btnSignal", "btnSceneManage", "btnLCDControl", "btnMatrixSwitch" };
             foreach (var i in new[] { 1, 2, 3, 0 })
             {
                 Press(main, pages[i] + "_Click");
-                Assert.Equal(i, C<SuperTabControl>(main, "superTabControl1").SelectedTabIndex);
-                Assert.Equal(C<ButtonX>(main, pages[i]).Text, name.Text);
+                Assert.Equal(i, Get<SuperTabControl>(main, "superTabControl1").SelectedTabIndex);
+                Assert.Equal(Get<ButtonX>(main, pages[i]).Text, name.Text);
             }
         }
     }

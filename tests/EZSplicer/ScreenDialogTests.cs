@@ -25,22 +25,21 @@ namespace Tests.EZSplicer
             return main;
         }
 
-        static object Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
 
         [Fact]
         public void EqDialogShowsTheValueReadBackAndSendsTheChosenOneAsSignedByte()
         {
             var main = Start();
             decimal first = 99, second = 99;
-            WhileShown<EQForm, object>(() => Click(main, "btnEQ_Click"), f =>
+            WhileShown<EQForm, object>(() => Press(main, "btnEQ_Click"), f =>
             {
                 var nud = Get<NumericUpDown>(f, "nudEQ");
                 first = nud.Value;
                 nud.Value = -3;
-                Click(f, "btnSet_Click");
+                Press(f, "btnSet_Click");
                 f.Close();
             });
-            WhileShown<EQForm, object>(() => Click(main, "btnEQ_Click"), f => { second = Get<NumericUpDown>(f, "nudEQ").Value; f.Close(); });
+            WhileShown<EQForm, object>(() => Press(main, "btnEQ_Click"), f => { second = Get<NumericUpDown>(f, "nudEQ").Value; f.Close(); });
             Assert.Equal(0, first); // the stand-in's value, not -1
             Assert.Equal(-3, second);
             Assert.Equal("FF 15 01 01 01 01 0F 02 00 00 00 00 00 00 00 00 00 00 00 01 29", Wall.Frame());
@@ -52,14 +51,14 @@ namespace Tests.EZSplicer
         {
             var main = Start();
             string first = null, second = null;
-            WhileShown<TestImageForm, object>(() => Click(main, "btnImageTest_Click"), f =>
+            WhileShown<TestImageForm, object>(() => Press(main, "btnImageTest_Click"), f =>
             {
                 first = Get<ComboBox>(f, "cbColor").SelectedItem + " " + Get<Label>(f, "lbColor").Text;
                 Get<ComboBox>(f, "cbColor").SelectedItem = COLOR_TYPE_E.BLUE;
-                Click(f, "btnSet_Click");
+                Press(f, "btnSet_Click");
                 f.Close();
             });
-            WhileShown<TestImageForm, object>(() => Click(main, "btnImageTest_Click"), f => { second = Get<Label>(f, "lbColor").Text; f.Close(); });
+            WhileShown<TestImageForm, object>(() => Press(main, "btnImageTest_Click"), f => { second = Get<Label>(f, "lbColor").Text; f.Close(); });
             Assert.Equal("Close Close", first);
             Assert.Equal("BLUE", second);
             Assert.Equal("FF 15 01 01 01 01 0D 02 00 00 00 00 00 00 00 00 00 00 00 01 27", Wall.Frame());
@@ -70,11 +69,11 @@ namespace Tests.EZSplicer
         public void SetIdDialogSendsTheIdFrameForThePickedTile()
         {
             var main = Start();
-            WhileShown<SetIDForm, object>(() => Click(main, "btnSetID_Click"), f =>
+            WhileShown<SetIDForm, object>(() => Press(main, "btnSetID_Click"), f =>
             {
                 var tiles = Get<SetIDControl>(f, "setIDControl1");
                 Call(tiles, "plRedraw_MouseDown", tiles.plRedraw, Mouse(70, 40)); // row 2, column 2
-                Click(f, "btnSet_Click");
+                Press(f, "btnSet_Click");
                 f.Close();
             });
             Assert.Equal("FF 15 02 02 02 02 0A 01 00 00 00 00 00 00 00 00 00 00 00 01 27", Wall.Frame());
@@ -85,7 +84,7 @@ namespace Tests.EZSplicer
         {
             var main = Start();
             string read = null;
-            WhileShown<WhiteBalanceForm, object>(() => Click(main, "btnWhiteBalance_Click"), f =>
+            WhileShown<WhiteBalanceForm, object>(() => Press(main, "btnWhiteBalance_Click"), f =>
             {
                 Pump(() => Get<TextBox>(f, "tbROFFSET").Text == "1024"); // the tiles' labels start at 0
                 read = Get<TextBox>(f, "tbRGAIN").Text + " " + Get<TextBox>(f, "tbROFFSET").Text;
@@ -108,7 +107,7 @@ namespace Tests.EZSplicer
             var main = Start();
             int rows = 0;
             string last = null;
-            WhileShown<GammaForm, object>(() => Click(main, "btnGamma_Click"), f =>
+            WhileShown<GammaForm, object>(() => Press(main, "btnGamma_Click"), f =>
             {
                 var grid = Get<DataGridView>(f, "dgvGamma");
                 rows = grid.Rows.Count;
@@ -128,7 +127,7 @@ namespace Tests.EZSplicer
         {
             var main = Start();
             string text = null;
-            WhileShown<VersionForm, object>(() => Click(main, "btnAbout_Click"), f =>
+            WhileShown<VersionForm, object>(() => Press(main, "btnAbout_Click"), f =>
             {
                 text = Get<Label>(f, "lbName").Text + " " + Get<Label>(f, "lbVersion").Text;
                 f.Close();
@@ -140,11 +139,11 @@ namespace Tests.EZSplicer
         public void InfoResetAndPowerSendTheirFrames()
         {
             var main = Start();
-            Click(main, "btnInfo_Click");
+            Press(main, "btnInfo_Click");
             Assert.Equal("FF 15 00 00 00 00 0D 01 02 00 00 00 00 00 00 00 00 00 00 01 24", Wall.Frame());
-            Click(main, "btnReset_Click");
+            Press(main, "btnReset_Click");
             Assert.Equal("FF 15 01 01 01 01 0D 01 03 00 00 00 00 00 00 00 00 00 00 01 29", Wall.Frame());
-            Click(main, "btnPower_Click");
+            Press(main, "btnPower_Click");
             Assert.Equal("FF 15 01 01 01 01 03 01 00 00 00 00 00 00 00 00 00 00 00 01 1C", Wall.Frame());
         }
 
@@ -155,7 +154,7 @@ namespace Tests.EZSplicer
             var captions = new[] { "无", "测试图", "老化" };
             for (int i = 0; i < 3; i++)
             {
-                Click(main, "buttonItem" + (i + 2) + "_Click");
+                Press(main, "buttonItem" + (i + 2) + "_Click");
                 Assert.Equal(captions[i], Get<DevComponents.DotNetBar.ButtonX>(main, "customizeBtn").Text);
                 Assert.Equal($"FF 15 01 01 01 01 15 01 {i:X2} 00 00 00 00 00 00 00 00 00 00 01 {0x2E + i:X2}", Wall.Frame());
             }
@@ -167,7 +166,7 @@ namespace Tests.EZSplicer
             var main = Start();
             var path = Path.Combine(Path.GetTempPath(), "ezsplicer-log-" + Guid.NewGuid().ToString("N") + ".txt");
             // Mono's file dialog form is internal: the timer fires inside its modal loop, so any form will do
-            WhileShown<Form, object>(() => Click(main, "btnLogExport_Click"), _ =>
+            WhileShown<Form, object>(() => Press(main, "btnLogExport_Click"), _ =>
             {
                 var dialog = Get<SaveFileDialog>(main, "saveExportFile");
                 Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
@@ -194,7 +193,7 @@ namespace Tests.EZSplicer
                 {
                     Settings.Default.LANGUAGE = language;
                     File.Delete(viewer + ".out");
-                    Click(main, "btnHelp_Click");
+                    Press(main, "btnHelp_Click");
                     Assert.True(Pump(() => File.Exists(viewer + ".out")));
                     var opened = File.ReadAllText(viewer + ".out");
                     Assert.Equal(Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), pdf), opened);

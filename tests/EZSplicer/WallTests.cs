@@ -25,7 +25,6 @@ namespace Tests.EZSplicer
         static SpliceControl WallOf(MainForm m) => Get<SpliceControl>(m, "spliceControl");
         static List<SpliceUnitControl> Units(MainForm m) => Get<List<SpliceUnitControl>>(WallOf(m), "m_stSpliceCtrlList");
         static object[] CbID(MainForm m) => Get<ComboBox>(m, "cbID").Items.Cast<object>().ToArray();
-        static object Click(object o, string handler) => Call(o, handler, o, EventArgs.Empty);
 
         /// <summary>The device's line for a screen frame: FF 15, the bytes given, zeros to byte 18, the checksum.</summary>
         static string F(string bytes, string sum) =>
@@ -74,14 +73,14 @@ namespace Tests.EZSplicer
             Wall.Reset();
             var main = Wall.Login();
             string before = File.ReadAllText(Config("SpliceWall.xml"));
-            WhileShown<SplicingForm, object>(() => Click(main, "btnSplicing_Click"), f => f.CancelButton.PerformClick());
+            WhileShown<SplicingForm, object>(() => Press(main, "btnSplicing_Click"), f => f.CancelButton.PerformClick());
             Assert.Equal(before, File.ReadAllText(Config("SpliceWall.xml")));
 
-            WhileShown<SplicingForm, object>(() => Click(main, "btnSplicing_Click"), f =>
+            WhileShown<SplicingForm, object>(() => Press(main, "btnSplicing_Click"), f =>
             {
                 Get<NumericUpDown>(f, "nudMainColumn").Value = 4;
                 Get<CheckBox>(f, "cbLeft").Checked = true;
-                Click(f, "btnOK_Click");
+                Press(f, "btnOK_Click");
             });
             var screens = XDocument.Load(Config("SpliceWall.xml")).Root.Elements().Select(e => (string)e.Attribute("enable") + e.Attribute("column").Value + e.Attribute("row").Value);
             Assert.Equal(new[] { "true42", "true11", "false11" }, screens);
@@ -157,7 +156,7 @@ namespace Tests.EZSplicer
                 var clb = Get<CheckedListBox>(f, "clbCell");
                 cells = clb.Items.Cast<object>().ToArray();
                 clb.SetItemChecked(1, true);
-                Click(f, "btnOK_Click");
+                Press(f, "btnOK_Click");
             });
             Assert.Equal(new object[] { "1*1", "2*1" }, cells);
             Assert.Contains(F("01 02 01 02 02 01 08 03", "01 28"), Sent()); // HDMILOOP on 0102 only
@@ -174,16 +173,16 @@ namespace Tests.EZSplicer
             var main = Wall.Login();
             var tree = Get<TreeView>(main, "tvSignalSource");
             Call(main, "tvSignalSource_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(tree.Nodes[0].Nodes[0].Nodes[2], MouseButtons.Left, 1, 0, 0)); // DVI3
-            Click(main, "btnNew_Click");
+            Press(main, "btnNew_Click");
             var units = Units(main).ToList();
             Assert.Equal("1*1 2*1 3*1 1*2 2*2 3*2", string.Join(" ", units.Select(x => x.strStartPosition)));
             var s = Sent();
             Assert.Equal(8, Regex.Matches(s, "BB 03 0[1-8] EE").Count); // DVI3 to the matrix's 8 outputs
             Assert.Contains(F("00 00 00 00 02 01 02 01", "01 1A"), s);
 
-            WhileShown<Box, object>(() => Click(main, "btnNew_Click"), b => b.Close()); // not OK
+            WhileShown<Box, object>(() => Press(main, "btnNew_Click"), b => b.Close()); // not OK
             Assert.Equal(units, Units(main));
-            Click(main, "btnClear_Click");
+            Press(main, "btnClear_Click");
             Assert.Empty(Units(main));
             Assert.Contains(F("00 00 00 00 02 01 02 04", "01 1D"), Sent());
         }
@@ -193,15 +192,15 @@ namespace Tests.EZSplicer
         {
             var main = LoginWithVga2();
             var refused = new List<string>();
-            WhileShown<SaveSceneForm, object>(() => Click(main, "btnSave_Click"), f =>
+            WhileShown<SaveSceneForm, object>(() => Press(main, "btnSave_Click"), f =>
             {
                 foreach (var name in new[] { "", "1a" })
                 {
                     Get<TextBox>(f, "tbSceneName").Text = name;
-                    WhileShown<Box, object>(() => Click(f, "btnOK_Click"), b => { refused.Add(Get<Label>(b, "lblText").Text); b.Close(); });
+                    WhileShown<Box, object>(() => Press(f, "btnOK_Click"), b => { refused.Add(Get<Label>(b, "lblText").Text); b.Close(); });
                 }
                 Get<TextBox>(f, "tbSceneName").Text = "s1";
-                Click(f, "btnOK_Click");
+                Press(f, "btnOK_Click");
             });
             Assert.Equal(new[] { Resources.NAME_JUDGMENT, Resources.NAME_CANT_NUMBER }, refused);
             Assert.Equal("<SHARP ScreenType=\"1\" SourceType=\"1\" SourceID=\"2\" StartPosition=\"1*1\" Size=\"1*1\" />",
@@ -211,7 +210,7 @@ namespace Tests.EZSplicer
             Assert.Equal("s1", btnOpen.SubItems["s1"].Text);
             Assert.Equal(new object[] { "s1" }, list.Items.Cast<object>());
 
-            Click(main, "btnClear_Click");
+            Press(main, "btnClear_Click");
             Sent();
             Call(btnOpen.SubItems["s1"], "RaiseClick");
             var u = Units(main).Single();
@@ -222,7 +221,7 @@ namespace Tests.EZSplicer
             Assert.Contains(F("01 01 01 01 02 01 01 02", "01 1E"), s);
 
             list.SetItemChecked(0, true);
-            Click(main, "btnDelScene_Click");
+            Press(main, "btnDelScene_Click");
             Assert.Null(XDocument.Load(Config("Scene.xml")).Root.Element("s1"));
             Assert.Empty(btnOpen.SubItems);
             Assert.Empty(list.Items);
@@ -241,20 +240,20 @@ namespace Tests.EZSplicer
             list.SetItemChecked(1, true);
             Call(main, "cbSceneList_SelectedIndexChanged", list, EventArgs.Empty);
             Assert.True(Get<ButtonX>(main, "btnSwicth").Enabled);
-            Click(main, "btnSwicth_Click");
+            Press(main, "btnSwicth_Click");
             Assert.Equal("2*2 2*1", unit());
             Assert.Contains(F("02 02 02 03 02 01 02 02", "01 24"), Sent());
 
             list.SetItemChecked(0, true);
             Get<NumericUpDown>(main, "nudSec").Value = 30;
             Assert.True(Get<ButtonX>(main, "btnStartCirculate").Enabled);
-            Click(main, "btnStartCirculate_Click");
+            Press(main, "btnStartCirculate_Click");
             var timer = Get<Timer>(main, "Scenetimer");
             Assert.True(Pump(() => timer.Interval == 30000)); // the first tick came at once and set the period
             Assert.Equal("1*1 1*1", unit());
             Call(main, "Scenetimer_Tick", timer, EventArgs.Empty); // the period has passed
             Assert.Equal("2*2 2*1", unit());
-            Click(main, "btnStopCirculate_Click");
+            Press(main, "btnStopCirculate_Click");
             Assert.False(timer.Enabled);
         }
 
