@@ -1105,7 +1105,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.ribbonBar11.Controls.Add(this.nudTemperatureThreshold);
             this.ribbonBar11.Location = new System.Drawing.Point(624, 3);
             this.ribbonBar11.Name = "ribbonBar11";
-            this.ribbonBar11.Size = new System.Drawing.Size(200, 95);
+            this.ribbonBar11.Size = new System.Drawing.Size(190, 95);
             this.ribbonBar11.TabIndex = 4;
             this.ribbonBar11.Text = global::EZSplicer.Properties.Resources.TEMPERATURE_ALARM;
             // 
@@ -1113,25 +1113,25 @@ namespace EZSplicer.UserInterfaceLayer
             // 
             this.btnOff.Location = new System.Drawing.Point(5, 5);
             this.btnOff.Name = "btnOff";
-            this.btnOff.Size = new System.Drawing.Size(60, 25);
+            this.btnOff.Size = new System.Drawing.Size(45, 25);
             this.btnOff.TabIndex = 0;
             this.btnOff.Text = global::EZSplicer.Properties.Resources.CLOSE;
             this.btnOff.Click += new System.EventHandler(this.btnOff_Click);
             // 
             // btnJustAlarm
             // 
-            this.btnJustAlarm.Location = new System.Drawing.Point(70, 5);
+            this.btnJustAlarm.Location = new System.Drawing.Point(53, 5);
             this.btnJustAlarm.Name = "btnJustAlarm";
-            this.btnJustAlarm.Size = new System.Drawing.Size(60, 25);
+            this.btnJustAlarm.Size = new System.Drawing.Size(55, 25);
             this.btnJustAlarm.TabIndex = 1;
             this.btnJustAlarm.Text = global::EZSplicer.Properties.Resources.ONLY_ALARM;
             this.btnJustAlarm.Click += new System.EventHandler(this.btnJustAlarm_Click);
             // 
             // btnOffForAlarm
             // 
-            this.btnOffForAlarm.Location = new System.Drawing.Point(135, 5);
+            this.btnOffForAlarm.Location = new System.Drawing.Point(111, 5);
             this.btnOffForAlarm.Name = "btnOffForAlarm";
-            this.btnOffForAlarm.Size = new System.Drawing.Size(60, 25);
+            this.btnOffForAlarm.Size = new System.Drawing.Size(75, 25);
             this.btnOffForAlarm.TabIndex = 2;
             this.btnOffForAlarm.Text = "告警后关机";
             this.toolTip1.SetToolTip(this.btnOffForAlarm, global::EZSplicer.Properties.Resources.SHUTDOWN_AFTER_ALARM);
@@ -1164,9 +1164,9 @@ namespace EZSplicer.UserInterfaceLayer
             this.ribbonBar10.Controls.Add(this.lbOn);
             this.ribbonBar10.Controls.Add(this.labelX3);
             this.ribbonBar10.Controls.Add(this.lbOff);
-            this.ribbonBar10.Location = new System.Drawing.Point(827, 3);
+            this.ribbonBar10.Location = new System.Drawing.Point(817, 3);
             this.ribbonBar10.Name = "ribbonBar10";
-            this.ribbonBar10.Size = new System.Drawing.Size(200, 95);
+            this.ribbonBar10.Size = new System.Drawing.Size(195, 95);
             this.ribbonBar10.TabIndex = 5;
             this.ribbonBar10.Text = global::EZSplicer.Properties.Resources.AIR_FAN;
             // 
@@ -1174,7 +1174,7 @@ namespace EZSplicer.UserInterfaceLayer
             // 
             this.labelX19.Location = new System.Drawing.Point(5, 5);
             this.labelX19.Name = "labelX19";
-            this.labelX19.Size = new System.Drawing.Size(190, 20);
+            this.labelX19.Size = new System.Drawing.Size(185, 20);
             this.labelX19.TabIndex = 0;
             this.labelX19.Text = "风扇模式";
             // 
@@ -1182,25 +1182,25 @@ namespace EZSplicer.UserInterfaceLayer
             // 
             this.btnFanOff.Location = new System.Drawing.Point(5, 27);
             this.btnFanOff.Name = "btnFanOff";
-            this.btnFanOff.Size = new System.Drawing.Size(60, 22);
+            this.btnFanOff.Size = new System.Drawing.Size(58, 25);
             this.btnFanOff.TabIndex = 1;
             this.btnFanOff.Text = global::EZSplicer.Properties.Resources.CLOSE;
             this.btnFanOff.Click += new System.EventHandler(this.btnFanOff_Click);
             // 
             // btnFanRun
             // 
-            this.btnFanRun.Location = new System.Drawing.Point(70, 27);
+            this.btnFanRun.Location = new System.Drawing.Point(68, 27);
             this.btnFanRun.Name = "btnFanRun";
-            this.btnFanRun.Size = new System.Drawing.Size(60, 22);
+            this.btnFanRun.Size = new System.Drawing.Size(58, 25);
             this.btnFanRun.TabIndex = 2;
             this.btnFanRun.Text = global::EZSplicer.Properties.Resources.RUN;
             this.btnFanRun.Click += new System.EventHandler(this.btnFanRun_Click);
             // 
             // btnFanAuto
             // 
-            this.btnFanAuto.Location = new System.Drawing.Point(135, 27);
+            this.btnFanAuto.Location = new System.Drawing.Point(131, 27);
             this.btnFanAuto.Name = "btnFanAuto";
-            this.btnFanAuto.Size = new System.Drawing.Size(60, 22);
+            this.btnFanAuto.Size = new System.Drawing.Size(58, 25);
             this.btnFanAuto.TabIndex = 3;
             this.btnFanAuto.Text = global::EZSplicer.Properties.Resources.AUTOMATION;
             this.btnFanAuto.Click += new System.EventHandler(this.btnFanAuto_Click);
@@ -1244,9 +1244,9 @@ namespace EZSplicer.UserInterfaceLayer
             this.ribbonBar15.Controls.Add(this.nudHorizontalPiece);
             this.ribbonBar15.Controls.Add(this.labelX21);
             this.ribbonBar15.Controls.Add(this.nudVerticalPiece);
-            this.ribbonBar15.Location = new System.Drawing.Point(1030, 3);
+            this.ribbonBar15.Location = new System.Drawing.Point(1015, 3);
             this.ribbonBar15.Name = "ribbonBar15";
-            this.ribbonBar15.Size = new System.Drawing.Size(240, 95);
+            this.ribbonBar15.Size = new System.Drawing.Size(165, 95);
             this.ribbonBar15.TabIndex = 6;
             this.ribbonBar15.Text = global::EZSplicer.Properties.Resources.PIECE_COMPENSATE;
             // 
@@ -1254,31 +1254,31 @@ namespace EZSplicer.UserInterfaceLayer
             // 
             this.labelX4.Location = new System.Drawing.Point(5, 5);
             this.labelX4.Name = "labelX4";
-            this.labelX4.Size = new System.Drawing.Size(30, 20);
+            this.labelX4.Size = new System.Drawing.Size(25, 20);
             this.labelX4.TabIndex = 0;
             this.labelX4.Text = "ID";
             // 
             // cbID
             // 
             this.cbID.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbID.Location = new System.Drawing.Point(40, 5);
+            this.cbID.Location = new System.Drawing.Point(30, 5);
             this.cbID.Name = "cbID";
-            this.cbID.Size = new System.Drawing.Size(80, 20);
+            this.cbID.Size = new System.Drawing.Size(70, 20);
             this.cbID.TabIndex = 1;
             this.cbID.SelectedIndexChanged += new System.EventHandler(this.cbID_SelectedIndexChanged);
             // 
             // cbPiece
             // 
-            this.cbPiece.Location = new System.Drawing.Point(130, 5);
+            this.cbPiece.Location = new System.Drawing.Point(105, 5);
             this.cbPiece.Name = "cbPiece";
-            this.cbPiece.Size = new System.Drawing.Size(100, 20);
+            this.cbPiece.Size = new System.Drawing.Size(55, 20);
             this.cbPiece.TabIndex = 2;
             this.cbPiece.Text = global::EZSplicer.Properties.Resources.PIECE;
             this.cbPiece.CheckedChanged += new System.EventHandler(this.cbPiece_CheckedChanged);
             // 
             // labelX6
             // 
-            this.labelX6.Location = new System.Drawing.Point(5, 32);
+            this.labelX6.Location = new System.Drawing.Point(5, 30);
             this.labelX6.Name = "labelX6";
             this.labelX6.Size = new System.Drawing.Size(60, 20);
             this.labelX6.TabIndex = 3;
@@ -1287,7 +1287,7 @@ namespace EZSplicer.UserInterfaceLayer
             // nudHorizontalPiece
             // 
             this.nudHorizontalPiece.Enabled = false;
-            this.nudHorizontalPiece.Location = new System.Drawing.Point(65, 32);
+            this.nudHorizontalPiece.Location = new System.Drawing.Point(65, 30);
             this.nudHorizontalPiece.Name = "nudHorizontalPiece";
             this.nudHorizontalPiece.Size = new System.Drawing.Size(50, 20);
             this.nudHorizontalPiece.TabIndex = 4;
@@ -1295,7 +1295,7 @@ namespace EZSplicer.UserInterfaceLayer
             // 
             // labelX21
             // 
-            this.labelX21.Location = new System.Drawing.Point(120, 32);
+            this.labelX21.Location = new System.Drawing.Point(5, 55);
             this.labelX21.Name = "labelX21";
             this.labelX21.Size = new System.Drawing.Size(60, 20);
             this.labelX21.TabIndex = 5;
@@ -1304,7 +1304,7 @@ namespace EZSplicer.UserInterfaceLayer
             // nudVerticalPiece
             // 
             this.nudVerticalPiece.Enabled = false;
-            this.nudVerticalPiece.Location = new System.Drawing.Point(180, 32);
+            this.nudVerticalPiece.Location = new System.Drawing.Point(65, 55);
             this.nudVerticalPiece.Name = "nudVerticalPiece";
             this.nudVerticalPiece.Size = new System.Drawing.Size(50, 20);
             this.nudVerticalPiece.TabIndex = 6;
@@ -1314,9 +1314,9 @@ namespace EZSplicer.UserInterfaceLayer
             // 
             this.ribbonBar7.Controls.Add(this.labelX28);
             this.ribbonBar7.Controls.Add(this.customizeBtn);
-            this.ribbonBar7.Location = new System.Drawing.Point(1273, 3);
+            this.ribbonBar7.Location = new System.Drawing.Point(1183, 3);
             this.ribbonBar7.Name = "ribbonBar7";
-            this.ribbonBar7.Size = new System.Drawing.Size(140, 95);
+            this.ribbonBar7.Size = new System.Drawing.Size(95, 95);
             this.ribbonBar7.TabIndex = 7;
             this.ribbonBar7.Text = "自定义";
             this.ribbonBar7.ItemClick += new System.EventHandler(this.ribbonBar7_ItemClick);
@@ -1325,7 +1325,7 @@ namespace EZSplicer.UserInterfaceLayer
             // 
             this.labelX28.Location = new System.Drawing.Point(5, 5);
             this.labelX28.Name = "labelX28";
-            this.labelX28.Size = new System.Drawing.Size(130, 20);
+            this.labelX28.Size = new System.Drawing.Size(85, 20);
             this.labelX28.TabIndex = 0;
             this.labelX28.Text = "自定义";
             // 
@@ -1351,7 +1351,7 @@ namespace EZSplicer.UserInterfaceLayer
             // 
             this.customizeBtn.Location = new System.Drawing.Point(5, 30);
             this.customizeBtn.Name = "customizeBtn";
-            this.customizeBtn.Size = new System.Drawing.Size(130, 30);
+            this.customizeBtn.Size = new System.Drawing.Size(85, 30);
             this.customizeBtn.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
             this.buttonItem2,
             this.buttonItem3,
