@@ -140,6 +140,22 @@ namespace Tests.EZSplicer
         }
 
         [Fact]
+        public void AKeyWithWhitespaceAtItsEndsIsReadBackWholeAndAUserAddedBeforeARestartLogsInAfterIt()
+        {
+            Wall.Reset();
+            Settings.Default.Key = " Ab3?x9\t"; // as GenerateKey saves a fresh key
+            Settings.Default.Save();
+            SystemPara.key = SystemPara.des.GenerateKey();
+            var main = Wall.Login();
+            InUsers(main, u => Assert.Null(Fill(u, "btnAdd_Click", "bob", "pw1", "pw1")));
+            Quit(main);
+
+            Settings.Default.Reload(); // what a new start reads; its SystemPara.key comes from GenerateKey
+            Assert.Equal(" Ab3?x9\t", SystemPara.des.GenerateKey());
+            Quit(Wall.Login("bob", "pw1"));
+        }
+
+        [Fact]
         public void AddUserFormRefusesBadInputAndTheNinthUser()
         {
             Wall.Reset();

@@ -1,4 +1,8 @@
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using EZSplicer.UserInterfaceLayer;
 using EZSplicer.UserInterfaceLayer.tabContorl;
@@ -24,6 +28,42 @@ namespace Tests.EZSplicer
             Assert.Equal(Wall.Port(0) + " 已连接", main.lbComState.Text);
             main.Close();
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is MainForm || f is LoginForm);
+        }
+
+        /// <summary>
+        /// Starts `mono EZSplicer.exe` from the build; returns where its Program.Main waits, read from the
+        /// thread dump Mono prints on SIGQUIT: "MessageBox.Show" (the warning) or "Application.Run" (the login window).
+        /// </summary>
+        static string StartCopy(Process[] copies, int i)
+        {
+            var output = new StringBuilder();
+            copies[i] = Process.Start(new ProcessStartInfo("mono", Path.Combine(Wall.Bin, "EZSplicer.exe")) { UseShellExecute = false, RedirectStandardOutput = true });
+            copies[i].OutputDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
+            copies[i].BeginOutputReadLine();
+            for (int n = 0; n < 30; n++)
+            {
+                Thread.Sleep(1000);
+                lock (output)
+                    foreach (var at in new[] { "MessageBox.Show", "Application.Run" })
+                        if (output.ToString().Contains("at System.Windows.Forms." + at + " (")) return at;
+                Process.Start("kill", "-QUIT " + copies[i].Id).WaitForExit();
+            }
+            return null;
+        }
+
+        [Fact]
+        public void ASecondCopyStopsAtTheAlreadyRunningWarning()
+        {
+            var copies = new Process[2];
+            try
+            {
+                Assert.NotNull(StartCopy(copies, 0));
+                Assert.Equal("MessageBox.Show", StartCopy(copies, 1));
+            }
+            finally
+            {
+                foreach (var p in copies) p?.Kill();
+            }
         }
     }
 }
