@@ -25,5 +25,27 @@ namespace Tests.EZSplicer
             main.Close();
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is MainForm || f is LoginForm);
         }
+
+        [Fact]
+        public void EnglishChosenAtLoginGivesEnglishMainWindowAndDialogs()
+        {
+            Wall.Reset();
+            var culture = System.Threading.Thread.CurrentThread.CurrentUICulture; // MainForm sets it from the choice
+            try
+            {
+                var main = Wall.Login(language: 1);
+                Assert.Equal("Signal Source", Get<TreeView>(main, "tvSignalSource").Nodes[0].Text);
+                Assert.Equal("Main Functions", Get<DevComponents.DotNetBar.RibbonTabItem>(main, "rtiMainFunc").Text);
+                Assert.Equal("Communication Settings", Get<DevComponents.DotNetBar.ButtonX>(main, "btnCommunication").Text);
+                string title = null;
+                WhileShown<CommunicationForm, object>(() => Press(main, "btnCommunication_Click"), f => { title = f.Text; f.Close(); });
+                Assert.Equal("Communication Settings", title);
+                main.Close();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
+            }
+        }
     }
 }

@@ -118,8 +118,8 @@ namespace Tests.EZSplicer
                 }
         }
 
-        /// <summary>Logs in as Program.Main's LoginForm does and returns the MainForm it opened, shown and loaded.</summary>
-        public static MainForm Login(string user = "admin", string passwd = "admin")
+        /// <summary>Logs in as Program.Main's LoginForm does (language: cbLanguage's index, 0 Chinese, 1 English) and returns the MainForm it opened, shown and loaded.</summary>
+        public static MainForm Login(string user = "admin", string passwd = "admin", int language = 0)
         {
             StartDevice();
             ClosePorts(); // a new start
@@ -127,9 +127,10 @@ namespace Tests.EZSplicer
             var login = new LoginForm();
             Get<TextBox>(login, "tbUsername").Text = user;
             Get<TextBox>(login, "tbPasswd").Text = passwd;
+            Get<ComboBox>(login, "cbLanguage").SelectedIndex = language;
             Call(login, "btnLogin_Click", login, EventArgs.Empty);
             var main = Application.OpenForms.OfType<MainForm>().Single();
-            Pump(() => main.lbComState.Text.Contains("已连接"));
+            Pump(() => main.lbComState.Text.StartsWith(Port(0))); // "已连接" or "connected"
             Drain();
             return main;
         }
