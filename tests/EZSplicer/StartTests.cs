@@ -85,5 +85,27 @@ namespace Tests.EZSplicer
                 foreach (var p in copies) p?.Kill();
             }
         }
+
+        [Fact]
+        public void EnglishChosenAtLoginGivesEnglishMainWindowAndDialogs()
+        {
+            Wall.Reset();
+            var culture = Thread.CurrentThread.CurrentUICulture; // MainForm sets it from the choice
+            try
+            {
+                var main = Wall.Login(language: 1);
+                Assert.Equal("Signal Source", Get<TreeView>(main, "tvSignalSource").Nodes[0].Text);
+                Assert.Equal("Main Functions", Get<RibbonTabItem>(main, "rtiMainFunc").Text);
+                Assert.Equal("Communication Settings", Get<ButtonX>(main, "btnCommunication").Text);
+                string title = null;
+                WhileShown<CommunicationForm, object>(() => Press(main, "btnCommunication_Click"), f => { title = f.Text; f.Close(); });
+                Assert.Equal("Communication Settings", title);
+                main.Close();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentUICulture = culture;
+            }
+        }
     }
 }
