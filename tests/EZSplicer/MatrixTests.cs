@@ -67,6 +67,17 @@ namespace Tests.EZSplicer
         }
 
         [Fact]
+        public void OnAFullBoardSavedMatrixSettingsPutTheAvInputsUnderAv()
+        {
+            Wall.Reset();
+            var main = Wall.Login();
+            main.DataReceivedProcess(ScreenCommandTests.Bytes("01 01 01 01 16 03 01")); // a full board, as stand_in.py --board 1 reports
+            SaveMatrix(main, f => { });
+            var groups = Get<TreeView>(main, "tvSignalSource").Nodes[0].Nodes; // DVI, VGA, HDMIA, HDMIB, YPBPR, AV
+            Assert.Equal(new[] { 8, 8, 0, 8, 0, 8 }, groups.Cast<TreeNode>().Select(n => n.Nodes.Count));
+        }
+
+        [Fact]
         public void ProtocolsAddedEditedAndDeletedReachTheFileTheChoicesAndTheSwitch()
         {
             Wall.Reset(matrix: true);

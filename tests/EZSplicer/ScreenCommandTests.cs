@@ -26,7 +26,7 @@ namespace Tests.EZSplicer
             return string.Join(" ", b.Select(x => x.ToString("X2")));
         }
 
-        static byte[] Bytes(string body) => Fr(body).Split(' ').Select(h => Convert.ToByte(h, 16)).ToArray();
+        internal static byte[] Bytes(string body) => Fr(body).Split(' ').Select(h => Convert.ToByte(h, 16)).ToArray();
 
         /// <summary>Waits until the device's last reply is in the serial grid.</summary>
         static void Settle(MainForm main)

@@ -93,6 +93,7 @@ namespace Tests.EZSplicer
                 File.Copy(f, Path.Combine(Bin, "config", Path.GetFileName(f)), true);
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
             ClosePorts();
+            MainForm.m_bIsFullBoard = false; // as a new start has it, before the wall reports its board
             foreach (SettingsProperty p in Settings.Default.Properties) // Mono's Reset() leaves them empty
                 Settings.Default[p.Name] = TypeDescriptor.GetConverter(p.PropertyType).ConvertFromInvariantString((string)p.DefaultValue);
             Settings.Default.ScreenCOM = Port(0);

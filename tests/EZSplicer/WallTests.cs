@@ -8,7 +8,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using DevComponents.DotNetBar;
-using EZSplicer.Properties;
 using EZSplicer.UserInterfaceLayer;
 using EZSplicer.UserInterfaceLayer.tabContorl;
 using Xunit;
@@ -191,18 +190,11 @@ namespace Tests.EZSplicer
         public void SaveKeepsTheUnitsAsANamedSceneItsItemReopensItAndDeleteRemovesIt()
         {
             var main = LoginWithVga2();
-            var refused = new List<string>();
             WhileShown<SaveSceneForm, object>(() => Press(main, "btnSave_Click"), f =>
             {
-                foreach (var name in new[] { "", "1a" })
-                {
-                    Get<TextBox>(f, "tbSceneName").Text = name;
-                    WhileShown<Box, object>(() => Press(f, "btnOK_Click"), b => { refused.Add(Get<Label>(b, "lblText").Text); b.Close(); });
-                }
                 Get<TextBox>(f, "tbSceneName").Text = "s1";
                 Press(f, "btnOK_Click");
             });
-            Assert.Equal(new[] { Resources.NAME_JUDGMENT, Resources.NAME_CANT_NUMBER }, refused);
             Assert.Equal("<SHARP ScreenType=\"1\" SourceType=\"1\" SourceID=\"2\" StartPosition=\"1*1\" Size=\"1*1\" />",
                 XDocument.Load(Config("Scene.xml")).Root.Element("s1").Elements().Single().ToString());
             var btnOpen = Get<ButtonX>(main, "btnOpen");

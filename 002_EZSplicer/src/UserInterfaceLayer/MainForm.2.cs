@@ -858,7 +858,7 @@ namespace EZSplicer.UserInterfaceLayer
         {
             // Only the inputs under each group are removed. The group nodes stay because the lists
             // below are added by fixed position: 0 DVI, 1 VGA, 2 HDMI, 3 HDMIB on a full board, 4
-            // AV.
+            // AV (5 on a full board).
             foreach(TreeNode treeNode in tvSignalSource.Nodes[0].Nodes)
             {
                 treeNode.Nodes.Clear();
@@ -920,9 +920,9 @@ namespace EZSplicer.UserInterfaceLayer
                     treeNode.Name = "AV";
                     treeNode.Tag = i.ToString();
 
-                    treeNode.ImageKey = tvSignalSource.Nodes[0].Nodes[4].ImageKey;
+                    treeNode.ImageKey = tvSignalSource.Nodes[0].Nodes[m_bIsFullBoard ? 5 : 4].ImageKey;
                     treeNode.SelectedImageKey = treeNode.ImageKey;
-                    tvSignalSource.Nodes[0].Nodes[4].Nodes.Add(treeNode);
+                    tvSignalSource.Nodes[0].Nodes[m_bIsFullBoard ? 5 : 4].Nodes.Add(treeNode);
                 }
             }
         }

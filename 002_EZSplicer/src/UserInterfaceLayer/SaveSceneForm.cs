@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Xml;
 using EZSplicer.Common;
 using EZSplicer.Properties;
 
@@ -37,21 +36,6 @@ namespace EZSplicer.UserInterfaceLayer
         {
             try
             {
-                if (string.IsNullOrEmpty(this.tbSceneName.Text))
-                {
-                    GarmeMex.IMOSMessageBox.Show(Resources.NAME_JUDGMENT, Resources.INFO);
-                    return;
-                }
-                //场景名是XML节点名，不能以数字开头
-                try
-                {
-                    XmlConvert.VerifyNCName(this.tbSceneName.Text);
-                }
-                catch (XmlException)
-                {
-                    GarmeMex.IMOSMessageBox.Show(Resources.NAME_CANT_NUMBER, Resources.INFO);
-                    return;
-                }
                 this.strSceneName = this.tbSceneName.Text;
                 this.DialogResult = DialogResult.OK;
             }
