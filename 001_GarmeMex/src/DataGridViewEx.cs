@@ -433,6 +433,18 @@ namespace GarmeMex
                 base.OnMouseClick(e);
             }
 
+            /// <summary>
+            /// Mono's DataGridView raises ColumnHeaderMouseClick but never calls the header cell's
+            /// OnMouseClick, so under Mono the cell takes the clicks on its column's header itself.
+            /// </summary>
+            protected override void OnDataGridViewChanged()
+            {
+                base.OnDataGridViewChanged();
+                if (Type.GetType("Mono.Runtime") != null && this.DataGridView != null)
+                {
+                    this.DataGridView.ColumnHeaderMouseClick += (s, e) => { if (e.ColumnIndex == this.ColumnIndex) OnMouseClick(e); };
+                }
+            }
 
         }
 
@@ -455,6 +467,10 @@ namespace GarmeMex
             }
             // RefreshEdit reloads the cell in edit mode from the new value, so EndEdit does not
             // commit its old state.
+            if (Type.GetType("Mono.Runtime") != null) //Mono 的 RefreshEdit 对复选框单元格会抛异常，先放弃编辑
+            {
+                this.CancelEdit();
+            }
             this.RefreshEdit();
             this.EndEdit();
         }

@@ -45,16 +45,23 @@ namespace Tests.GarmeMex
                 var header = (DataGridViewEx.CheckBoxClickedHeaderCell)grid.Columns[0].HeaderCell;
                 System.Action paint = () => { grid.Refresh(); Application.DoEvents(); };
                 paint();
-                grid.CurrentCell = grid[1, 0];
                 var at = grid.GetCellDisplayRectangle(0, -1, false);
-                Call(header, "OnMouseClick", new DataGridViewCellMouseEventArgs(0, -1, at.Width / 2 + 3, at.Height / 2,
-                    new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
-                paint();
-                Assert.True(grid.Rows.Cast<DataGridViewRow>().All(r => (bool)r.Cells[0].Value));
-                Assert.True(header.CheckBoxStatus);
+                System.Action click = () => // as the mouse does, the current cell being the first checkbox
+                {
+                    foreach (var m in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                        Call(grid, m, Mouse(at.X + at.Width / 2 + 3, at.Y + at.Height / 2));
+                    paint();
+                };
+                Func<string> state = () => string.Concat(grid.Rows.Cast<DataGridViewRow>().Select(r => true.Equals(r.Cells[0].Value) ? 1 : 0))
+                    + " " + header.CheckBoxStatus;
+                click();
+                Assert.Equal("111 True", state());
+                click();
+                Assert.Equal("000 False", state());
+                click();
                 grid[0, 1].Value = false;
                 paint();
-                Assert.False(header.CheckBoxStatus);
+                Assert.Equal("101 False", state());
             }
         }
 
