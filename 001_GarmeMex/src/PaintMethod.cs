@@ -15,14 +15,38 @@ namespace GarmeMex
         {
             int d = radius * 2;
             GraphicsPath path = new GraphicsPath();
-            if (topLeft) path.AddArc(rect.X, rect.Y, d, d, 180, 90);
-            else path.AddLine(rect.X, rect.Y, rect.X, rect.Y);
-            if (topRight) path.AddArc(rect.Right - d, rect.Y, d, d, 270, 90);
-            else path.AddLine(rect.Right, rect.Y, rect.Right, rect.Y);
-            if (bottomRight) path.AddArc(rect.Right - d, rect.Bottom - d, d, d, 0, 90);
-            else path.AddLine(rect.Right, rect.Bottom, rect.Right, rect.Bottom);
-            if (bottomLeft) path.AddArc(rect.X, rect.Bottom - d, d, d, 90, 90);
-            else path.AddLine(rect.X, rect.Bottom, rect.X, rect.Bottom);
+            if (topLeft)
+            {
+                path.AddArc(rect.X, rect.Y, d, d, 180, 90);
+            }
+            else
+            {
+                path.AddLine(rect.X, rect.Y, rect.X, rect.Y);
+            }
+            if (topRight)
+            {
+                path.AddArc(rect.Right - d, rect.Y, d, d, 270, 90);
+            }
+            else
+            {
+                path.AddLine(rect.Right, rect.Y, rect.Right, rect.Y);
+            }
+            if (bottomRight)
+            {
+                path.AddArc(rect.Right - d, rect.Bottom - d, d, d, 0, 90);
+            }
+            else
+            {
+                path.AddLine(rect.Right, rect.Bottom, rect.Right, rect.Bottom);
+            }
+            if (bottomLeft)
+            {
+                path.AddArc(rect.X, rect.Bottom - d, d, d, 90, 90);
+            }
+            else
+            {
+                path.AddLine(rect.X, rect.Bottom, rect.X, rect.Bottom);
+            }
             path.CloseFigure();
             return path;
         }

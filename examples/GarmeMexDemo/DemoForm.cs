@@ -47,7 +47,6 @@ namespace GarmeMexDemo
         /// </summary>
         private void BindPage()
         {
-            m_Pager.TotalNum = m_RecordCount;
             m_Grid.ClearRows();
             for (int i = m_Pager.BeginNum; i <= m_Pager.EndNum; i++)
             {

@@ -11,8 +11,6 @@ namespace DevComponents.DotNetBar
         private bool m_bChecked;
         public bool Checked { get { return m_bChecked; } set { m_bChecked = value; Invalidate(); } }
         public SubItemsCollection SubItems { get; } = new SubItemsCollection();
-        public eButtonColor ColorTable { get; set; }
-        public eDotNetBarStyle Style { get; set; }
 
         protected override void OnClick(EventArgs e)
         {
@@ -23,8 +21,7 @@ namespace DevComponents.DotNetBar
             {
                 if (!item.Visible) continue;
                 BaseItem target = item;
-                ToolStripMenuItem menuItem = new ToolStripMenuItem(item.Text, item.Image);
-                menuItem.Enabled = item.Enabled;
+                ToolStripMenuItem menuItem = new ToolStripMenuItem(item.Text);
                 menuItem.Click += delegate { target.RaiseClick(); };
                 menu.Items.Add(menuItem);
             }

@@ -5,12 +5,10 @@ using System.Drawing;
 
 namespace DevComponents.DotNetBar
 {
-    public enum eCornerType { Default, Square, Rounded }
-    public enum eDotNetBarStyle { StyleManagerControlled, Office2007, Metro }
-    public enum eColorSchemePart { None, PanelText, PanelBorder, PanelBackground }
-    public enum eBorderType { None, SingleLine }
-    public enum eButtonColor { Flat, Blue, Orange, BlueWithBackground, OrangeWithBackground }
-    public enum eStyle { Office2007Blue, Office2007Silver, Office2007Black, Office2010Blue, Metro }
+    public enum eCornerType { Square }
+    public enum eDotNetBarStyle { StyleManagerControlled }
+    public enum eColorSchemePart { PanelText, PanelBorder }
+    public enum eBorderType { SingleLine }
 
     /// <summary>A colour with an optional colour-scheme part (look only).</summary>
     public class ColorEx
@@ -50,10 +48,6 @@ namespace DevComponents.DotNetBar
         public string Name { get; set; }
         public string Text { get { return m_strText; } set { m_strText = value; OnChanged(); } }
         public bool Visible { get { return m_bVisible; } set { m_bVisible = value; OnChanged(); } }
-        public bool Enabled { get; set; } = true;
-        public object Tag { get; set; }
-        public Image Image { get; set; }
-        public SubItemsCollection SubItems { get; } = new SubItemsCollection();
         public event EventHandler Click;
         internal event Action Changed;
         internal void OnChanged() { Changed?.Invoke(); }
@@ -75,7 +69,6 @@ namespace DevComponents.DotNetBar
             OnChanged();
         }
         public void Remove(string name) { BaseItem item = this[name]; if (item != null) Remove(item); }
-        public bool Contains(string name) { return this[name] != null; }
         public BaseItem this[string name]
         {
             get { foreach (BaseItem item in this) if (item.Name == name) return item; return null; }
@@ -87,12 +80,7 @@ namespace DevComponents.DotNetBar
         private void OnChanged() { if (!m_bBatch) Changed?.Invoke(); }
     }
 
-    public class StyleManager : Component
-    {
-        public StyleManager() { }
-        public StyleManager(IContainer container) { container.Add(this); }
-        public eStyle ManagerStyle { get; set; }
-    }
+    public class StyleManager : Component { }
 }
 
 namespace DevComponents.Editors

@@ -113,12 +113,7 @@ namespace DevComponents.DotNetBar
         public SuperTabItem TabItem { get; set; }
     }
 
-    public class SuperTabStripSelectedTabChangedEventArgs : EventArgs
-    {
-        public SuperTabStripSelectedTabChangedEventArgs(BaseItem oldValue, BaseItem newValue) { OldValue = oldValue; NewValue = newValue; }
-        public BaseItem OldValue { get; }
-        public BaseItem NewValue { get; }
-    }
+    public class SuperTabStripSelectedTabChangedEventArgs : EventArgs { }
 
     /// <summary>A tab strip of SuperTabItems over the panel of the selected one.</summary>
     public class SuperTabControl : Control
@@ -137,11 +132,7 @@ namespace DevComponents.DotNetBar
 
         public int SelectedTabIndex { get { return m_iSelected; } set { m_iSelected = value; Sync(); } }
 
-        public SuperTabItem SelectedTab
-        {
-            get { return m_iSelected >= 0 && m_iSelected < Tabs.Count ? Tabs[m_iSelected] as SuperTabItem : null; }
-            set { SelectedTabIndex = Tabs.IndexOf(value); }
-        }
+        private SuperTabItem SelectedTab { get { return m_iSelected >= 0 && m_iSelected < Tabs.Count ? Tabs[m_iSelected] as SuperTabItem : null; } }
 
         protected override void OnControlAdded(ControlEventArgs e)
         {
@@ -155,13 +146,12 @@ namespace DevComponents.DotNetBar
             foreach (Control c in Controls)
             {
                 SuperTabControlPanel panel = c as SuperTabControlPanel;
-                if (panel != null) panel.Visible = selected != null && (selected.AttachedControl == panel || panel.TabItem == selected);
+                if (panel != null) panel.Visible = selected != null && selected.AttachedControl == panel;
             }
             m_strip.Rebuild(Tabs, selected, item => SelectedTabIndex = Tabs.IndexOf(item));
             if (selected == m_shown) return;
-            BaseItem old = m_shown;
             m_shown = selected;
-            SelectedTabChanged?.Invoke(this, new SuperTabStripSelectedTabChangedEventArgs(old, selected));
+            SelectedTabChanged?.Invoke(this, new SuperTabStripSelectedTabChangedEventArgs());
         }
     }
 }

@@ -1,5 +1,5 @@
 /* Stand-in for the wall device's serial line: an LD_PRELOAD library that lets the modem-line
- * ioctls (TIOCMBIS, TIOCMBIC, TIOCMGET, TIOCMSET) succeed on a pseudo-terminal, which has no
+ * ioctls (TIOCMGET, TIOCMSET) succeed on a pseudo-terminal, which has no
  * modem lines, so Mono's SerialPort can open the stand-in's ports (stand_in.py).
  * Build: gcc -shared -fPIC -o stubs/device/libptyshim.so stubs/device/ptyshim.c -ldl */
 #define _GNU_SOURCE
@@ -18,8 +18,7 @@ int ioctl(int fd, unsigned long request, ...)
     if (!real_ioctl)
         real_ioctl = (int (*)(int, unsigned long, ...))dlsym(RTLD_NEXT, "ioctl");
     int ret = real_ioctl(fd, request, arg);
-    if (ret == -1 && (errno == ENOTTY || errno == EINVAL) &&
-        (request == TIOCMBIS || request == TIOCMBIC || request == TIOCMGET || request == TIOCMSET))
+    if (ret == -1 && errno == ENOTTY && (request == TIOCMGET || request == TIOCMSET))
     {
         if (request == TIOCMGET)
             *(int *)arg = TIOCM_DTR | TIOCM_RTS | TIOCM_CTS | TIOCM_DSR | TIOCM_CAR;

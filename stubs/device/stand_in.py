@@ -6,7 +6,6 @@ answers INQUIRY frames from them. Runs until killed (Mono needs LD_PRELOAD=libpt
 import argparse, os, pty, select, signal, time, tty
 
 ap = argparse.ArgumentParser()
-ap.add_argument('--dir', default='/dev', help='folder of the links (Mono lists /dev only)')
 ap.add_argument('--names', default='ttyUSB0,ttyUSB1,ttyUSB2,ttyUSB3,ttyUSB4',
                 help='link names of the screen, VGA, Video, DVI and HDMI ports')
 ap.add_argument('--board', type=int, default=2, help='board type reported: 1 full, 2 standard')
@@ -19,7 +18,7 @@ def defaults():
     # white balance: R gain, R offset, G gain, G offset, B gain, B offset
     return {'picture': [1, 50, 60, 60, 60, 50, 100], 'noise': 0, 'piece': [0, 1, 1], 'fan': 2,
             'temp': [0, 60], 'type': 0, 'custom': 0, 'wb': [128, 1024] * 3, 'eq': 0,
-            'color': 0, 'gamma': {}, 'log': []}
+            'color': 0, 'log': []}
 
 
 screens = {}
@@ -61,8 +60,6 @@ def control(f):
             s['color'] = f[9]
         elif cmd == 0x0F:
             s['eq'] = b8
-        elif cmd == 0x10:
-            s['gamma'][f[9]] = bytes(f[10:16])
         elif cmd == 0x13:
             s['type'] = b8
         elif cmd == 0x15:
@@ -95,7 +92,7 @@ def inquiry(f):
     elif cmd == 0x10:
         v = round(4095 * (f[9] / 255) ** 2.2)  # 12-bit value, fraction 0
         r[8:10] = f[8:10]
-        r[10:16] = s['gamma'].get(f[9], bytes([(v & 15) << 4, v >> 4]) * 3)
+        r[10:16] = bytes([(v & 15) << 4, v >> 4]) * 3
     elif cmd == 0x11:
         text = ('screen %02X%02X\r\n' % (f[2], f[3]) + '\r\n'.join(s['log']) + '\r\n').encode()
         return text + b' ' * (-len(text) % 21)  # the program reads it 21 bytes at a time
@@ -141,7 +138,7 @@ ports, links = {}, {}
 for role, name in reversed(list(zip(roles, args.names.split(',')))):
     master, slave = pty.openpty()  # the slave stays open here too, so the master never sees EIO
     tty.setraw(slave)
-    link = os.path.join(args.dir, name)
+    link = os.path.join('/dev', name)
     if os.path.islink(link):
         os.unlink(link)
     os.symlink(os.ttyname(slave), link)

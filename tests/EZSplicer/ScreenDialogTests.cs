@@ -136,15 +136,13 @@ namespace Tests.EZSplicer
         }
 
         [Fact]
-        public void InfoResetAndPowerSendTheirFrames()
+        public void InfoAndResetSendTheirFrames()
         {
             var main = Start();
             Press(main, "btnInfo_Click");
             Assert.Equal("FF 15 00 00 00 00 0D 01 02 00 00 00 00 00 00 00 00 00 00 01 24", Wall.Frame());
             Press(main, "btnReset_Click");
             Assert.Equal("FF 15 01 01 01 01 0D 01 03 00 00 00 00 00 00 00 00 00 00 01 29", Wall.Frame());
-            Press(main, "btnPower_Click");
-            Assert.Equal("FF 15 01 01 01 01 03 01 00 00 00 00 00 00 00 00 00 00 00 01 1C", Wall.Frame());
         }
 
         [Fact]

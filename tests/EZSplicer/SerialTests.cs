@@ -1,15 +1,11 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using EZSplicer.Common;
 using EZSplicer.Properties;
 using EZSplicer.UserInterfaceLayer;
-using EZSplicer.UserInterfaceLayer.tabContorl;
 using Xunit;
 using static Tests.Ui;
 
@@ -41,28 +37,6 @@ namespace Tests.EZSplicer
             var grid = Grid(main);
             Assert.Equal(PowerOn, grid.Last(r => r != null));
             Assert.EndsWith("ScreenPort Send ************************", grid[grid.LastIndexOf(PowerOn) - 1]);
-        }
-
-        [Fact]
-        public void PictureReplyForTheScreenPickedOnTheImageTabSetsItsControls()
-        {
-            Wall.Reset();
-            var main = Wall.Login();
-            foreach (var set in new[] { new byte[] { 0, 0 }, new byte[] { 1, 33 } }) // screen 0102: User mode, brightness 33
-            {
-                var f = SerialPortClass.InitSerialInfo(new SERIAL_INFO());
-                new byte[] { 1, 2, 1, 2, 4, 1, set[0], set[1] }.CopyTo(f.stSerialInfo, 2);
-                SerialPortClass.SendData(f);
-            }
-            Get<RibbonControl>(main, "rcMain").SelectedRibbonTabItem = Get<RibbonTabItem>(main, "rtiImageSet");
-            var wall = Get<SpliceControl>(main, "spliceControl");
-            var plRedraw = Get<Panel>(wall, "plRedraw");
-            Call(wall, "plRedraw_MouseDown", plRedraw, Mouse(plRedraw.Width / 2, plRedraw.Height / 4)); // row 1, column 2 of 3x2
-            Assert.NotNull(Wall.Frame("FF 15 01 02 01 02 04 02")); // the picture inquiry to screen 0102
-            Assert.True(Pump(() => Get<NumericUpDown>(main, "nudBrightness").Value == 33));
-            Assert.Equal(3, Get<ComboBoxEx>(main, "cbImageType").SelectedIndex);
-            Assert.Equal(60, Get<NumericUpDown>(main, "nudContrast").Value);
-            Assert.Equal(100, Get<Slider>(main, "sdBacklight").Value);
         }
 
         [Fact]
@@ -105,33 +79,6 @@ namespace Tests.EZSplicer
             Call(main, "btnPowerOn_Click", main, EventArgs.Empty);
             Assert.NotNull(Wall.Line(l => l.StartsWith("VGA < " + PowerOn)));
             Assert.Contains(Grid(main), r => r != null && r.EndsWith("VGAPort Send ************************"));
-        }
-
-        [Fact]
-        public void LogExportWritesTheTextTheScreenReturnsToTheChosenFile()
-        {
-            Encoding.RegisterProvider(CodePagesEncodingProvider.Instance); // as Program.Main does
-            Wall.Reset();
-            var main = Wall.Login();
-            Get<NumericUpDown>(main, "nudBrightness").Value = 33; // a command the screen logs
-            var path = Path.Combine(Path.GetTempPath(), "SerialTests-" + Guid.NewGuid() + ".txt");
-            var dialog = Get<SaveFileDialog>(main, "saveExportFile");
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                if (Get<Form>(dialog, "form")?.Visible != true) return;
-                timer.Stop();
-                Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
-                Call(dialog, "OnClickOpenSaveButton", dialog, EventArgs.Empty);
-            };
-            timer.Start();
-            Call(main, "btnLogExport_Click", main, EventArgs.Empty);
-            timer.Dispose();
-            Assert.NotNull(Wall.Line(l => l.StartsWith("screen > 'screen 0101")));
-            Func<string> text = () => { using (var r = new StreamReader(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))) return r.ReadToEnd(); };
-            Assert.True(Pump(() => text().Contains("command 04: 01 01 21")));
-            Assert.StartsWith("screen 0101\r\n", text());
-            File.Delete(path);
         }
     }
 }

@@ -7,7 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using EZSplicer.Common;
-using EZSplicer.Common;
 using EZSplicer.Properties;
 using EZSplicer.UserInterfaceLayer;
 using Xunit;

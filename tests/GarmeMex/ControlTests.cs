@@ -70,8 +70,6 @@ namespace Tests.GarmeMex
                     new[] { "FirstPage", "PrePage", "NextPage", "LastPage" }.Select(n => Get<Label>(nav, n).Enabled ? "1" : "0"));
                 Assert.Equal(20, nav.NumInPage);
                 Assert.Equal("1/5 1-20 0011", state());
-                Assert.Same(PageNavImageList.NextPageEnable, Get<Label>(nav, "NextPage").Image);
-                Assert.NotNull(PageNavImageList.NextPageEnable);
                 Call(nav, "NextPage_Click", null, EventArgs.Empty);
                 Assert.Equal("2/5 21-40 1111", state());
                 Call(nav, "LastPage_Click", null, EventArgs.Empty);

@@ -16,10 +16,6 @@ namespace EZSplicer.UserInterfaceLayer
     public partial class MainForm : Form
     {
         /// <summary>
-        /// 日志区域
-        /// </summary>
-
-        /// <summary>
         /// 窗口位置调整
         /// </summary>
         /// <param name="sender"></param>

@@ -8,11 +8,6 @@ namespace EZSplicer.UserInterfaceLayer
 {
     public partial class MainForm : Form
     {
-        /// <summary>
-        /// Shared by every handler in this form. Each handler catches its own exceptions and logs
-        /// them here instead of letting them reach the UI.
-        /// </summary>
-
         #region 多解析默认选项
         /// <summary>
         /// Sends the source key to the selected area. Does nothing until an area has been selected.

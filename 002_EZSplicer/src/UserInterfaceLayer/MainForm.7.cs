@@ -11,9 +11,6 @@ namespace EZSplicer.UserInterfaceLayer
     public partial class MainForm : Form
     {
         /// <summary>
-        /// One logger named "MainForm" serves all instances.
-        /// </summary>
-        /// <summary>
         /// Static, so one value is shared by every MainForm instance; it starts false.
         /// </summary>
         public static bool m_bIsFullBoard = false;

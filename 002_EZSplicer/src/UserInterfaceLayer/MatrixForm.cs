@@ -49,15 +49,22 @@ namespace EZSplicer.UserInterfaceLayer
         /// </summary>
         public MatrixForm(MainForm mainform)
         {
-            InitializeComponent();
-            m_mainform = mainform;
-            m_cbIsOn = new CheckBox[] { checkBoxVga, checkBoxVideo, checkBoxDvi, checkBoxHdmi };
-            m_cbType = new ComboBox[] { comboBoxVga, comboBoxVideo, comboBoxDvi, comboBoxHdmi };
-            m_nudIn = new NumericUpDown[] { numericUpDownVgaIn, numericUpDownVideoIn, numericUpDownDviIn, numericUpDownHdmiIn };
-            m_nudOut = new NumericUpDown[] { numericUpDownVgaOut, numericUpDownVideoOut, numericUpDownDviOut, numericUpDownHdmiOut };
-            //改变字体大小
-            ChangeFont cf = new ChangeFont();
-            cf.batchChangeFont(this.Controls);
+            try
+            {
+                InitializeComponent();
+                m_mainform = mainform;
+                m_cbIsOn = new CheckBox[] { checkBoxVga, checkBoxVideo, checkBoxDvi, checkBoxHdmi };
+                m_cbType = new ComboBox[] { comboBoxVga, comboBoxVideo, comboBoxDvi, comboBoxHdmi };
+                m_nudIn = new NumericUpDown[] { numericUpDownVgaIn, numericUpDownVideoIn, numericUpDownDviIn, numericUpDownHdmiIn };
+                m_nudOut = new NumericUpDown[] { numericUpDownVgaOut, numericUpDownVideoOut, numericUpDownDviOut, numericUpDownHdmiOut };
+                //改变字体大小
+                ChangeFont cf = new ChangeFont();
+                cf.batchChangeFont(this.Controls);
+            }
+            catch (Exception ex)
+            {
+                log.Error(ex.Message, ex);
+            }
         }
 
         /// <summary>
@@ -143,8 +150,15 @@ namespace EZSplicer.UserInterfaceLayer
         /// </summary>
         private void btnAdvanced_Click(object sender, EventArgs e)
         {
-            MatrixAdvancedForm matrixAdvancedForm = new MatrixAdvancedForm(this);
-            matrixAdvancedForm.ShowDialog();
+            try
+            {
+                MatrixAdvancedForm matrixAdvancedForm = new MatrixAdvancedForm(this);
+                matrixAdvancedForm.ShowDialog();
+            }
+            catch (Exception ex)
+            {
+                log.Error(ex.Message, ex);
+            }
         }
     }
 }
