@@ -130,7 +130,7 @@ namespace Tests.EZSplicer
             Get<ComboBox>(login, "cbLanguage").SelectedIndex = language;
             Call(login, "btnLogin_Click", login, EventArgs.Empty);
             var main = Application.OpenForms.OfType<MainForm>().Single();
-            Pump(() => main.lbComState.Text.StartsWith(Port(0))); // "已连接" or "connected"
+            Pump(() => main.lbComState.Text.EndsWith(language == 0 ? "已连接" : "connected"));
             Drain();
             return main;
         }
