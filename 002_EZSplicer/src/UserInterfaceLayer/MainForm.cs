@@ -525,7 +525,10 @@ namespace EZSplicer.UserInterfaceLayer
                 if (this.InvokeRequired)
                 {
                     this.Invoke(new otherdgReceivedData(DataReceivedProcess), byReceivedData);
-                    Application.DoEvents();
+                    if (Type.GetType("Mono.Runtime") == null) //Mono 在串口线程上处理 X 事件，与界面线程同时进行会崩溃
+                    {
+                        Application.DoEvents();
+                    }
                 }
             }
             catch (Exception E)
@@ -638,7 +641,10 @@ namespace EZSplicer.UserInterfaceLayer
             if (this.InvokeRequired)
             {
                 this.BeginInvoke(new dgReceivedData(DataReceivedProcess), byReceivedData);
-                Application.DoEvents();
+                if (Type.GetType("Mono.Runtime") == null) //Mono 在串口线程上处理 X 事件，与界面线程同时进行会崩溃
+                {
+                    Application.DoEvents();
+                }
             }
             }
             catch (Exception E)
