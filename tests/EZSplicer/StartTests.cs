@@ -97,9 +97,12 @@ namespace Tests.EZSplicer
                 Assert.Equal("Signal Source", Get<TreeView>(main, "tvSignalSource").Nodes[0].Text);
                 Assert.Equal("Main Functions", Get<RibbonTabItem>(main, "rtiMainFunc").Text);
                 Assert.Equal("Communication Settings", Get<ButtonX>(main, "btnCommunication").Text);
+                Assert.Equal("Screen Control", Get<ButtonX>(main, "btnLCDControl").Text);
                 string title = null;
                 WhileShown<CommunicationForm, object>(() => Press(main, "btnCommunication_Click"), f => { title = f.Text; f.Close(); });
                 Assert.Equal("Communication Settings", title);
+                WhileShown<SaveSceneForm, object>(() => Press(main, "btnSave_Click"), f => { title = Get<Control>(f, "btnCancel").Text; f.Close(); });
+                Assert.Equal("Cancel", title);
                 main.Close();
             }
             finally

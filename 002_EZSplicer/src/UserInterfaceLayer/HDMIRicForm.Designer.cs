@@ -17,6 +17,7 @@ namespace EZSplicer.UserInterfaceLayer
 
         private void InitializeComponent()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(HDMIRicForm));
             this.clbCell = new System.Windows.Forms.CheckedListBox();
             this.btnOK = new GarmeMex.ButtonEx();
             this.btnCancel = new GarmeMex.ButtonEx();
@@ -40,7 +41,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Location = new System.Drawing.Point(145, 225);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.Text = "取消";
+            resources.ApplyResources(this.btnCancel, "btnCancel");
             // 
             // HDMIRicForm
             // 
@@ -54,7 +55,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.MinimizeBox = false;
             this.Name = "HDMIRicForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.TitleText = "HDMI环接";
+            resources.ApplyResources(this, "$this");
             this.ResumeLayout(false);
 
         }

@@ -6,6 +6,7 @@ namespace EZSplicer.UserInterfaceLayer
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             System.Windows.Forms.TreeNode treeNode1 = new System.Windows.Forms.TreeNode("DVI");
             System.Windows.Forms.TreeNode treeNode2 = new System.Windows.Forms.TreeNode("VGA");
             System.Windows.Forms.TreeNode treeNode3 = new System.Windows.Forms.TreeNode("HDMI");
@@ -635,7 +636,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.labelX11.Name = "labelX11";
             this.labelX11.Size = new System.Drawing.Size(50, 20);
             this.labelX11.TabIndex = 8;
-            this.labelX11.Text = "锐度";
+            resources.ApplyResources(this.labelX11, "labelX11");
             // 
             // nudAcuity
             // 
@@ -907,12 +908,12 @@ namespace EZSplicer.UserInterfaceLayer
             this.labelX25.Name = "labelX25";
             this.labelX25.Size = new System.Drawing.Size(130, 20);
             this.labelX25.TabIndex = 0;
-            this.labelX25.Text = "画面比例";
+            resources.ApplyResources(this.labelX25, "labelX25");
             this.labelX25.Click += new System.EventHandler(this.labelX25_Click);
             // 
             // comboItem10
             // 
-            this.comboItem10.Text = "全屏";
+            resources.ApplyResources(this.comboItem10, "comboItem10");
             // 
             // comboItem11
             // 
@@ -1065,7 +1066,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btnADCAuto.Name = "btnADCAuto";
             this.btnADCAuto.Size = new System.Drawing.Size(60, 60);
             this.btnADCAuto.TabIndex = 2;
-            this.btnADCAuto.Text = "ADC自动";
+            resources.ApplyResources(this.btnADCAuto, "btnADCAuto");
             this.btnADCAuto.Click += new System.EventHandler(this.btnADCAuto_Click);
             // 
             // btnWhiteBalance
@@ -1133,7 +1134,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btnOffForAlarm.Name = "btnOffForAlarm";
             this.btnOffForAlarm.Size = new System.Drawing.Size(75, 25);
             this.btnOffForAlarm.TabIndex = 2;
-            this.btnOffForAlarm.Text = "告警后关机";
+            resources.ApplyResources(this.btnOffForAlarm, "btnOffForAlarm");
             this.toolTip1.SetToolTip(this.btnOffForAlarm, global::EZSplicer.Properties.Resources.SHUTDOWN_AFTER_ALARM);
             this.btnOffForAlarm.Click += new System.EventHandler(this.btnOffForAlarm_Click);
             // 
@@ -1176,7 +1177,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.labelX19.Name = "labelX19";
             this.labelX19.Size = new System.Drawing.Size(185, 20);
             this.labelX19.TabIndex = 0;
-            this.labelX19.Text = "风扇模式";
+            resources.ApplyResources(this.labelX19, "labelX19");
             // 
             // btnFanOff
             // 
@@ -1211,7 +1212,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.labelX2.Name = "labelX2";
             this.labelX2.Size = new System.Drawing.Size(55, 20);
             this.labelX2.TabIndex = 4;
-            this.labelX2.Text = "开启温度";
+            resources.ApplyResources(this.labelX2, "labelX2");
             // 
             // lbOn
             // 
@@ -1226,7 +1227,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.labelX3.Name = "labelX3";
             this.labelX3.Size = new System.Drawing.Size(55, 20);
             this.labelX3.TabIndex = 6;
-            this.labelX3.Text = "关闭温度";
+            resources.ApplyResources(this.labelX3, "labelX3");
             // 
             // lbOff
             // 
@@ -1318,7 +1319,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.ribbonBar7.Name = "ribbonBar7";
             this.ribbonBar7.Size = new System.Drawing.Size(95, 95);
             this.ribbonBar7.TabIndex = 7;
-            this.ribbonBar7.Text = "自定义";
+            resources.ApplyResources(this.ribbonBar7, "ribbonBar7");
             this.ribbonBar7.ItemClick += new System.EventHandler(this.ribbonBar7_ItemClick);
             // 
             // labelX28
@@ -1327,24 +1328,24 @@ namespace EZSplicer.UserInterfaceLayer
             this.labelX28.Name = "labelX28";
             this.labelX28.Size = new System.Drawing.Size(85, 20);
             this.labelX28.TabIndex = 0;
-            this.labelX28.Text = "自定义";
+            resources.ApplyResources(this.labelX28, "labelX28");
             // 
             // buttonItem2
             // 
             this.buttonItem2.Name = "buttonItem2";
-            this.buttonItem2.Text = "无";
+            resources.ApplyResources(this.buttonItem2, "buttonItem2");
             this.buttonItem2.Click += new System.EventHandler(this.buttonItem2_Click);
             // 
             // buttonItem3
             // 
             this.buttonItem3.Name = "buttonItem3";
-            this.buttonItem3.Text = "测试图";
+            resources.ApplyResources(this.buttonItem3, "buttonItem3");
             this.buttonItem3.Click += new System.EventHandler(this.buttonItem3_Click);
             // 
             // buttonItem4
             // 
             this.buttonItem4.Name = "buttonItem4";
-            this.buttonItem4.Text = "老化";
+            resources.ApplyResources(this.buttonItem4, "buttonItem4");
             this.buttonItem4.Click += new System.EventHandler(this.buttonItem4_Click);
             // 
             // customizeBtn
@@ -1357,7 +1358,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.buttonItem3,
             this.buttonItem4});
             this.customizeBtn.TabIndex = 1;
-            this.customizeBtn.Text = "无";
+            resources.ApplyResources(this.customizeBtn, "customizeBtn");
             this.customizeBtn.Click += new System.EventHandler(this.customizeBtn_Click);
             // 
             // panelEx8
@@ -1481,7 +1482,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btnSceneManage.Name = "btnSceneManage";
             this.btnSceneManage.Size = new System.Drawing.Size(190, 35);
             this.btnSceneManage.TabIndex = 2;
-            this.btnSceneManage.Text = "场景管理";
+            resources.ApplyResources(this.btnSceneManage, "btnSceneManage");
             this.btnSceneManage.Click += new System.EventHandler(this.btnSceneManage_Click);
             // 
             // panel2
@@ -1498,7 +1499,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btnLCDControl.Name = "btnLCDControl";
             this.btnLCDControl.Size = new System.Drawing.Size(190, 35);
             this.btnLCDControl.TabIndex = 4;
-            this.btnLCDControl.Text = "屏幕控制";
+            resources.ApplyResources(this.btnLCDControl, "btnLCDControl");
             this.btnLCDControl.Click += new System.EventHandler(this.btnLCDControl_Click);
             // 
             // panel3
@@ -1515,7 +1516,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btnMatrixSwitch.Name = "btnMatrixSwitch";
             this.btnMatrixSwitch.Size = new System.Drawing.Size(190, 35);
             this.btnMatrixSwitch.TabIndex = 6;
-            this.btnMatrixSwitch.Text = "矩阵切换";
+            resources.ApplyResources(this.btnMatrixSwitch, "btnMatrixSwitch");
             this.btnMatrixSwitch.Click += new System.EventHandler(this.btnMatrixSwitch_Click);
             // 
             // panel4
@@ -1559,7 +1560,7 @@ namespace EZSplicer.UserInterfaceLayer
             // 
             this.stiScene.AttachedControl = this.superTabControlPanel3;
             this.stiScene.Name = "stiScene";
-            this.stiScene.Text = "场景管理";
+            resources.ApplyResources(this.stiScene, "stiScene");
             // 
             // superTabControlPanel3
             // 
@@ -1573,7 +1574,7 @@ namespace EZSplicer.UserInterfaceLayer
             // 
             this.stiLCD.AttachedControl = this.superTabControlPanel4;
             this.stiLCD.Name = "stiLCD";
-            this.stiLCD.Text = "屏幕控制";
+            resources.ApplyResources(this.stiLCD, "stiLCD");
             // 
             // superTabControlPanel4
             // 
@@ -1616,7 +1617,7 @@ namespace EZSplicer.UserInterfaceLayer
             // 
             this.superTabItem1.AttachedControl = this.superTabControlPanel2;
             this.superTabItem1.Name = "superTabItem1";
-            this.superTabItem1.Text = "矩阵切换";
+            resources.ApplyResources(this.superTabItem1, "superTabItem1");
             // 
             // superTabControlPanel2
             // 
@@ -1664,7 +1665,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.labelX5.Name = "labelX5";
             this.labelX5.Size = new System.Drawing.Size(170, 20);
             this.labelX5.TabIndex = 0;
-            this.labelX5.Text = "场景列表";
+            resources.ApplyResources(this.labelX5, "labelX5");
             // 
             // cbSceneList
             // 
@@ -1682,7 +1683,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btnSwicth.Name = "btnSwicth";
             this.btnSwicth.Size = new System.Drawing.Size(80, 25);
             this.btnSwicth.TabIndex = 2;
-            this.btnSwicth.Text = "切换";
+            resources.ApplyResources(this.btnSwicth, "btnSwicth");
             this.btnSwicth.Click += new System.EventHandler(this.btnSwicth_Click);
             // 
             // btnDelScene
@@ -1691,7 +1692,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btnDelScene.Name = "btnDelScene";
             this.btnDelScene.Size = new System.Drawing.Size(80, 25);
             this.btnDelScene.TabIndex = 3;
-            this.btnDelScene.Text = "删除";
+            resources.ApplyResources(this.btnDelScene, "btnDelScene");
             this.btnDelScene.Click += new System.EventHandler(this.btnDelScene_Click);
             // 
             // cbSceneCirculate
@@ -1700,7 +1701,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.cbSceneCirculate.Name = "cbSceneCirculate";
             this.cbSceneCirculate.Size = new System.Drawing.Size(170, 22);
             this.cbSceneCirculate.TabIndex = 4;
-            this.cbSceneCirculate.Text = "场景轮切";
+            resources.ApplyResources(this.cbSceneCirculate, "cbSceneCirculate");
             this.cbSceneCirculate.CheckedChanged += new System.EventHandler(this.cbSceneCirculate_CheckedChanged);
             // 
             // gpSceneCirculate
@@ -1716,7 +1717,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.gpSceneCirculate.Name = "gpSceneCirculate";
             this.gpSceneCirculate.Size = new System.Drawing.Size(170, 100);
             this.gpSceneCirculate.TabIndex = 5;
-            this.gpSceneCirculate.Text = "轮切间隔";
+            resources.ApplyResources(this.gpSceneCirculate, "gpSceneCirculate");
             this.gpSceneCirculate.Visible = false;
             // 
             // labelX1
@@ -1725,7 +1726,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.labelX1.Name = "labelX1";
             this.labelX1.Size = new System.Drawing.Size(35, 20);
             this.labelX1.TabIndex = 0;
-            this.labelX1.Text = "间隔";
+            resources.ApplyResources(this.labelX1, "labelX1");
             // 
             // nudMinte
             // 
@@ -1741,7 +1742,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(20, 20);
             this.label1.TabIndex = 2;
-            this.label1.Text = "分";
+            resources.ApplyResources(this.label1, "label1");
             // 
             // nudSec
             // 
@@ -1758,7 +1759,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(20, 20);
             this.label2.TabIndex = 4;
-            this.label2.Text = "秒";
+            resources.ApplyResources(this.label2, "label2");
             // 
             // btnStartCirculate
             // 
@@ -1767,7 +1768,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btnStartCirculate.Name = "btnStartCirculate";
             this.btnStartCirculate.Size = new System.Drawing.Size(75, 25);
             this.btnStartCirculate.TabIndex = 5;
-            this.btnStartCirculate.Text = "开始";
+            resources.ApplyResources(this.btnStartCirculate, "btnStartCirculate");
             this.btnStartCirculate.Click += new System.EventHandler(this.btnStartCirculate_Click);
             // 
             // btnStopCirculate
@@ -1786,7 +1787,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btnPower.Name = "btnPower";
             this.btnPower.Size = new System.Drawing.Size(42, 30);
             this.btnPower.TabIndex = 0;
-            this.btnPower.Text = "电源";
+            resources.ApplyResources(this.btnPower, "btnPower");
             this.btnPower.Click += new System.EventHandler(this.btnPower_Click);
             // 
             // btnSource
@@ -1795,7 +1796,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btnSource.Name = "btnSource";
             this.btnSource.Size = new System.Drawing.Size(42, 30);
             this.btnSource.TabIndex = 1;
-            this.btnSource.Text = "信源";
+            resources.ApplyResources(this.btnSource, "btnSource");
             this.btnSource.Click += new System.EventHandler(this.btnSource_Click);
             // 
             // btnMenu
@@ -1804,7 +1805,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btnMenu.Name = "btnMenu";
             this.btnMenu.Size = new System.Drawing.Size(42, 30);
             this.btnMenu.TabIndex = 2;
-            this.btnMenu.Text = "菜单";
+            resources.ApplyResources(this.btnMenu, "btnMenu");
             this.btnMenu.Click += new System.EventHandler(this.btnMenu_Click);
             // 
             // btnStatic
@@ -1813,7 +1814,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btnStatic.Name = "btnStatic";
             this.btnStatic.Size = new System.Drawing.Size(42, 30);
             this.btnStatic.TabIndex = 3;
-            this.btnStatic.Text = "静止";
+            resources.ApplyResources(this.btnStatic, "btnStatic");
             this.btnStatic.Click += new System.EventHandler(this.btnStatic_Click);
             // 
             // panel5
@@ -1885,7 +1886,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btnState.Name = "btnState";
             this.btnState.Size = new System.Drawing.Size(87, 30);
             this.btnState.TabIndex = 11;
-            this.btnState.Text = "状态";
+            resources.ApplyResources(this.btnState, "btnState");
             this.btnState.Click += new System.EventHandler(this.btnState_Click);
             // 
             // btnExit
@@ -1894,7 +1895,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btnExit.Name = "btnExit";
             this.btnExit.Size = new System.Drawing.Size(87, 30);
             this.btnExit.TabIndex = 12;
-            this.btnExit.Text = "退出";
+            resources.ApplyResources(this.btnExit, "btnExit");
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // panel7
@@ -2007,7 +2008,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btnPowerOn.Name = "btnPowerOn";
             this.btnPowerOn.Size = new System.Drawing.Size(87, 30);
             this.btnPowerOn.TabIndex = 25;
-            this.btnPowerOn.Text = "开机";
+            resources.ApplyResources(this.btnPowerOn, "btnPowerOn");
             this.btnPowerOn.Click += new System.EventHandler(this.btnPowerOn_Click);
             // 
             // btnPowerOff
@@ -2016,7 +2017,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btnPowerOff.Name = "btnPowerOff";
             this.btnPowerOff.Size = new System.Drawing.Size(87, 30);
             this.btnPowerOff.TabIndex = 26;
-            this.btnPowerOff.Text = "关机";
+            resources.ApplyResources(this.btnPowerOff, "btnPowerOff");
             this.btnPowerOff.Click += new System.EventHandler(this.btnPowerOff_Click);
             // 
             // panel9
@@ -2084,7 +2085,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btn_SwitchVga.Name = "btn_SwitchVga";
             this.btn_SwitchVga.Size = new System.Drawing.Size(165, 25);
             this.btn_SwitchVga.TabIndex = 3;
-            this.btn_SwitchVga.Text = "切换";
+            resources.ApplyResources(this.btn_SwitchVga, "btn_SwitchVga");
             this.btn_SwitchVga.Click += new System.EventHandler(this.btn_SwitchVga_Click);
             // 
             // plVIDEO
@@ -2128,7 +2129,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btn_SwitchVideo.Name = "btn_SwitchVideo";
             this.btn_SwitchVideo.Size = new System.Drawing.Size(165, 25);
             this.btn_SwitchVideo.TabIndex = 3;
-            this.btn_SwitchVideo.Text = "切换";
+            resources.ApplyResources(this.btn_SwitchVideo, "btn_SwitchVideo");
             this.btn_SwitchVideo.Click += new System.EventHandler(this.btn_SwitchVideo_Click);
             // 
             // plDVI
@@ -2172,7 +2173,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btn_SwitchDvi.Name = "btn_SwitchDvi";
             this.btn_SwitchDvi.Size = new System.Drawing.Size(165, 25);
             this.btn_SwitchDvi.TabIndex = 3;
-            this.btn_SwitchDvi.Text = "切换";
+            resources.ApplyResources(this.btn_SwitchDvi, "btn_SwitchDvi");
             this.btn_SwitchDvi.Click += new System.EventHandler(this.btn_SwitchDvi_Click);
             // 
             // plHDMI
@@ -2216,7 +2217,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btn_SwitchHdmi.Name = "btn_SwitchHdmi";
             this.btn_SwitchHdmi.Size = new System.Drawing.Size(165, 25);
             this.btn_SwitchHdmi.TabIndex = 3;
-            this.btn_SwitchHdmi.Text = "切换";
+            resources.ApplyResources(this.btn_SwitchHdmi, "btn_SwitchHdmi");
             this.btn_SwitchHdmi.Click += new System.EventHandler(this.btn_SwitchHdmi_Click);
             // 
             // splitContainer1
@@ -2231,7 +2232,7 @@ namespace EZSplicer.UserInterfaceLayer
             // data
             // 
             this.data.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.data.HeaderText = "数据";
+            resources.ApplyResources(this.data, "data");
             this.data.Name = "data";
             // 
             // dgvSerialdata

@@ -17,6 +17,7 @@ namespace EZSplicer.UserInterfaceLayer
 
         private void InitializeComponent()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SaveSceneForm));
             this.lbSceneName = new System.Windows.Forms.Label();
             this.tbSceneName = new System.Windows.Forms.TextBox();
             this.btnOK = new GarmeMex.ButtonEx();
@@ -49,7 +50,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btnCancel.Location = new System.Drawing.Point(195, 100);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.TabIndex = 2;
-            this.btnCancel.Text = "取消";
+            resources.ApplyResources(this.btnCancel, "btnCancel");
             // 
             // SaveSceneForm
             // 

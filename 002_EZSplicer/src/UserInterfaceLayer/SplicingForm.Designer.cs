@@ -17,6 +17,7 @@ namespace EZSplicer.UserInterfaceLayer
 
         private void InitializeComponent()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SplicingForm));
             this.lbRow = new System.Windows.Forms.Label();
             this.lbColumn = new System.Windows.Forms.Label();
             this.cbMain = new System.Windows.Forms.CheckBox();
@@ -133,7 +134,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Location = new System.Drawing.Point(220, 195);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.Text = "取消";
+            resources.ApplyResources(this.btnCancel, "btnCancel");
             // 
             // SplicingForm
             // 

@@ -17,6 +17,7 @@ namespace EZSplicer.UserInterfaceLayer
 
         private void InitializeComponent()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UserForm));
             this.dgvUser = new System.Windows.Forms.DataGridView();
             this.UserName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.UserType = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -48,13 +49,13 @@ namespace EZSplicer.UserInterfaceLayer
             // UserName
             // 
             this.UserName.DataPropertyName = "UserName";
-            this.UserName.HeaderText = "用户名";
+            resources.ApplyResources(this.UserName, "UserName");
             this.UserName.Name = "UserName";
             // 
             // UserType
             // 
             this.UserType.DataPropertyName = "UserType";
-            this.UserType.HeaderText = "用户类型";
+            resources.ApplyResources(this.UserType, "UserType");
             this.UserType.Name = "UserType";
             // 
             // UserPasswd
@@ -79,7 +80,7 @@ namespace EZSplicer.UserInterfaceLayer
             // 
             this.btnDelete.Location = new System.Drawing.Point(252, 282);
             this.btnDelete.Name = "btnDelete";
-            this.btnDelete.Text = "删除";
+            resources.ApplyResources(this.btnDelete, "btnDelete");
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // UserForm
