@@ -187,6 +187,19 @@ namespace Tests.EZSplicer
         }
 
         [Fact]
+        public void DeleteClosesTheSelectedUnitAndWithNoneSelectedSendsNothing()
+        {
+            var main = LoginWithVga2(); // the dropped unit is selected
+            Sent();
+            var btnClose = Get<ButtonX>(main, "btnClose");
+            btnClose.PerformClick();
+            Assert.Empty(Units(main));
+            Assert.Contains(F("01 01 01 01 02 01 05 01", "01 21"), Sent());
+            btnClose.PerformClick();
+            Assert.DoesNotContain("screen <", Sent());
+        }
+
+        [Fact]
         public void SaveKeepsTheUnitsAsANamedSceneItsItemReopensItAndDeleteRemovesIt()
         {
             var main = LoginWithVga2();

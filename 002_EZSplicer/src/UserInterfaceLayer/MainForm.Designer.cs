@@ -65,6 +65,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.rbNoiseReduct = new DevComponents.DotNetBar.RibbonBar();
             this.btnNew = new DevComponents.DotNetBar.ButtonX();
             this.btnClear = new DevComponents.DotNetBar.ButtonX();
+            this.btnClose = new DevComponents.DotNetBar.ButtonX();
             this.btnSave = new DevComponents.DotNetBar.ButtonX();
             this.btnOpen = new DevComponents.DotNetBar.ButtonX();
             this.btnUser = new DevComponents.DotNetBar.ButtonX();
@@ -397,9 +398,10 @@ namespace EZSplicer.UserInterfaceLayer
             // 
             this.ribbonBar1.Controls.Add(this.btnNew);
             this.ribbonBar1.Controls.Add(this.btnClear);
+            this.ribbonBar1.Controls.Add(this.btnClose);
             this.ribbonBar1.Location = new System.Drawing.Point(3, 3);
             this.ribbonBar1.Name = "ribbonBar1";
-            this.ribbonBar1.Size = new System.Drawing.Size(140, 95);
+            this.ribbonBar1.Size = new System.Drawing.Size(205, 95);
             this.ribbonBar1.TabIndex = 0;
             this.ribbonBar1.Text = global::EZSplicer.Properties.Resources.WIN_MANAGE;
             // 
@@ -423,10 +425,20 @@ namespace EZSplicer.UserInterfaceLayer
             this.btnClear.Text = global::EZSplicer.Properties.Resources.CLEAR;
             this.btnClear.Click += new System.EventHandler(this.btnClear_Click);
             // 
+            // btnClose
+            // 
+            this.btnClose.Image = global::EZSplicer.Properties.Resources.删除;
+            this.btnClose.Location = new System.Drawing.Point(135, 5);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(60, 60);
+            this.btnClose.TabIndex = 2;
+            resources.ApplyResources(this.btnClose, "btnClose");
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            // 
             // pictureBox1
             // 
             this.pictureBox1.Image = global::EZSplicer.Properties.Resources.分割线;
-            this.pictureBox1.Location = new System.Drawing.Point(146, 5);
+            this.pictureBox1.Location = new System.Drawing.Point(211, 5);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(2, 88);
             this.pictureBox1.TabIndex = 1;
@@ -435,7 +447,7 @@ namespace EZSplicer.UserInterfaceLayer
             // 
             this.ribbonBar2.Controls.Add(this.btnSave);
             this.ribbonBar2.Controls.Add(this.btnOpen);
-            this.ribbonBar2.Location = new System.Drawing.Point(151, 3);
+            this.ribbonBar2.Location = new System.Drawing.Point(216, 3);
             this.ribbonBar2.Name = "ribbonBar2";
             this.ribbonBar2.Size = new System.Drawing.Size(140, 95);
             this.ribbonBar2.TabIndex = 2;
@@ -464,7 +476,7 @@ namespace EZSplicer.UserInterfaceLayer
             // pictureBox2
             // 
             this.pictureBox2.Image = global::EZSplicer.Properties.Resources.分割线;
-            this.pictureBox2.Location = new System.Drawing.Point(294, 5);
+            this.pictureBox2.Location = new System.Drawing.Point(359, 5);
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.Size = new System.Drawing.Size(2, 88);
             this.pictureBox2.TabIndex = 3;
@@ -475,7 +487,7 @@ namespace EZSplicer.UserInterfaceLayer
             this.ribbonBar3.Controls.Add(this.btnSplicing);
             this.ribbonBar3.Controls.Add(this.btnCommunication);
             this.ribbonBar3.Controls.Add(this.btnMatrix);
-            this.ribbonBar3.Location = new System.Drawing.Point(299, 3);
+            this.ribbonBar3.Location = new System.Drawing.Point(364, 3);
             this.ribbonBar3.Name = "ribbonBar3";
             this.ribbonBar3.Size = new System.Drawing.Size(270, 95);
             this.ribbonBar3.TabIndex = 4;

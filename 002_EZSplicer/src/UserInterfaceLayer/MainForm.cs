@@ -80,6 +80,7 @@ namespace EZSplicer.UserInterfaceLayer
         private DevComponents.DotNetBar.RibbonBar ribbonBar1;
         private DevComponents.DotNetBar.ButtonX btnNew;
         private DevComponents.DotNetBar.ButtonX btnClear;
+        private DevComponents.DotNetBar.ButtonX btnClose;
         private DevComponents.DotNetBar.RibbonBar ribbonBar2;
         private DevComponents.DotNetBar.ButtonX btnSave;
         private DevComponents.DotNetBar.ButtonX btnOpen;

@@ -2213,6 +2213,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                 SerialPortClass.SendData(stSerial);
                 m_stSpliceCtrlList.Remove(m_stSelectSpliceCtrl);
                 m_stSelectSpliceCtrl.Dispose();
+                m_stSelectSpliceCtrl = null;
             }
             catch (Exception ex)
             {
