@@ -97,6 +97,28 @@ namespace Tests.EZSplicer
         }
 
         [Fact]
+        public void AnAdminPasswordChangedInTheUserFormIsSavedEncryptedAndLogsInAfterARestart()
+        {
+            Wall.Reset();
+            var main = Wall.Login();
+            string pwShown = null;
+            InUsers(main, u =>
+            {
+                Select(u, "admin");
+                Assert.Null(Fill(u, "btnEdit_Click", null, "pw9", "pw9"));
+                Select(u, "admin");
+                WhileShown<AddUserForm, object>(() => Call(u, "btnEdit_Click", u, EventArgs.Empty),
+                    f => { pwShown = Get<TextBox>(f, "tbPasswd").Text; f.Close(); });
+            });
+            Quit(main);
+            Assert.Equal("pw9", pwShown);
+            Settings.Default.Reload();
+            Assert.NotEqual("pw9", Settings.Default.AdminPasswd);
+            Assert.Equal(Resources.INPUT_PASSWD_AGAIN, TryLogin("admin", "admin"));
+            Quit(Wall.Login("admin", "pw9"));
+        }
+
+        [Fact]
         public void AddedUserLogsInAfterARestartWithoutImageAndAdvancedTabsThenIsEditedAndDeleted()
         {
             Wall.Reset();
@@ -156,6 +178,22 @@ namespace Tests.EZSplicer
         }
 
         [Fact]
+        public void AFreshKeyKeepsItsBytesOf128OrMoreAcrossARestart()
+        {
+            Wall.Reset();
+            string fresh = null;
+            for (int i = 0; i < 4 && (fresh == null || !fresh.Any(c => c > '\x7f')); i++) // all 8 bytes below 128: 1 in 256
+            {
+                Settings.Default.Key = "";
+                fresh = SystemPara.des.GenerateKey();
+            }
+            Assert.Contains(fresh, c => c > '\x7f');
+            Settings.Default.Reload();
+            Assert.Equal(fresh, SystemPara.des.GenerateKey());
+            Assert.Equal("pw1", SystemPara.des.DecryptString(SystemPara.des.EncryptString("pw1", fresh), fresh));
+        }
+
+        [Fact]
         public void AddUserFormRefusesBadInputAndTheNinthUser()
         {
             Wall.Reset();
@@ -166,9 +204,11 @@ namespace Tests.EZSplicer
             doc.Save(UserXml);
             var main = Wall.Login();
             string[] errors = null;
-            string full = null;
+            string full = null, renamed = null;
             InUsers(main, u =>
             {
+                Select(u, "u3");
+                renamed = Fill(u, "btnEdit_Click", "u2", "p", "p");
                 errors = new[]
                 {
                     Fill(u, "btnAdd_Click", "admin", "a", "a"),
@@ -183,6 +223,8 @@ namespace Tests.EZSplicer
             Assert.Equal(new[] { Resources.NAME_NOT_ADMIN, Resources.NAME_NOT_REPEAT, Resources.NAME_JUDGMENT,
                 Resources.PASSWD_NOT_MATCH, Resources.PASSWD_LEN_NOT_32, null }, errors);
             Assert.Equal(Resources.USER_FULL_CANT_ADD, full);
+            Assert.Equal(Resources.NAME_NOT_REPEAT, renamed);
+            Assert.Single(XmlUsers(), x => (string)x.Attribute("UserName") == "u2");
             Assert.Equal(SystemPara.MAX_USER_NUM, XmlUsers().Length);
             Quit(main);
         }

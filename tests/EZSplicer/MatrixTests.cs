@@ -130,6 +130,19 @@ namespace Tests.EZSplicer
         }
 
         [Fact]
+        public void InEnglishAProtocolSavedWithoutAnEnglishNameIsListedByItsName()
+        {
+            Wall.Reset();
+            var path = Path.Combine(Wall.Bin, "config/Protocols.xml");
+            File.WriteAllText(path, File.ReadAllText(path).Replace("Name=\"HEX\" EnName=\"HEX\"", "Name=\"HEX\"")); // as AddProtocolContent once wrote it
+            var main = Wall.Login(language: 1);
+            object[] choices = null;
+            WhileShown<MatrixForm, object>(() => Call(main, "btnMatrix_Click", main, EventArgs.Empty),
+                f => { choices = Get<ComboBox>(f, "comboBoxVga").Items.Cast<object>().ToArray(); f.Close(); });
+            Assert.Equal(new object[] { "test", "HEX", "DEC2" }, choices);
+        }
+
+        [Fact]
         public void SwitchPageSendsEachProtocolTypesCommandWithInputAndOutputToItsPort()
         {
             Wall.Reset(matrix: true);

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
@@ -64,6 +66,30 @@ namespace Tests.EZSplicer
             Settings.Default.Reload();
             Assert.Equal(new object[] { Wall.Port(0), 19200, true },
                 new object[] { Settings.Default.ScreenCOM, Settings.Default.ScreenBaudRate, Settings.Default.ScreenPortIsOpen });
+            object shownRate = null;
+            Communication(main, form => shownRate = Get<ComboBoxEx>(form, "comboBoxScreenBound").SelectedItem); // reopened
+            Assert.Equal(19200, shownRate);
+        }
+
+        [Fact]
+        public void AScreenPortThatIsListedButFailsToOpenAtStartKeepsItsSavedChoice()
+        {
+            Wall.Reset();
+            string port = Wall.Port(5); // listed like the device's ports, but no serial line: opening it fails
+            Process.Start("ln", "-sf /dev/null " + port).WaitForExit();
+            try
+            {
+                Settings.Default.ScreenCOM = port;
+                Settings.Default.Save();
+                var main = Wall.Login();
+                Assert.Equal(port + " 未连接", main.lbComState.Text);
+                Settings.Default.Reload();
+                Assert.Equal(port, Settings.Default.ScreenCOM);
+            }
+            finally
+            {
+                File.Delete(port);
+            }
         }
 
         [Fact]

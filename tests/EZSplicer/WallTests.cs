@@ -233,6 +233,23 @@ namespace Tests.EZSplicer
         }
 
         [Fact]
+        public void ASceneNamedWithASpaceAndALeadingDigitIsSavedListedAtTheNextStartAndReopened()
+        {
+            var main = LoginWithVga2();
+            WhileShown<SaveSceneForm, object>(() => Press(main, "btnSave_Click"), f =>
+            {
+                Get<TextBox>(f, "tbSceneName").Text = "1st floor";
+                Press(f, "btnOK_Click");
+            });
+            Assert.Single(XDocument.Load(Config("Scene.xml")).Root.Elements());
+            main.Close();
+            main = Wall.Login();
+            Assert.Equal(new object[] { "1st floor" }, Get<CheckedListBox>(main, "cbSceneList").Items.Cast<object>());
+            Call(Get<ButtonX>(main, "btnOpen").SubItems["1st floor"], "RaiseClick");
+            Assert.Equal("VGA2", Units(main).Single().lbType.Text);
+        }
+
+        [Fact]
         public void SwitchOpensTheCheckedSceneAndCyclingOpensTheCheckedOnesInTurn()
         {
             Wall.Reset(matrix: true);

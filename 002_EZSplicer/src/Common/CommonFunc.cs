@@ -31,11 +31,9 @@ namespace EZSplicer.Common
         {  
             System.Security.Cryptography.MD5 md = new System.Security.Cryptography.MD5CryptoServiceProvider(); 
             
-            byte[] buffer = md.ComputeHash(Encoding.Default.GetBytes(strInput), 0, strInput.Length);
+            byte[] buffer = md.ComputeHash(Encoding.Default.GetBytes(strInput));
              
-            char[] strBuffer=new char[buffer.Length];
-            Array.Copy(buffer, strBuffer, buffer.Length);
-            return new string(strBuffer);
+            return BitConverter.ToString(buffer).Replace("-", "");
         }
 
         /// <summary>
@@ -213,7 +211,7 @@ namespace EZSplicer.Common
                     hexString += " ";
                 byte[] returnBytes = new byte[hexString.Length / 2];
                 for (int i = 0; i < returnBytes.Length; i++)
-                    returnBytes[i] = Convert.ToByte(hexString.Substring(i * 2, 2), 16);
+                    returnBytes[i] = Convert.ToByte(hexString.Substring(i * 2, 2).Trim(), 16);
                 return returnBytes;
             }
             catch (Exception ex)

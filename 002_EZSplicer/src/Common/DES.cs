@@ -17,10 +17,11 @@ namespace EZSplicer.Common
             if (Properties.Settings.Default.Key.Equals(""))
             {
                 DESCryptoServiceProvider desCrypto = (DESCryptoServiceProvider)DESCryptoServiceProvider.Create("DES");
-                Properties.Settings.Default.Key = Encoding.ASCII.GetString(desCrypto.Key);
+                //28591（ISO-8859-1）把字节0-255各对应一个字符，密钥不丢高位；ASCII字符的字节不变，已存的密钥照样读
+                Properties.Settings.Default.Key = Encoding.GetEncoding(28591).GetString(desCrypto.Key);
                 Properties.Settings.Default.Save();
               
-                return Encoding.ASCII.GetString(desCrypto.Key);
+                return Encoding.GetEncoding(28591).GetString(desCrypto.Key);
             }
             return Properties.Settings.Default.Key;
         }
@@ -35,8 +36,8 @@ namespace EZSplicer.Common
         {
             byte[] data = System.Text.UTF8Encoding.UTF8.GetBytes(sInputString);
             DESCryptoServiceProvider DES = new DESCryptoServiceProvider();
-            DES.Key = ASCIIEncoding.ASCII.GetBytes(sKey);
-            DES.IV = ASCIIEncoding.ASCII.GetBytes(sKey);
+            DES.Key = Encoding.GetEncoding(28591).GetBytes(sKey);
+            DES.IV = Encoding.GetEncoding(28591).GetBytes(sKey);
             ICryptoTransform desencrypt = DES.CreateEncryptor();
             byte[] result = desencrypt.TransformFinalBlock(data, 0, data.Length);
 
@@ -61,8 +62,8 @@ namespace EZSplicer.Common
             }
 
             DESCryptoServiceProvider DES = new DESCryptoServiceProvider();
-            DES.Key = ASCIIEncoding.ASCII.GetBytes(sKey);
-            DES.IV = ASCIIEncoding.ASCII.GetBytes(sKey);
+            DES.Key = Encoding.GetEncoding(28591).GetBytes(sKey);
+            DES.IV = Encoding.GetEncoding(28591).GetBytes(sKey);
             ICryptoTransform desencrypt = DES.CreateDecryptor();
             byte[] result = desencrypt.TransformFinalBlock(data, 0, data.Length);
 

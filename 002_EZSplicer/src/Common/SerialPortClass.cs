@@ -317,8 +317,16 @@ namespace EZSplicer.Common
                 }                
                 if (bIsOpen)
                 {
-                    serialPort.Open();
-                    StartMonoReader(serialPort);
+                    try
+                    {
+                        serialPort.Open();
+                        StartMonoReader(serialPort);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        //串口存在但打不开（如被占用）：保留串口配置，串口不打开
+                        log.Error("InitOneSerialPort", ex);
+                    }
                 }
 
                 return true;
@@ -474,7 +482,6 @@ namespace EZSplicer.Common
                 stSerialInfo.stSerialInfo[19] = (byte)((iValue & 0xFF00) >> 8);  
                 stSerialInfo.stSerialInfo[20] = (byte)(iValue & 0x00FF);
 
-                int index = m_mainform.dgvSerialdata.Rows.Add();                             
                 string strText = "";
                 if (Properties.Settings.Default.cascadeIsOpen)
                 {
@@ -511,6 +518,7 @@ namespace EZSplicer.Common
                 }
                 
                 //显示通过串口发送的数据
+                int index = m_mainform.dgvSerialdata.Rows.Add();
                 m_mainform.dgvSerialdata.Rows[index].Cells[0].Value =
                     "************************" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss,fff ") +
                     strText + " Send " + "************************";

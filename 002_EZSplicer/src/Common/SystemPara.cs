@@ -99,9 +99,9 @@ namespace EZSplicer.Common
     /// </summary>
     class CSharp_Win32Api
     {
-        public const int WM_LBUTTONDOWN = 0x701;
-        public const int WM_LBUTTONUP = 0x702;
-        public const int WM_MOUSEMOVE = 0x700;
+        public const int WM_LBUTTONDOWN = 0x201;
+        public const int WM_LBUTTONUP = 0x202;
+        public const int WM_MOUSEMOVE = 0x200;
 
         [DllImport("user32")]
         public static extern bool ReleaseCapture();

@@ -90,6 +90,14 @@ namespace EZSplicer.UserInterfaceLayer
                     this.tbUserName.Enabled = false;
 
                     this.tbPasswd.Text = Properties.Settings.Default.AdminPasswd;
+                    try
+                    {
+                        this.tbPasswd.Text = SystemPara.des.DecryptString(this.tbPasswd.Text, SystemPara.key);
+                    }
+                    catch (Exception)
+                    {
+                        //默认密码和早先未加密保存的密码原样显示
+                    }
 
                     this.tbPasswd2.Text = this.tbPasswd.Text;
 
@@ -280,6 +288,13 @@ namespace EZSplicer.UserInterfaceLayer
 
                     this.errorProviderUserName.SetError(this.tbUserName, "");
                 }
+                //edit时，改名后不能与其他用户重名
+                else if (!this.tbUserName.Text.Equals(this.strOldUserName) && this.UserDataTable != null
+                    && this.UserDataTable.Select("UserName='" + this.tbUserName.Text.ToString() + "'").Length != 0)
+                {
+                    this.errorProviderUserName.SetError(this.tbUserName, Properties.Resources.NAME_NOT_REPEAT);
+                    return;
+                }
 
                 //密码操作
                 if (this.tbPasswd.Text.ToString().Length > 32)
@@ -355,11 +370,11 @@ namespace EZSplicer.UserInterfaceLayer
                     }
 
 
-                    //由于admin用户的信息存储在配置文件中，这里需要使用变更后的值
+                    //由于admin用户的信息存储在配置文件中，这里需要使用变更后的值（加密保存）
                     if ("admin" == this.strOldUserName)
                     {
 
-                        Properties.Settings.Default.AdminPasswd = this.tbPasswd.Text.ToString();
+                        Properties.Settings.Default.AdminPasswd = strpasswdEncrypt;
 
                         Properties.Settings.Default.Save();
 

@@ -45,27 +45,25 @@ namespace EZSplicer.UserInterfaceLayer
                     comboBoxVideo.Items.Add(s);
                     comboBoxHdmi.Items.Add(s);
                 }
-                // The rate always starts at 9600 here, because the saved baud rate is not read
-                // back into these boxes.
-                comboBoxScreenBound.SelectedItem = 9600;
-                comboBoxVgaBound.SelectedItem = 9600;
-                comboBoxVideoBound.SelectedItem = 9600;
-                comboBoxDviBound.SelectedItem = 9600;
-                comboBoxHdmiBound.SelectedItem = 9600;
+                // Each rate starts at the port's saved baud rate.
+                comboBoxScreenBound.SelectedItem = Properties.Settings.Default.ScreenBaudRate;
+                comboBoxVgaBound.SelectedItem = Properties.Settings.Default.VgaBaudRate;
+                comboBoxVideoBound.SelectedItem = Properties.Settings.Default.VideoBaudRate;
+                comboBoxDviBound.SelectedItem = Properties.Settings.Default.DviBaudRate;
+                comboBoxHdmiBound.SelectedItem = Properties.Settings.Default.HdmiBaudRate;
                 // A saved port name that is not among the current ports leaves SelectedItem null.
                 comboBoxScreen.SelectedItem = Properties.Settings.Default.ScreenCOM;
                 comboBoxVga.SelectedItem = Properties.Settings.Default.VgaCOM;
                 comboBoxVideo.SelectedItem = Properties.Settings.Default.VideoCOM;
                 comboBoxDvi.SelectedItem = Properties.Settings.Default.DviCOM;
                 comboBoxHdmi.SelectedItem = Properties.Settings.Default.HdmiCOM;
-                // A null selection falls back to the first listed port. With no ports at all,
-                // index 0 does not exist and throws, so the rest of the constructor is skipped and
-                // the exception is only logged.
-                comboBoxScreen.SelectedIndex = comboBoxScreen.SelectedItem == null ? 0 : comboBoxScreen.SelectedIndex;
-                comboBoxVga.SelectedIndex = comboBoxVga.SelectedItem == null ? 0 : comboBoxVga.SelectedIndex;
-                comboBoxVideo.SelectedIndex = comboBoxVideo.SelectedItem == null ? 0 : comboBoxVideo.SelectedIndex;
-                comboBoxDvi.SelectedIndex = comboBoxDvi.SelectedItem == null ? 0 : comboBoxDvi.SelectedIndex;
-                comboBoxHdmi.SelectedIndex = comboBoxHdmi.SelectedItem == null ? 0 : comboBoxHdmi.SelectedIndex;
+                // A null selection falls back to the first listed port. With no ports at all the
+                // boxes stay empty (index -1).
+                comboBoxScreen.SelectedIndex = comboBoxScreen.SelectedItem == null && ports.Length > 0 ? 0 : comboBoxScreen.SelectedIndex;
+                comboBoxVga.SelectedIndex = comboBoxVga.SelectedItem == null && ports.Length > 0 ? 0 : comboBoxVga.SelectedIndex;
+                comboBoxVideo.SelectedIndex = comboBoxVideo.SelectedItem == null && ports.Length > 0 ? 0 : comboBoxVideo.SelectedIndex;
+                comboBoxDvi.SelectedIndex = comboBoxDvi.SelectedItem == null && ports.Length > 0 ? 0 : comboBoxDvi.SelectedIndex;
+                comboBoxHdmi.SelectedIndex = comboBoxHdmi.SelectedItem == null && ports.Length > 0 ? 0 : comboBoxHdmi.SelectedIndex;
                 // The cascade handlers do not check the flag, so this assignment and the one for
                 // checkBoxCascade run their handlers and save the settings again with the same
                 // values.

@@ -62,11 +62,19 @@ namespace EZSplicer.UserInterfaceLayer
                     GarmeMex.IMOSMessageBox.Show(Resources.NAME_JUDGMENT, Resources.INFO);
                     return;
                 }
-                //admin的密码保存在配置文件中，其他用户的密码加密保存在UserConfig.xml中
+                //admin的密码加密保存在配置文件中，其他用户的密码加密保存在UserConfig.xml中
                 string strPasswd;
                 if (strName.Equals("admin"))
                 {
                     strPasswd = Settings.Default.AdminPasswd;
+                    try
+                    {
+                        strPasswd = SystemPara.des.DecryptString(strPasswd, SystemPara.key);
+                    }
+                    catch (Exception)
+                    {
+                        //默认密码admin和早先未加密保存的密码按原文比较
+                    }
                 }
                 else if (xml.IsUsernameExit(strName))
                 {

@@ -10,7 +10,7 @@ namespace EZSplicer.UserInterfaceLayer
         public static readonly log4net.ILog log = log4net.LogManager.GetLogger("SaveSceneForm");
 
         /// <summary>
-        /// 场景名，作为Scene.xml中的节点名
+        /// 场景名，编码后（XmlConvert.EncodeLocalName）作为Scene.xml中的节点名
         /// </summary>
         public string strSceneName;
 

@@ -241,7 +241,7 @@ namespace EZSplicer.Xml
                     }
                     else
                     {
-                        name = attrs["EnName"];
+                        name = attrs["EnName"] ?? attrs["Name"];
                     }
                     protocolNames.Add(name.Value);
                 }
@@ -333,11 +333,11 @@ namespace EZSplicer.Xml
                     return;
                 }
                 XmlAttributeCollection attrsfind = nodefind.Attributes;
-                attrsfind["UserName"].InnerXml = _strUser.strUserName;
-                attrsfind["UserType"].InnerXml = _strUser.strUserType;
+                attrsfind["UserName"].Value = _strUser.strUserName;
+                attrsfind["UserType"].Value = _strUser.strUserType;
                 if (null != _strUser.strUserPasswd)
                 {
-                    attrsfind["UserPasswd"].InnerXml = _strUser.strUserPasswd;
+                    attrsfind["UserPasswd"].Value = _strUser.strUserPasswd;
                 }
                 doc.Save(strUserXmlPath);
             }
@@ -403,7 +403,7 @@ namespace EZSplicer.Xml
                     return;
                 }
                 XmlAttributeCollection attrsfind = nodefind.Attributes;
-                attrsfind["UserPasswd"].InnerXml = strNewPasswd;
+                attrsfind["UserPasswd"].Value = strNewPasswd;
                 doc.Save(strUserXmlPath);
             }
             catch (Exception ex)
@@ -542,7 +542,7 @@ namespace EZSplicer.Xml
 
                 XmlNode root = doc.DocumentElement;
 
-                XmlElement scene = doc.CreateElement(stSceneInfo.strSceneName);
+                XmlElement scene = doc.CreateElement(XmlConvert.EncodeLocalName(stSceneInfo.strSceneName));
 
                 root.AppendChild(scene);
 
@@ -583,7 +583,7 @@ namespace EZSplicer.Xml
                 {
                     for (int i = 0; i < item.ChildNodes.Count; i++)
                     {
-                        if (item.ChildNodes[i].Name.Equals(strSceneName))
+                        if (XmlConvert.DecodeName(item.ChildNodes[i].Name).Equals(strSceneName))
                         {
                             item.RemoveChild(item.ChildNodes[i]);
                             break;
@@ -614,7 +614,7 @@ namespace EZSplicer.Xml
                 {
                     foreach (XmlNode item1 in item.ChildNodes)
                     {
-                        if (item1.Name.Equals(strSceneName))
+                        if (XmlConvert.DecodeName(item1.Name).Equals(strSceneName))
                         {
                             temp = item1;
                             break;
@@ -660,7 +660,7 @@ namespace EZSplicer.Xml
                 {
                     for (int i = 0; i < item.ChildNodes.Count;i++ )
                     {
-                        strSceneNameList[i] = item.ChildNodes[i].Name;
+                        strSceneNameList[i] = XmlConvert.DecodeName(item.ChildNodes[i].Name);
                     }
                 }
                 return strSceneNameList ;
@@ -686,7 +686,7 @@ namespace EZSplicer.Xml
                 {
                     foreach (XmlNode item1 in item.ChildNodes)
                     {
-                        if (item1.Name.Equals(strSceneName))
+                        if (XmlConvert.DecodeName(item1.Name).Equals(strSceneName))
                         {
                             return true;
                         }
