@@ -247,6 +247,37 @@ namespace Tests.EZSplicer
             Assert.Equal(Fr("00 00 00 00 01 01 00"), Wall.Frame());
         }
 
+        /// <summary>
+        /// The key commands' area of the RIGHT screen follows the enabled screens before it, as the
+        /// wall numbers its cells, with MAIN or LEFT disabled and of another width.
+        /// </summary>
+        [Fact]
+        public void RightScreensKeyAreaStartsAfterTheEnabledScreenBeforeIt()
+        {
+            Wall.Reset();
+            var main = Wall.Login();
+            var right = Get<Panel>(Get<SpliceControl>(main, "spliceControl"), "plRightRedraw");
+            foreach (var (mainOn, leftOn, begin, end) in new[] { (true, false, "0103", "0206"), (false, true, "0104", "0207") })
+            {
+                WhileShown<SplicingForm, object>(() => Press(main, "btnSplicing_Click"), f =>
+                {
+                    Get<CheckBox>(f, "cbMain").Checked = mainOn;
+                    Get<NumericUpDown>(f, "nudMainColumn").Value = 2;
+                    Get<CheckBox>(f, "cbLeft").Checked = leftOn;
+                    Get<NumericUpDown>(f, "nudLeftColumn").Value = 3;
+                    Get<CheckBox>(f, "cbRight").Checked = true;
+                    Get<NumericUpDown>(f, "nudRightColumn").Value = 4;
+                    Get<NumericUpDown>(f, "nudRightRow").Value = 2;
+                    Press(f, "btnOK_Click");
+                });
+                var area = new object[] { SCEEN_TYPE_E.RIGHT, null, null };
+                Call(main, "GetAreaSceenId", area);
+                Assert.Equal(new object[] { begin, end }, area.Skip(1));
+                var cells = right.Controls.OfType<Label>().Select(l => l.Text).ToList();
+                Assert.Equal(new[] { begin, end }, new[] { cells.Min(), cells.Max() }); // as the wall numbers them
+            }
+        }
+
         [Fact]
         public void CloseButtonFoldsTheLeftPanelAndThePageButtonsSwitchPages()
         {

@@ -1,6 +1,11 @@
 using System;
+using System.Globalization;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using EZSplicer.Common;
 using EZSplicer.Properties;
@@ -122,6 +127,62 @@ namespace Tests.EZSplicer
             Assert.Empty(SystemPara.g_stLUTList);
         }
 
+        [DllImport("libc")] static extern int posix_openpt(int flags);
+        [DllImport("libc")] static extern int grantpt(int fd);
+        [DllImport("libc")] static extern int unlockpt(int fd);
+        [DllImport("libc")] static extern IntPtr ptsname(int fd);
+        [DllImport("libc")] static extern IntPtr write(int fd, byte[] buf, IntPtr count);
+        [DllImport("libc")] static extern int close(int fd);
+
+        /// <summary>
+        /// Gamma replies as a screen sends them, on a line of the test's own (a pseudo-terminal):
+        /// one with a comma-decimal culture, and one whose bytes arrive in two parts.
+        /// </summary>
+        [Fact]
+        public void GammaRepliesGiveTheirFractionsInAnyCultureAndAreReadWhole()
+        {
+            var main = Start();
+            Wall.ClosePorts();
+            var screen = SerialPortClass.SerialPortScreen;
+            var culture = Thread.CurrentThread.CurrentCulture;
+            int master = posix_openpt(2 | 0x100); // O_RDWR | O_NOCTTY
+            Assert.True(master >= 0 && grantpt(master) == 0 && unlockpt(master) == 0);
+            var port = new SerialPort(Marshal.PtrToStringAnsi(ptsname(master)));
+            Action<byte[]> send = b => write(master, b, (IntPtr)b.Length);
+            try
+            {
+                port.Open();
+                SerialPortClass.SerialPortScreen = port;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                // entry 5: R 0x12 << 4 + 3 + 0.07, G the same + 0.12, B the same + 0.10
+                var reply = ScreenCommandTests.Bytes("01 01 01 01 10 03 03 05 37 12 3C 12 3A 12");
+                send(reply);
+                Assert.True(Pump(() => port.BytesToRead == 21));
+                main.serialPortScreen_DataReceived(port, null);
+
+                send(reply.Take(12).ToArray()); // the rest comes later
+                Assert.True(Pump(() => port.BytesToRead == 12));
+                var rest = Task.Run(() => { Thread.Sleep(300); send(reply.Skip(12).ToArray()); });
+                main.serialPortScreen_DataReceived(port, null);
+                rest.Wait();
+
+                Assert.Equal(2, SystemPara.g_stLUTList.Count);
+                foreach (var lut in SystemPara.g_stLUTList)
+                {
+                    Assert.Equal(5, lut.X);
+                    Assert.Equal(new[] { 291.07, 291.12, 291.10 }, lut.Color.Select(c => Math.Round((double)c, 2)));
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+                SystemPara.g_stLUTList.Clear();
+                port.Close();
+                close(master);
+                SerialPortClass.SerialPortScreen = screen;
+            }
+        }
+
         [Fact]
         public void AboutShowsTheProgramNameAndAssemblyVersion()
         {
@@ -140,7 +201,7 @@ namespace Tests.EZSplicer
         {
             var main = Start();
             Press(main, "btnInfo_Click");
-            Assert.Equal("FF 15 00 00 00 00 0D 01 02 00 00 00 00 00 00 00 00 00 00 01 24", Wall.Frame());
+            Assert.Equal("FF 15 01 01 01 01 0D 01 02 00 00 00 00 00 00 00 00 00 00 01 28", Wall.Frame()); // to the selected screen
             Press(main, "btnReset_Click");
             Assert.Equal("FF 15 01 01 01 01 0D 01 03 00 00 00 00 00 00 00 00 00 00 01 29", Wall.Frame());
         }

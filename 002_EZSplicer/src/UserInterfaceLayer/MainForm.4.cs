@@ -910,6 +910,10 @@ namespace EZSplicer.UserInterfaceLayer
                 }
                 SERIAL_INFO stSendInfo = new SERIAL_INFO();
                 stSendInfo = SerialPortClass.InitSerialInfo(stSendInfo);
+                stSendInfo.stSerialInfo[2] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(0, 2), 16);
+                stSendInfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
+                stSendInfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
+                stSendInfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
                 // btnReset uses sub-command 3 of the same ID, and QueryTestImageInfo uses it with
                 // the INQUIRY type.
                 stSendInfo.stSerialInfo[6] = (byte)MsgID.SCREEN_SYSTEMINFO;

@@ -606,13 +606,13 @@ namespace EZSplicer.UserInterfaceLayer
                         }
                         else if (m_stSpliceList[0].strEnable.Equals("true") && m_stSpliceList[1].strEnable.Equals("false"))
                         {
-                            strBeginArea = "01" + (Convert.ToUInt32(m_stSpliceList[1].strColumn) + 1).ToString("X2");
-                            strEndArea = Convert.ToUInt32(m_stSpliceList[2].strRow).ToString("X2") + (Convert.ToUInt32(m_stSpliceList[1].strColumn) + Convert.ToUInt32(m_stSpliceList[2].strColumn)).ToString("X2");
+                            strBeginArea = "01" + (Convert.ToUInt32(m_stSpliceList[0].strColumn) + 1).ToString("X2");
+                            strEndArea = Convert.ToUInt32(m_stSpliceList[2].strRow).ToString("X2") + (Convert.ToUInt32(m_stSpliceList[0].strColumn) + Convert.ToUInt32(m_stSpliceList[2].strColumn)).ToString("X2");
                         }
                         else if (m_stSpliceList[0].strEnable.Equals("false") && m_stSpliceList[1].strEnable.Equals("true"))
                         {
-                            strBeginArea = "01" + (Convert.ToUInt32(m_stSpliceList[0].strColumn) + 1).ToString("X2");
-                            strEndArea = Convert.ToUInt32(m_stSpliceList[2].strRow).ToString("X2") + (Convert.ToUInt32(m_stSpliceList[0].strColumn) + Convert.ToUInt32(m_stSpliceList[2].strColumn)).ToString("X2");
+                            strBeginArea = "01" + (Convert.ToUInt32(m_stSpliceList[1].strColumn) + 1).ToString("X2");
+                            strEndArea = Convert.ToUInt32(m_stSpliceList[2].strRow).ToString("X2") + (Convert.ToUInt32(m_stSpliceList[1].strColumn) + Convert.ToUInt32(m_stSpliceList[2].strColumn)).ToString("X2");
                         }
                         else
                         {

@@ -446,6 +446,7 @@ namespace EZSplicer.UserInterfaceLayer
                         {
                             return;
                         }
+                        fs.Close();
                     }
                 }
             }

@@ -498,10 +498,10 @@ namespace EZSplicer.UserInterfaceLayer
                 // The path is built from the assembly's folder, not the working directory. For
                 // example, an executable in C:\App reads C:\App\config\MatrixParams.xml.
                 String configPath = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\config\\MatrixParams.xml";
-                StreamReader reader = new StreamReader(configPath);
-
-                MainForm._mp = (MatrixForm.MatrixParams)ser.Deserialize(reader);
-                reader.Close();
+                using (StreamReader reader = new StreamReader(configPath))
+                {
+                    MainForm._mp = (MatrixForm.MatrixParams)ser.Deserialize(reader);
+                }
             }
             catch(Exception ex)
             {
@@ -567,9 +567,14 @@ namespace EZSplicer.UserInterfaceLayer
                 // as answering, even one whose bytes match none of the reply kinds below.
                 m_bIsReceive = true;
             byte[] byReceivedData = new byte[21];
-            // A new 21-byte buffer is read on each event, and every field below is taken from a
-            // fixed offset. Bytes 6 and 7 together select which kind of reply this is.
-            SerialPortClass.SerialPortScreen.Read(byReceivedData, 0, 21);
+            // A new 21-byte buffer is filled on each event, reading again until all 21 bytes of
+            // the frame are in, and every field below is taken from a fixed offset. Bytes 6 and 7
+            // together select which kind of reply this is.
+            int nReadCount = 0;
+            while (nReadCount < 21)
+            {
+                nReadCount += SerialPortClass.SerialPortScreen.Read(byReceivedData, nReadCount, 21 - nReadCount);
+            }
 
             if (0x0D == byReceivedData[6] && 0x03 == byReceivedData[7])
             {
@@ -591,14 +596,15 @@ namespace EZSplicer.UserInterfaceLayer
                 stLutInfo.X = byReceivedData[9];//那个几号窗口
                     float nLowBit;
                     // A nibble of 10 to 15 already has two digits, so it follows "0." directly. A
-                    // nibble of 0 to 9 gets a leading zero, so 7 reads as 0.07 and not 0.7.
+                    // nibble of 0 to 9 gets a leading zero, so 7 reads as 0.07 and not 0.7. The
+                    // text is parsed with the invariant culture, whose decimal separator is ".".
                     if ((byReceivedData[10] & 15) >= 10)
                     {
-                        nLowBit = float.Parse("0." + (byReceivedData[10] & 15));
+                        nLowBit = float.Parse("0." + (byReceivedData[10] & 15), CultureInfo.InvariantCulture);
                     }
                     else
                     {
-                        nLowBit = float.Parse("0.0" + (byReceivedData[10] & 15));
+                        nLowBit = float.Parse("0.0" + (byReceivedData[10] & 15), CultureInfo.InvariantCulture);
                     }
                     // The channel value is (byte 11 << 4) plus the high nibble of byte 10, and the
                     // low nibble of byte 10 becomes a two-digit fraction. For example, byte 11 =
@@ -608,22 +614,22 @@ namespace EZSplicer.UserInterfaceLayer
                     stLutInfo.Color[0] = ((float)(byReceivedData[11] << 4)) + ((float)((byReceivedData[10] >> 4) & 15)) + nLowBit;
                     if ((byReceivedData[12] & 15) >= 10)
                     {
-                        nLowBit = float.Parse("0." + (byReceivedData[12] & 15));
+                        nLowBit = float.Parse("0." + (byReceivedData[12] & 15), CultureInfo.InvariantCulture);
                     }
                     else
                     {
-                        nLowBit = float.Parse("0.0" + (byReceivedData[12] & 15));
+                        nLowBit = float.Parse("0.0" + (byReceivedData[12] & 15), CultureInfo.InvariantCulture);
                     }
                     // Same layout as channel 0, shifted by two bytes: byte 13 is the high part and
                     // byte 12 holds the nibbles.
                     stLutInfo.Color[1] = ((float)(byReceivedData[13] << 4)) + ((float)((byReceivedData[12] >> 4) & 15)) + nLowBit;
                     if ((byReceivedData[14] & 15) >= 10)
                     {
-                        nLowBit = float.Parse("0." + (byReceivedData[14] & 15));
+                        nLowBit = float.Parse("0." + (byReceivedData[14] & 15), CultureInfo.InvariantCulture);
                     }
                     else
                     {
-                        nLowBit = float.Parse("0.0" + (byReceivedData[14] & 15));
+                        nLowBit = float.Parse("0.0" + (byReceivedData[14] & 15), CultureInfo.InvariantCulture);
                     }
                     // Same layout again, with byte 15 as the high part and byte 14 holding the
                     // nibbles.
