@@ -208,7 +208,13 @@ namespace GarmeMex
         {
             base.OnCellClick(e);
             
-            if (e.RowIndex <= -1) return;
+            // A header click marks its column as the clicked one, whose header is drawn with the
+            // highlight and sort arrow; data cell clicks leave it.
+            if (e.RowIndex <= -1)
+            {
+                _currentColumnIndex = e.ColumnIndex;
+                return;
+            }
             if (bCheckBoxCellVisiable)
             {
                 //判定单击的单元格是否为checkbox, 如果是,判定表头状态做相应的改变.
@@ -229,9 +235,19 @@ namespace GarmeMex
                     }
                 }  
             }
-            // Header clicks return above, so the highlighted header follows the column of the last
-            // clicked data cell.
-            _currentColumnIndex = e.ColumnIndex;
+        }
+
+        /// <summary>
+        /// Mono's DataGridView raises no CellClick for a header click, so under Mono the clicked
+        /// header's column is taken here.
+        /// </summary>
+        protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            base.OnColumnHeaderMouseClick(e);
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                _currentColumnIndex = e.ColumnIndex;
+            }
         }
         #endregion
 
@@ -398,7 +414,7 @@ namespace GarmeMex
                 point.Y = cellBounds.Location.Y + (cellBounds.Height / 2 - size.Height / 2);
                 checkBoxLocation = point;
                 checkBoxSize = size;
-                _cellLocation = clipBounds.Location;
+                _cellLocation = cellBounds.Location;
 
                 if (this._check)
                 {
@@ -414,7 +430,7 @@ namespace GarmeMex
 
             protected override void OnMouseClick(DataGridViewCellMouseEventArgs e)
             {
-                // Converts the cell-relative click to grid coordinates using the clip origin saved
+                // Converts the cell-relative click to grid coordinates using the cell origin saved
                 // at the last paint. It then tests the point against the glyph rectangle, edges
                 // included.
                 Point point = new Point(e.X + _cellLocation.X, e.Y + _cellLocation.Y);

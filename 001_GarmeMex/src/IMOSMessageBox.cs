@@ -221,30 +221,35 @@ namespace GarmeMex
         {
             IMOSMessageBox mb = new IMOSMessageBox(text);
             DialogResult dr = mb.ShowDialog();
+            mb.Dispose();
             return dr;
         }
         public static DialogResult Show(string text,string caption)
         {
             IMOSMessageBox mb = new IMOSMessageBox(text,caption);
             DialogResult dr = mb.ShowDialog();
+            mb.Dispose();
             return dr;
         }
         public static DialogResult Show(IWin32Window handle, string text, string caption)
         {
             IMOSMessageBox mb = new IMOSMessageBox(text, caption);
             DialogResult dr = mb.ShowDialog(handle);
+            mb.Dispose();
             return dr;
         }
         public static DialogResult Show(string text,string caption,MessageBoxButtons buttons)
         {
             IMOSMessageBox mb = new IMOSMessageBox(text,caption,buttons);
             DialogResult dr = mb.ShowDialog();
+            mb.Dispose();
             return dr;
         }
         public static DialogResult Show(string text,string caption,MessageBoxButtons buttons,MessageBoxImage image)
         {
             IMOSMessageBox mb = new IMOSMessageBox(text, caption, buttons,image);
             DialogResult dr = mb.ShowDialog();
+            mb.Dispose();
             return dr;
         }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons,
@@ -252,6 +257,7 @@ namespace GarmeMex
         {
             IMOSMessageBox mb = new IMOSMessageBox(text, caption, buttons, image, defaultButton);
             DialogResult dr = mb.ShowDialog();
+            mb.Dispose();
             return dr;
         }
 
@@ -260,6 +266,7 @@ namespace GarmeMex
         {
             IMOSMessageBox mb = new IMOSMessageBox(text, caption, buttons, image, defaultButton);
             DialogResult dr = mb.ShowDialog(handle);
+            mb.Dispose();
             return dr;
         }
         /// <summary>
@@ -278,8 +285,9 @@ namespace GarmeMex
             m_TimerClose.Tick += new System.EventHandler(m_TimerClose_Tick);
             m_TimerClose.Enabled = true;
             // The timer starts before the dialog opens, so the five seconds include the time to
-            // show it.
+            // show it. It is disposed once the dialog ends, so an early close leaves none to fire.
             DialogResult dr = ShowDialog(handle);
+            m_TimerClose.Dispose();
             return dr;
         }
         private void m_TimerClose_Tick(object sender, EventArgs e)
@@ -306,7 +314,11 @@ namespace GarmeMex
             base.OnPaint(e);
             // The form has no border, so the caption is drawn here inside the 25-pixel strip that
             // OnMouseDown treats as the title.
-            e.Graphics.DrawString(_caption, new Font("微软雅黑", 11f), new SolidBrush(Color.Black), new PointF(5, 2));
+            using (Font font = new Font("微软雅黑", 11f))
+            using (SolidBrush brush = new SolidBrush(Color.Black))
+            {
+                e.Graphics.DrawString(_caption, font, brush, new PointF(5, 2));
+            }
             ControlPaint.DrawBorder(e.Graphics, this.ClientRectangle, Color.DodgerBlue, ButtonBorderStyle.Solid);
         }
         private void picClose_MouseEnter(object sender, EventArgs e)

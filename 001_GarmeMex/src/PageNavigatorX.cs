@@ -313,7 +313,7 @@ namespace GarmeMex
                 LastPage.Image = PageNavImageList.LastPageDisable;
                 NextPage.Image = PageNavImageList.NextPageDisable;
             }
-            else if (_presentPage != 1 && _presentPage != _totalPage)
+            else if (_presentPage != 1 && _presentPage < _totalPage)
             {
                 FirstPage.Enabled = true;
                 PrePage.Enabled = true;
@@ -326,7 +326,10 @@ namespace GarmeMex
             }
             else if (_presentPage > _totalPage)
             {
+                // The page count shrank below the current page: go to the last page and recompute,
+                // since the box's TextChanged handler may be detached.
                 _presentPage = _totalPage;
+                SetLableEnable();
             }
             else
             {
@@ -405,8 +408,8 @@ namespace GarmeMex
                 }
                 //判断是否为空，不合法输入
                 int num;
-                // Replaces an empty, non-numeric or negative entry with 1.
-                if (tb_presentPage.Text == string.Empty || !int.TryParse(tb_presentPage.Text, out num) || num < 0)
+                // Replaces an empty, non-numeric, zero or negative entry with 1.
+                if (tb_presentPage.Text == string.Empty || !int.TryParse(tb_presentPage.Text, out num) || num < 1)
                 {
                     tb_presentPage.Text = "1";
                 }
@@ -427,7 +430,8 @@ namespace GarmeMex
                 tb_presentPage.Text = "1";
             }
             // Re-attached on leaving. The MouseDown handler below detaches it, so typing does not
-            // recompute the display on every keystroke.
+            // recompute the display on every keystroke. Detached first, so it is attached once.
+            tb_presentPage.TextChanged -= tb_presentPage_TextChanged;
             tb_presentPage.TextChanged += tb_presentPage_TextChanged;
 
         }

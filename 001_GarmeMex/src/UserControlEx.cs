@@ -16,7 +16,7 @@ namespace GarmeMex
             FillRoundCorner=false;
         }
 
-        [DefaultValue(typeof (bool), "true"), Description("是否绘制一个圆角的矩形")]
+        [DefaultValue(typeof (bool), "false"), Description("是否绘制一个圆角的矩形")]
         public bool FillRoundCorner { get; set; }
 
         protected override void OnPaintBackground(PaintEventArgs e)

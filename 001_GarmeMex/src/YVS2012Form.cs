@@ -413,7 +413,7 @@ namespace GarmeMex
                 {
                     g.FillRectangle(_brushEnter, _rectMax);
                 }
-                g.DrawImage(_restoreBitmap, new Point(_rectMax.X + _rectMax.Width / 2 - _maxBitmap.Width / 2, _rectMax.Y + _rectMax.Height / 2 - _maxBitmap.Height / 2));
+                g.DrawImage(_restoreBitmap, new Point(_rectMax.X + _rectMax.Width / 2 - _restoreBitmap.Width / 2, _rectMax.Y + _rectMax.Height / 2 - _restoreBitmap.Height / 2));
             }
         }
 
@@ -428,7 +428,7 @@ namespace GarmeMex
             {
                 g.FillRectangle(_brushEnter, _rectMin);
             }
-            g.DrawImage(_minBitmap, new Point(_rectMin.X + _rectMin.Width / 2 - _closeBitmap.Width / 2, _rectMin.Y + _rectMin.Height / 2 - _closeBitmap.Height / 2));
+            g.DrawImage(_minBitmap, new Point(_rectMin.X + _rectMin.Width / 2 - _minBitmap.Width / 2, _rectMin.Y + _rectMin.Height / 2 - _minBitmap.Height / 2));
         }
 
         protected override void OnSizeChanged(EventArgs e)
@@ -542,6 +542,26 @@ namespace GarmeMex
             }
         }
 
+        protected override void OnMouseLeave(EventArgs e)
+        {
+            base.OnMouseLeave(e);
+            // The pointer can leave the form straight from a button, e.g. across the top edge,
+            // which no OnMouseMove sees, so the hover fill is cleared here.
+            if (_mousePostion != MousePostion.Default)
+            {
+                this.Invalidate(_rectClose);
+                if (this.MinimizeBox)
+                {
+                    this.Invalidate(_rectMin);
+                }
+                if (this.MaximizeBox)
+                {
+                    this.Invalidate(_rectMax);
+                }
+                _mousePostion = MousePostion.Default;
+            }
+        }
+
 
         /// <summary>
         /// The native frame is removed, so this override supplies dragging and resizing itself. Any
@@ -557,8 +577,10 @@ namespace GarmeMex
                     base.WndProc(ref m);
                     // LParam carries the cursor in screen coordinates. Subtracting the window
                     // origin gives window coordinates, which equal client coordinates because the
-                    // native border is None.
-                    Point vPoint = new Point((int)m.LParam);
+                    // native border is None. Only the low 32 bits are read, unchecked: a 64-bit
+                    // process gets them zero-extended, which overflows int when the cursor is above
+                    // the primary screen.
+                    Point vPoint = new Point(unchecked((int)m.LParam.ToInt64()));
                     vPoint.Offset(-this.Left, -this.Top);//计算鼠标坐标
                     //窗口移动
                     if (_rectTitle.Contains(vPoint) && this.FormBorderStyle != FormBorderStyle.None)//判断鼠标位置是否在移动区域内
@@ -658,6 +680,20 @@ namespace GarmeMex
             if (disposing)
             {
                 _closeBitmap.Dispose();
+                _maxBitmap.Dispose();
+                _restoreBitmap.Dispose();
+                _minBitmap.Dispose();
+                _brushLeave.Dispose();
+                _brushEnter.Dispose();
+                _titleBrsuh.Dispose();
+                _titleFont.Dispose();
+                _penEnter1.Dispose();
+                _penEnter2.Dispose();
+                _penEnter3.Dispose();
+                _penLeave1.Dispose();
+                _penLeave2.Dispose();
+                _penLeave3.Dispose();
+                _toolTip.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -31,37 +32,67 @@ namespace Tests.GarmeMex
             }
         }
 
-        [Fact]
-        public void HeaderCheckBoxTicksEveryRowAndUntickingARowClearsIt()
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)] // the checkbox column after a text column
+        public void HeaderCheckBoxTicksEveryRowAndUntickingARowClearsIt(int column)
         {
             using (var form = new Form())
             {
                 var grid = new DataGridViewEx { Dock = DockStyle.Fill, AllowUserToAddRows = false };
                 form.Controls.Add(grid);
+                if (column == 1) grid.Columns.Add("No", "No");
                 grid.Columns.Add(new DataGridViewCheckBoxColumn());
                 grid.Columns.Add("Name", "Name");
                 grid.Rows.Add(3);
                 form.Show();
-                var header = (DataGridViewEx.CheckBoxClickedHeaderCell)grid.Columns[0].HeaderCell;
+                var header = (DataGridViewEx.CheckBoxClickedHeaderCell)grid.Columns[column].HeaderCell;
                 System.Action paint = () => { grid.Refresh(); Application.DoEvents(); };
                 paint();
-                var at = grid.GetCellDisplayRectangle(0, -1, false);
+                var at = grid.GetCellDisplayRectangle(column, -1, false);
                 System.Action click = () => // as the mouse does, the current cell being the first checkbox
                 {
                     foreach (var m in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
                         Call(grid, m, Mouse(at.X + at.Width / 2 + 3, at.Y + at.Height / 2));
                     paint();
                 };
-                Func<string> state = () => string.Concat(grid.Rows.Cast<DataGridViewRow>().Select(r => true.Equals(r.Cells[0].Value) ? 1 : 0))
+                Func<string> state = () => string.Concat(grid.Rows.Cast<DataGridViewRow>().Select(r => true.Equals(r.Cells[column].Value) ? 1 : 0))
                     + " " + header.CheckBoxStatus;
                 click();
                 Assert.Equal("111 True", state());
                 click();
                 Assert.Equal("000 False", state());
                 click();
-                grid[0, 1].Value = false;
+                grid[column, 1].Value = false;
                 paint();
                 Assert.Equal("101 False", state());
+            }
+        }
+
+        [Fact]
+        public void ClickedHeaderKeepsTheSortArrowWhileDataCellsAreClicked()
+        {
+            using (var form = new Form())
+            {
+                var grid = new DataGridViewEx { Dock = DockStyle.Fill, AllowUserToAddRows = false };
+                form.Controls.Add(grid);
+                grid.Columns.Add("No", "No");
+                grid.Columns.Add("Name", "Name");
+                grid.Rows.Add(3);
+                form.Show();
+                grid.Refresh();
+                Application.DoEvents();
+                Action<int, int> click = (c, r) =>
+                {
+                    var at = grid.GetCellDisplayRectangle(c, r, false);
+                    foreach (var m in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                        Call(grid, m, Mouse(at.X + 5, at.Y + at.Height / 2));
+                };
+                Func<string> state = () => $"{grid.SortedColumn?.Index} {Get<int>(grid, "_currentColumnIndex")}";
+                click(1, -1);
+                Assert.Equal("1 1", state());
+                click(0, 1);
+                Assert.Equal("1 1", state());
             }
         }
 
@@ -86,6 +117,14 @@ namespace Tests.GarmeMex
                 Call(nav, "FirstPage_Click", null, EventArgs.Empty);
                 Assert.Equal("1/5 1-20 0011", state());
                 Assert.Equal(4, binds);
+                Call(nav, "LastPage_Click", null, EventArgs.Empty);
+                nav.TotalNum = 30; // fewer records: page 5 is past the new last page
+                Assert.Equal("2/2 21-30 1100", state());
+                Call(nav, "NextPage_Click", null, EventArgs.Empty);
+                Assert.Equal("2/2 21-30 1100", state());
+                Get<TextBox>(nav, "tb_presentPage").Text = "0";
+                Call(nav, "tb_presentPage_KeyPress", null, new KeyPressEventArgs('\r'));
+                Assert.Equal("1/2 1-20 0011", state());
             }
         }
 
@@ -95,6 +134,7 @@ namespace Tests.GarmeMex
             using (var u = new UserControlEx { FillRoundCorner = true, Size = new Size(100, 60) })
             using (var bmp = Paint(u, "OnPaintBackground"))
             {
+                Assert.True(TypeDescriptor.GetProperties(u)["FillRoundCorner"].ShouldSerializeValue(u)); // the designer saves true
                 Assert.Equal(Color.FromArgb(0xE0, 0xE3, 0xE6).ToArgb(), bmp.GetPixel(50, 30).ToArgb());
                 Assert.Equal(Color.White.ToArgb(), bmp.GetPixel(50, 1).ToArgb());
             }
