@@ -80,6 +80,23 @@ namespace Tests.EZSplicer
         }
 
         [Fact]
+        public void SetIdDialogPutsTheRightWallAfterTheLeftWhenTheMainIsOff()
+        {
+            Wall.Reset();
+            File.WriteAllText(Path.Combine(Wall.Bin, "config", "SpliceWall.xml"), "<SPLICEWALL><SCREEN type='MAIN' enable='false' column='3' row='2' />" +
+                "<SCREEN type='LEFT' enable='true' column='1' row='1' /><SCREEN type='RIGHT' enable='true' column='1' row='1' /></SPLICEWALL>");
+            var main = Wall.Login();
+            int gap = 0;
+            WhileShown<SetIDForm, object>(() => Press(main, "btnSetID_Click"), f =>
+            {
+                var tiles = Get<SetIDControl>(f, "setIDControl1");
+                gap = tiles.plRightRedraw.Left - tiles.plLeftRedraw.Right;
+                f.Close();
+            });
+            Assert.Equal(20, gap); // the panels' margin, not the hidden main wall's width
+        }
+
+        [Fact]
         public void WhiteBalanceReadsTheSelectedTileAndSendsAMovedBar()
         {
             var main = Start();

@@ -37,15 +37,23 @@ namespace Tests.EZSplicer
             return all;
         }
 
-        /// <summary>Drops input i of the tree's group g on the main screen at (x, y), as WinForms ends the tree's ItemDrag.</summary>
-        static void Drop(MainForm m, int g, int i, int x, int y)
+        /// <summary>Drops input i of the tree's group g on the screen panel (the main one by default) at (x, y), as WinForms ends the tree's ItemDrag.</summary>
+        static void Drop(MainForm m, int g, int i, int x, int y, string panel = "plRedraw")
         {
-            var pl = Get<Panel>(WallOf(m), "plRedraw");
+            var pl = Get<Panel>(WallOf(m), panel);
             Cursor.Position = pl.PointToScreen(new Point(x, y)); // the handler reads the mouse position
             var e = new DragEventArgs(new DataObject(Get<TreeView>(m, "tvSignalSource").Nodes[0].Nodes[g].Nodes[i]), 0, 0, 0, DragDropEffects.Link, 0);
-            Call(WallOf(m), "plRedraw_DragEnter", pl, e);
+            Call(WallOf(m), panel + "_DragEnter", pl, e);
             Assert.Equal(DragDropEffects.Link, e.Effect);
-            Call(WallOf(m), "plRedraw_DragDrop", pl, e);
+            Call(WallOf(m), panel + "_DragDrop", pl, e);
+        }
+
+        /// <summary>Config/SpliceWall.xml with the main wall 3 by 2 (on or off) and the left and right walls given as "column row" or null when off.</summary>
+        static void Walls(bool main, string left, string right = null)
+        {
+            Func<string, string, string> screen = (type, cr) => "<SCREEN type='" + type + "' enable='" + (cr != null).ToString().ToLower() +
+                "' column='" + (cr ?? "1 1").Split(' ')[0] + "' row='" + (cr ?? "1 1").Split(' ')[1] + "' />";
+            File.WriteAllText(Config("SpliceWall.xml"), "<SPLICEWALL>" + screen("MAIN", main ? "3 2" : null) + screen("LEFT", left) + screen("RIGHT", right) + "</SPLICEWALL>");
         }
 
         /// <summary>Starts with the matrix ports and drops VGA2 on row 1, column 1.</summary>
@@ -90,6 +98,16 @@ namespace Tests.EZSplicer
             Assert.True(left.Visible && left.Right < pl.Left);
             Assert.Equal("0105", cells(left)); // numbered after the main screen's columns
             Assert.Contains(F("00 00 00 00 02 01 05 04", "01 20"), Sent()); // the new wall closes all windows
+
+            WhileShown<SplicingForm, object>(() => Press(main, "btnSplicing_Click"), f =>
+            {
+                Get<CheckBox>(f, "cbMain").Checked = false;
+                Get<CheckBox>(f, "cbRight").Checked = true;
+                Press(f, "btnOK_Click");
+            });
+            Panel right = Get<Panel>(WallOf(main), "plRightRedraw");
+            Assert.True(!pl.Visible && right.Visible);
+            Assert.Equal(left.Right + 20, right.Left); // after the left wall, not the hidden main one
         }
 
         [Fact]
@@ -139,6 +157,8 @@ namespace Tests.EZSplicer
             var s = Sent();
             Assert.Contains("b'3V1.'", s);
             Assert.Contains(F("01 01 01 01 02 01 01 03", "01 1F"), s);
+            u.tsmiAV.DropDownItems[0].PerformClick(); // AV1
+            Assert.Contains(F("01 01 01 01 02 01 05 03", "01 23"), Sent()); // AV's type, not HDMIA's
 
             u.tsmiHDMI.PerformClick(); // HDMIA
             Assert.Contains(F("01 01 01 01 02 01 07 03", "01 25"), Sent());
@@ -184,6 +204,37 @@ namespace Tests.EZSplicer
             Press(main, "btnClear_Click");
             Assert.Empty(Units(main));
             Assert.Contains(F("00 00 00 00 02 01 02 04", "01 1D"), Sent());
+        }
+
+        [Fact]
+        public void NewMakesTheLeftWallsUnitsAsItsOwnAndAClickSelectsTheirCell()
+        {
+            Wall.Reset(matrix: true);
+            Walls(true, "2 1");
+            var main = Wall.Login();
+            var tree = Get<TreeView>(main, "tvSignalSource");
+            Call(main, "tvSignalSource_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(tree.Nodes[0].Nodes[0].Nodes[2], MouseButtons.Left, 1, 0, 0)); // DVI3
+            Press(main, "btnNew_Click");
+            var units = Units(main).Where(x => x.Parent == Get<Panel>(WallOf(main), "plLeftRedraw")).ToList();
+            Assert.Equal("LEFT 1*1 LEFT 2*1", string.Join(" ", units.Select(x => x.enSceenType + " " + x.strStartPosition)));
+            Sent();
+            Drag(units[1], 30, 20, 0, 0); // a click
+            Assert.Equal(new object[] { "0105" }, CbID(main)); // numbered after the main screen's 3 columns
+            Assert.DoesNotMatch("screen < FF 15 (.. ){4}02 ", Sent()); // no window frame: nothing moved
+        }
+
+        [Fact]
+        public void WideningAUnitOnTheLeftWallNumbersTheMatrixOutputsByThatWall()
+        {
+            Wall.Reset(matrix: true);
+            Walls(true, "2 2");
+            var main = Wall.Login();
+            Drop(main, 1, 1, 10, 46, "plLeftRedraw"); // VGA2 on the left wall's row 2, column 1
+            var u = Units(main).Single();
+            Assert.Contains("b'2V3.'", Sent());
+            Drag(u, 62, 18, 40, 0); // the right edge, to 2 cells
+            Assert.Equal("2*1", u.strSize);
+            Assert.Contains("b'2V3,4.'", Sent()); // outputs 3 and 4 of the 2-column wall
         }
 
         [Fact]
@@ -260,6 +311,21 @@ namespace Tests.EZSplicer
             Assert.Equal("2*2 2*1", unit());
             Press(main, "btnStopCirculate_Click");
             Assert.False(timer.Enabled);
+        }
+
+        [Fact]
+        public void OpeningAScenesSideWallOrFullWallHdmiaUnitSendsItsMatrixCommand()
+        {
+            Wall.Reset(matrix: true);
+            Walls(true, "2 2");
+            File.WriteAllText(Config("Scene.xml"), "<SCENE><a><SHARP ScreenType='2' SourceType='1' SourceID='2' StartPosition='1*2' Size='2*1' /></a>" +
+                "<b><SHARP ScreenType='1' SourceType='7' SourceID='2' StartPosition='1*1' Size='3*2' /></b></SCENE>");
+            var main = Wall.Login();
+            var btnOpen = Get<ButtonX>(main, "btnOpen");
+            Call(btnOpen.SubItems["a"], "RaiseClick");
+            Assert.Contains("b'2V3,4.'", Sent()); // outputs 3 and 4 of the left wall's 2 columns
+            Call(btnOpen.SubItems["b"], "RaiseClick");
+            Assert.Contains("b'2All.'", Sent()); // the HDMI matrix's all-command
         }
 
         [Fact]

@@ -167,6 +167,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                 // bottom edges go at Width-1 and Height-1.
                 graphics.DrawLine(myPen, panel.Width - 1, 0, panel.Width - 1, panel.Height);
                 graphics.DrawLine(myPen, 0, panel.Height - 1, panel.Width, panel.Height - 1);
+                graphics.Dispose();
             }
             catch (Exception exp)
             {
@@ -331,7 +332,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                             }
                             else
                             {
-                                Top = (allPanelHeigth - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow) - spaceWidth) / 2;
+                                Top = spaceWidth + (allPanelHeigth - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow)) / 2;
                             }
                         }
                         else
@@ -356,7 +357,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                             }
                             else
                             {
-                                Top = (allPanelHeigth - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow) - spaceWidth) / 2;
+                                Top = spaceWidth + (allPanelHeigth - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow)) / 2;
                             }
                         }
                         else
@@ -391,7 +392,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                             }
                             else
                             {
-                                Top = (allPanelHeigth - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow) - spaceWidth) / 2;
+                                Top = spaceWidth + (allPanelHeigth - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow)) / 2;
                             }
                         }
                         else
@@ -508,6 +509,10 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         if (stSpliceWallInfo[0].strEnable.Equals("false") && stSpliceWallInfo[1].strEnable.Equals("false"))
                         {
                             left = (this.Width - u32OneWidth * Convert.ToInt32(stSpliceWallInfo[2].strColumn)) / 2;
+                        }
+                        else if (stSpliceWallInfo[0].strEnable.Equals("false"))
+                        {
+                            left = left + u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn) + margin;
                         }
                         else
                         {
@@ -955,6 +960,8 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                 // A click that hits no cell in either direction draws no border.
                 if (x == -1 || y == -1)
                 {
+                    graphics.Dispose();
+                    myPen.Dispose();
                     return;
                 }
 
@@ -970,6 +977,8 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
 
                 graphics.DrawLine(myPen, (x + 1) * u32OneWidth - 1, y * u32OneHeight,
                     (x + 1) * u32OneWidth - 1, (y + 1) * u32OneHeight);
+                graphics.Dispose();
+                myPen.Dispose();
             }
             catch (Exception exp)
             {

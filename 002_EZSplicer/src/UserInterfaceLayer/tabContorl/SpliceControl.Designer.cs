@@ -71,6 +71,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                 }
                 graphics.DrawLine(myPen, panel.Width - 1, 0, panel.Width - 1, panel.Height);
                 graphics.DrawLine(myPen, 0, panel.Height - 1, panel.Width, panel.Height - 1);
+                graphics.Dispose();
             }
             catch (Exception e)
             {
@@ -305,7 +306,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                             }
                             else
                             {
-                                ParentTotalHeight = (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow) - FiveFullPx) / 2;
+                                ParentTotalHeight = FiveFullPx + (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow)) / 2;
                             }
                         }
                         else
@@ -327,7 +328,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                             }
                             else
                             {
-                                ParentTotalHeight = (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow) - FiveFullPx) / 2;
+                                ParentTotalHeight = FiveFullPx + (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow)) / 2;
                             }
                         }
                         else
@@ -357,7 +358,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                             }
                             else
                             {
-                                ParentTotalHeight = (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow) - FiveFullPx) / 2;
+                                ParentTotalHeight = FiveFullPx + (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow)) / 2;
                             }
                         }
                         else
@@ -457,6 +458,10 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         if (stSpliceWallInfo[0].strEnable.Equals("false") && stSpliceWallInfo[1].strEnable.Equals("false"))
                         {
                             top = (this.Width - u32OneWidth * Convert.ToInt32(stSpliceWallInfo[2].strColumn)) / 2;
+                        }
+                        else if (stSpliceWallInfo[0].strEnable.Equals("false"))
+                        {
+                            top = top + u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn) + FourPx;
                         }
                         else
                         {
@@ -914,6 +919,8 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
 
                 if (CloumnIndex == -1 || RowIndex == -1)
                 {
+                    graphics.Dispose();
+                    myPen.Dispose();
                     return;
                 }
                 //画边框
@@ -921,6 +928,8 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                 graphics.DrawLine(myPen, CloumnIndex * u32OneWidth, RowIndex * u32OneHeight, (CloumnIndex + 1) * u32OneWidth, RowIndex * u32OneHeight);
                 graphics.DrawLine(myPen, (CloumnIndex) * u32OneWidth, (RowIndex + 1) * u32OneHeight - 1, (CloumnIndex + 1) * u32OneWidth, (RowIndex + 1) * u32OneHeight - 1);
                 graphics.DrawLine(myPen, (CloumnIndex + 1) * u32OneWidth - 1, RowIndex * u32OneHeight, (CloumnIndex + 1) * u32OneWidth - 1, (RowIndex + 1) * u32OneHeight);
+                graphics.Dispose();
+                myPen.Dispose();
             }
             catch (Exception e)
             {
@@ -1139,7 +1148,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
             try
             {
                 uint u32Cloumn = 0, u32Row = 0;
-                m_enSceenType = SCEEN_TYPE_E.MAIN;
+                m_enSceenType = (sender as SpliceUnitControl).enSceenType;
                 if (m_enSceenType == SCEEN_TYPE_E.MAIN)
                 {
                     u32Cloumn = Convert.ToUInt32(m_stSpliceWallInfo[0].strColumn);
@@ -1667,6 +1676,8 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         SerialPortClass.SerialPortDvi.Write(bs, 0, bs.Length);
                         break;
                     case SOURCE_TYPE_E.HDMIB:
+                    case SOURCE_TYPE_E.HDMIA:
+                    case SOURCE_TYPE_E.HDMILOOP:
                         string c = CommonFunc.protocolContentCollection[3].AllCommand;
                         strSendData = c.Replace("IN", In.ToString());
                         bs = System.Text.Encoding.Default.GetBytes(strSendData.Replace(" ", ""));
@@ -1769,6 +1780,8 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         SerialPortClass.SerialPortDvi.Write(bs2, 0, bs2.Length);
                         break;
                     case SOURCE_TYPE_E.HDMIB:
+                    case SOURCE_TYPE_E.HDMIA:
+                    case SOURCE_TYPE_E.HDMILOOP:
                         string c = CommonFunc.protocolContentCollection[3].ManyCommand;
                         if (CommonFunc.protocolContentCollection[3].Name.Equals("勒矽迪"))
                         {
@@ -2017,10 +2030,10 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                             SpliceUnitControl ctrl = new SpliceUnitControl();
                             m_mainform.modifyRightKeyMenu(ctrl, _mp);
                             ctrl.strTotalCloumn = u32Cloumn;
-                            ctrl.enSceenType = SCEEN_TYPE_E.MAIN;
+                            ctrl.enSceenType = SCEEN_TYPE_E.LEFT;
                             ctrl.enSourceID = enSourceID;
                             ctrl.enSourceType = enSourceType;
-                            ctrl.strStartPosition = (Max + j + 1).ToString() + "*" + (i + 1).ToString();
+                            ctrl.strStartPosition = (j + 1).ToString() + "*" + (i + 1).ToString();
                             ctrl.strSize = "1" + "*" + "1";
                             ctrl.Left = j * u32OneWidth;
                             ctrl.Top = i * u32OneHeight;
@@ -2065,10 +2078,10 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                             SpliceUnitControl ctrl = new SpliceUnitControl();
                             m_mainform.modifyRightKeyMenu(ctrl, _mp);
                             ctrl.strTotalCloumn = u32Cloumn;
-                            ctrl.enSceenType = SCEEN_TYPE_E.MAIN;
+                            ctrl.enSceenType = SCEEN_TYPE_E.RIGHT;
                             ctrl.enSourceID = enSourceID;
                             ctrl.enSourceType = enSourceType;
-                            ctrl.strStartPosition = (Max + j + 1).ToString() + "*" + (i + 1).ToString();
+                            ctrl.strStartPosition = (j + 1).ToString() + "*" + (i + 1).ToString();
                             ctrl.strSize = "1" + "*" + "1";
                             ctrl.Left = j * u32OneWidth;
                             ctrl.Top = i * u32OneHeight;
@@ -2368,7 +2381,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                     stSerial.stSerialInfo[7] = 1;
                     stSerial.stSerialInfo[8] = (byte)ctrl.enSourceType;
                     stSerial.stSerialInfo[9] = 2;
-                    m_enSceenType = SCEEN_TYPE_E.MAIN;
+                    m_enSceenType = ctrl.enSceenType;
                     if (m_enSceenType == SCEEN_TYPE_E.MAIN)
                     {
                         u32Cloumn = Convert.ToUInt32(m_stSpliceWallInfo[0].strColumn);
@@ -2393,7 +2406,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                 }
 
                 //设置被选中的窗口
-                if (null != m_stSpliceCtrlList[0])
+                if (m_stSpliceCtrlList.Count > 0)
                 {
                     MyMouseDown(m_stSpliceCtrlList[0], null);
                 }
@@ -2519,7 +2532,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                 }
 
                 //设置被选中的窗口
-                if (null != m_stSpliceCtrlList[0])
+                if (m_stSpliceCtrlList.Count > 0)
                 {
                     MyMouseDown(m_stSpliceCtrlList[0], null);
                 }

@@ -841,7 +841,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
 
                 stSerialInfo.stSerialInfo[6] = 0x02;    //备用01
                 stSerialInfo.stSerialInfo[7] = 0x01;    //多功能卡ID 高 【设备地址】
-                stSerialInfo.stSerialInfo[8] = 0x07;    //多功能卡ID 低
+                stSerialInfo.stSerialInfo[8] = 0x05;    //多功能卡ID 低
 
                 stSerialInfo.stSerialInfo[9] = 0x03; //IS CMD
                 enSourceType = SOURCE_TYPE_E.AV;
@@ -1034,6 +1034,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
             HDMIRicForm frm = new HDMIRicForm(this.strStartPosition,this.strSize);
 
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void cmsRightClick_Opening(object sender, System.ComponentModel.CancelEventArgs e)
@@ -1336,7 +1337,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
 
                 stSerialInfo.stSerialInfo[6] = 0x02;    //备用01
                 stSerialInfo.stSerialInfo[7] = 0x01;    //多功能卡ID 高 【设备地址】
-                stSerialInfo.stSerialInfo[8] = 0x07;    //多功能卡ID 低
+                stSerialInfo.stSerialInfo[8] = 0x05;    //多功能卡ID 低
 
                 stSerialInfo.stSerialInfo[9] = 0x03; //IS CMD
                 SerialPortClass.SendData(stSerialInfo);
