@@ -248,6 +248,12 @@ namespace Tests.EZSplicer
             Assert.Contains(F("01 01 01 01 02 01 05 01", "01 21"), Sent());
             btnClose.PerformClick();
             Assert.DoesNotContain("screen <", Sent());
+
+            Drop(main, 1, 1, 10, 10); // selected again, then closed from its own menu
+            Get<ToolStripMenuItem>(Units(main).Single(), "tsmiClose").PerformClick();
+            Sent();
+            btnClose.PerformClick();
+            Assert.DoesNotContain("screen <", Sent());
         }
 
         [Fact]

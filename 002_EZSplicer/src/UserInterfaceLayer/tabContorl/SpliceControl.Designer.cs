@@ -1425,6 +1425,10 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                 SerialPortClass.SendData(stSerial);
                 m_stSpliceCtrlList.Remove(ctrl);
                 ctrl.Dispose();
+                if (ctrl == m_stSelectSpliceCtrl)
+                {
+                    m_stSelectSpliceCtrl = null;
+                }
             }
             catch (Exception ex)
             {
@@ -2156,6 +2160,10 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                 SerialPortClass.SendData(stSerial);
                 m_stSpliceCtrlList.Remove(ctrl);
                 ctrl.Dispose();
+                if (ctrl == m_stSelectSpliceCtrl)
+                {
+                    m_stSelectSpliceCtrl = null;
+                }
             }
             catch (Exception ex)
             {
