@@ -129,8 +129,7 @@ namespace GarmeMex
             if (e.RowIndex <= -1) return;
             if (bCheckBoxCellVisiable) {  
                 DataGridViewColumn dgvc = Columns[e.ColumnIndex];
-                Type c = dgvc.GetType();
-                if (c == typeof(DataGridViewCheckBoxColumn))
+                if (dgvc.GetType() == typeof(DataGridViewCheckBoxColumn))
                 {
                     // The cast assumes OnColumnAdded installed a CheckBoxClickedHeaderCell, which
                     // happens only if BCheckBoxCellVisiable was true when the column was added.
@@ -169,8 +168,7 @@ namespace GarmeMex
                 if (bCheckBoxCellVisiable)
                 {
                     DataGridViewColumn dgvc = Columns[e.ColumnIndex];
-                    Type c = dgvc.GetType();
-                    if (c == typeof(DataGridViewCheckBoxColumn))
+                    if (dgvc.GetType() == typeof(DataGridViewCheckBoxColumn))
                     {
                         // Cleared so later header paints draw no caption under the checkbox.
                         // Painting with no parts leaves the gradient alone, while the header
@@ -218,11 +216,10 @@ namespace GarmeMex
             if (bCheckBoxCellVisiable)
             {
                 //判定单击的单元格是否为checkbox, 如果是,判定表头状态做相应的改变.
-                DataGridViewColumn DataGridViewColumn = Columns[e.ColumnIndex];
-                Type type = DataGridViewColumn.GetType();
-                if (type == typeof(DataGridViewCheckBoxColumn))
+                DataGridViewColumn dgvc = Columns[e.ColumnIndex];
+                if (dgvc.GetType() == typeof(DataGridViewCheckBoxColumn))
                 {
-                    CheckBoxClickedHeaderCell headerCell = (CheckBoxClickedHeaderCell)DataGridViewColumn.HeaderCell;
+                    CheckBoxClickedHeaderCell headerCell = (CheckBoxClickedHeaderCell)dgvc.HeaderCell;
 
                     // With the header ticked, a click on a cell whose value is still true is taken
                     // as unticking that row, so the header tick is cleared at once.
@@ -341,10 +338,9 @@ namespace GarmeMex
         {
             base.OnColumnAdded(e);
             DataGridViewColumn dgvColumn = e.Column;
-            Type t = dgvColumn.GetType();
             // Exact type match, so columns derived from DataGridViewCheckBoxColumn keep the
             // standard header cell.
-            if (t == typeof(DataGridViewCheckBoxColumn) && bCheckBoxCellVisiable)
+            if (dgvColumn.GetType() == typeof(DataGridViewCheckBoxColumn) && bCheckBoxCellVisiable)
             {
                 CheckBoxClickedHeaderCell dc = new CheckBoxClickedHeaderCell();
                 dgvColumn.HeaderCell = dc;
@@ -509,9 +505,9 @@ namespace GarmeMex
             {
                 // Divider under the header, only as wide as the visible columns. Its y is
                 // RowTemplate.Height, 24 once a cell has painted.
-                int i = this.Columns.GetColumnsWidth(DataGridViewElementStates.Visible);
+                int columnsWidth = this.Columns.GetColumnsWidth(DataGridViewElementStates.Visible);
                 Point p1 = new Point(ClientRectangle.X, ClientRectangle.Y + RowTemplate.Height);
-                Point p2 = new Point(ClientRectangle.X + i, ClientRectangle.Y + RowTemplate.Height);
+                Point p2 = new Point(ClientRectangle.X + columnsWidth, ClientRectangle.Y + RowTemplate.Height);
                 e.Graphics.DrawLine(p, p1, p2);
             }
         }
