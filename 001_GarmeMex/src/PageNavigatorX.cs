@@ -407,9 +407,9 @@ namespace GarmeMex
                     _presentPage = _totalPage;
                 }
                 //判断是否为空，不合法输入
-                int num;
+                int page;
                 // Replaces an empty, non-numeric, zero or negative entry with 1.
-                if (tb_presentPage.Text == string.Empty || !int.TryParse(tb_presentPage.Text, out num) || num < 1)
+                if (tb_presentPage.Text == string.Empty || !int.TryParse(tb_presentPage.Text, out page) || page < 1)
                 {
                     tb_presentPage.Text = "1";
                 }
