@@ -359,8 +359,7 @@ namespace GarmeMex
                 {
                     // Tag holds a DialogResult boxed as int and is read back through its text. A
                     // Tag whose text is not an integer throws FormatException.
-                    int value = int.Parse(b.Tag.ToString());
-                    DialogResult = (DialogResult)value;
+                    DialogResult = (DialogResult)int.Parse(b.Tag.ToString());
                 }
             }
             else
