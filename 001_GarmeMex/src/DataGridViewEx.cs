@@ -191,7 +191,7 @@ namespace GarmeMex
 
             // Reapplied on every cell paint, so values set from outside are overwritten. The
             // 10-pixel left padding lines cell text up with the header caption at X + 11.
-            this.DefaultCellStyle.SelectionBackColor = Color.FromArgb(212, 236, 244);
+            this.DefaultCellStyle.SelectionBackColor = _rowSelectColor;
             this.DefaultCellStyle.Padding = new Padding(10, 0, 0, 0);
         }
 
