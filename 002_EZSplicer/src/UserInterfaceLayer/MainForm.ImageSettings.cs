@@ -1,5 +1,3 @@
-#region
-
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -11,8 +9,6 @@ using EZSplicer.Common;
 using EZSplicer.Properties;
 using EZSplicer.UserInterfaceLayer;
 using EZSplicer.Xml;
-
-#endregion
 
 namespace EZSplicer.UserInterfaceLayer
 {
