@@ -555,15 +555,15 @@ namespace EZSplicer.UserInterfaceLayer
                     stSerialInfomation.stSerialInfo[3] = Convert.ToByte(stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                     stSerialInfomation.stSerialInfo[4] = Convert.ToByte(stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                     stSerialInfomation.stSerialInfo[5] = Convert.ToByte(stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                    stSerialInfomation.stSerialInfo[6] = 4;
-                    stSerialInfomation.stSerialInfo[7] = 2;
+                    stSerialInfomation.stSerialInfo[6] = (byte)MsgID.VIDEO_PARA_CONTOROL;
+                    stSerialInfomation.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                     SerialPortClass.SendData(stSerialInfomation);
                     m_bIsReceive = false;
                     selfSleep(Count);
 
                     //Get noise reduct
-                    stSerialInfomation.stSerialInfo[6] = 6;
-                    stSerialInfomation.stSerialInfo[7] = 2;
+                    stSerialInfomation.stSerialInfo[6] = (byte)MsgID.VIDEO_NR_SENGIN;
+                    stSerialInfomation.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                     SerialPortClass.SendData(stSerialInfomation);
                     m_bIsReceive = false;
                     selfSleep(Count);
@@ -588,22 +588,22 @@ namespace EZSplicer.UserInterfaceLayer
                     stSerialInfomation.stSerialInfo[3] = Convert.ToByte(stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                     stSerialInfomation.stSerialInfo[4] = Convert.ToByte(stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                     stSerialInfomation.stSerialInfo[5] = Convert.ToByte(stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                    stSerialInfomation.stSerialInfo[6] = 7;//piece
-                    stSerialInfomation.stSerialInfo[7] = 2;
+                    stSerialInfomation.stSerialInfo[6] = (byte)MsgID.SCREEN_MATRIX;//piece
+                    stSerialInfomation.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                     SerialPortClass.SendData(stSerialInfomation);
                     m_bIsReceive = false;
                     selfSleep(Count);
 
                     //Get fan info
-                    stSerialInfomation.stSerialInfo[6] = 8;//fan
-                    stSerialInfomation.stSerialInfo[7] = 2;
+                    stSerialInfomation.stSerialInfo[6] = (byte)MsgID.SCREEN_FAN;//fan
+                    stSerialInfomation.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                     SerialPortClass.SendData(stSerialInfomation);
                     m_bIsReceive = false;
                     selfSleep(Count);
 
                     //Get temperature info
-                    stSerialInfomation.stSerialInfo[6] = 9;//temp
-                    stSerialInfomation.stSerialInfo[7] = 2;
+                    stSerialInfomation.stSerialInfo[6] = (byte)MsgID.SCREEN_TEMPERATURE;//temp
+                    stSerialInfomation.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                     SerialPortClass.SendData(stSerialInfomation);
                     m_bIsReceive = false;
                     selfSleep(Count);

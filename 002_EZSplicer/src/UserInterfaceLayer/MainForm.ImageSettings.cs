@@ -429,8 +429,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
                 // Byte 6 = 0x04 selects the picture group. Within it, byte 8 = 0 means byte 9
                 // carries the mode.
-                serialinfo.stSerialInfo[6] = 0x04;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.VIDEO_PARA_CONTOROL;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 // Combo index maps to byte 9 as 0 -> 1, 1 -> 2, 2 -> 3, 3 -> 0. Any other index
                 // leaves bytes 8 and 9 as InitSerialInfo set them.
                 if (cbImageType.SelectedIndex == 0)
@@ -469,8 +469,8 @@ namespace EZSplicer.UserInterfaceLayer
                     serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                     serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                     serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                    serialinfo.stSerialInfo[6] = 0x04;
-                    serialinfo.stSerialInfo[7] = 0x02;
+                    serialinfo.stSerialInfo[6] = (byte)MsgID.VIDEO_PARA_CONTOROL;
+                    serialinfo.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                     SerialPortClass.SendData(serialinfo);
                 }
             }
@@ -506,8 +506,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
                 // This is a picture group frame. Byte 8 picks the item: 1 brightness, 2 contrast,
                 // 3 saturation, 4 acuity, 5 tone. Byte 9 carries the spin box value.
-                serialinfo.stSerialInfo[6] = 0x04;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.VIDEO_PARA_CONTOROL;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 serialinfo.stSerialInfo[8] = 1;
                 // Convert.ToByte rounds the decimal and throws OverflowException outside 0-255, so
                 // every picture spin box range must fit in a byte.
@@ -539,8 +539,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x04;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.VIDEO_PARA_CONTOROL;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 // Item 2 is contrast; the layout matches the brightness frame.
                 serialinfo.stSerialInfo[8] = 2;
                 serialinfo.stSerialInfo[9] = Convert.ToByte(nudContrast.Value);
@@ -570,8 +570,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x04;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.VIDEO_PARA_CONTOROL;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 // Item 3 is saturation; the layout matches the brightness frame.
                 serialinfo.stSerialInfo[8] = 3;
                 serialinfo.stSerialInfo[9] = Convert.ToByte(nudSaturation.Value);
@@ -601,8 +601,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x04;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.VIDEO_PARA_CONTOROL;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 // Item 4 is acuity; the layout matches the brightness frame.
                 serialinfo.stSerialInfo[8] = 4;
                 serialinfo.stSerialInfo[9] = Convert.ToByte(nudAcuity.Value);
@@ -633,8 +633,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x04;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.VIDEO_PARA_CONTOROL;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 // Item 5 is tone; the layout matches the brightness frame.
                 serialinfo.stSerialInfo[8] = 5;
                 serialinfo.stSerialInfo[9] = Convert.ToByte(nudTone.Value);
@@ -668,8 +668,8 @@ namespace EZSplicer.UserInterfaceLayer
                 // Byte 6 = 0x05 is the adjustment group. Byte 8 picks horizontal (2), vertical
                 // (3), clock (4) or phase (5). Byte 9 gives the direction: 1 steps up and 0 steps
                 // down. Each click sends one step and keeps no value locally.
-                serialinfo.stSerialInfo[6] = 0x05;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.SCREEN_POSITION_ADJUST;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 serialinfo.stSerialInfo[8] = 2;
                 serialinfo.stSerialInfo[9] = 1;
                 SerialPortClass.SendData(serialinfo);
@@ -697,8 +697,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x05;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.SCREEN_POSITION_ADJUST;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 serialinfo.stSerialInfo[8] = 2;
                 // Byte 9 = 0 sends the decrease direction for item 2.
                 serialinfo.stSerialInfo[9] = 0;
@@ -727,8 +727,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x05;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.SCREEN_POSITION_ADJUST;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 serialinfo.stSerialInfo[8] = 3;
                 // Item 3 is vertical; 1 steps up.
                 serialinfo.stSerialInfo[9] = 1;
@@ -757,8 +757,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x05;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.SCREEN_POSITION_ADJUST;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 serialinfo.stSerialInfo[8] = 3;
                 serialinfo.stSerialInfo[9] = 0;
                 SerialPortClass.SendData(serialinfo);
@@ -787,8 +787,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x05;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.SCREEN_POSITION_ADJUST;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 // Item 4 is clock; 1 steps up.
                 serialinfo.stSerialInfo[8] = 4;
                 serialinfo.stSerialInfo[9] = 1;
@@ -818,8 +818,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x05;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.SCREEN_POSITION_ADJUST;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 serialinfo.stSerialInfo[8] = 4;
                 serialinfo.stSerialInfo[9] = 0;
                 SerialPortClass.SendData(serialinfo);
@@ -847,8 +847,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x05;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.SCREEN_POSITION_ADJUST;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 // Item 5 is phase; 1 steps up.
                 serialinfo.stSerialInfo[8] = 5;
                 serialinfo.stSerialInfo[9] = 1;
@@ -877,8 +877,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x05;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.SCREEN_POSITION_ADJUST;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 serialinfo.stSerialInfo[8] = 5;
                 serialinfo.stSerialInfo[9] = 0;
                 SerialPortClass.SendData(serialinfo);

@@ -474,8 +474,8 @@ namespace EZSplicer.UserInterfaceLayer
                     stSerialInfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                     stSerialInfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                     stSerialInfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                    stSerialInfo.stSerialInfo[6] = 4;
-                    stSerialInfo.stSerialInfo[7] = 2;
+                    stSerialInfo.stSerialInfo[6] = (byte)MsgID.VIDEO_PARA_CONTOROL;
+                    stSerialInfo.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                     SerialPortClass.SendData(stSerialInfo);
                 }
             }
