@@ -566,14 +566,14 @@ namespace EZSplicer.UserInterfaceLayer
                 // This is set before any parsing, so any data event at all marks the screen port
                 // as answering, even one whose bytes match none of the reply kinds below.
                 m_bIsReceive = true;
-            byte[] byReceivedData = new byte[21];
+            byte[] byReceivedData = new byte[SystemPara.SPORT_BYTE_LENGTH];
             // A new 21-byte buffer is filled on each event, reading again until all 21 bytes of
             // the frame are in, and every field below is taken from a fixed offset. Bytes 6 and 7
             // together select which kind of reply this is.
             int nReadCount = 0;
-            while (nReadCount < 21)
+            while (nReadCount < SystemPara.SPORT_BYTE_LENGTH)
             {
-                nReadCount += SerialPortClass.SerialPortScreen.Read(byReceivedData, nReadCount, 21 - nReadCount);
+                nReadCount += SerialPortClass.SerialPortScreen.Read(byReceivedData, nReadCount, SystemPara.SPORT_BYTE_LENGTH - nReadCount);
             }
 
             if (0x0D == byReceivedData[6] && 0x03 == byReceivedData[7])
