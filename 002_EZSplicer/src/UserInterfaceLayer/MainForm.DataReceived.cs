@@ -29,7 +29,7 @@ namespace EZSplicer.UserInterfaceLayer
                 }
 
                 //Image Type
-                if((0x04 == byReceivedData[6]) && (0x03 == byReceivedData[7]))
+                if(((byte)MsgID.VIDEO_PARA_CONTOROL == byReceivedData[6]) && (0x03 == byReceivedData[7]))
                 {
                     // Kept false while the controls below are set from the reply, and set back to
                     // true once they are all filled.
@@ -70,7 +70,7 @@ namespace EZSplicer.UserInterfaceLayer
                 }
 
                 //Noise Reduct
-                if ((0x06 == byReceivedData[6]) && (0x03 == byReceivedData[7]))
+                if (((byte)MsgID.VIDEO_NR_SENGIN == byReceivedData[6]) && (0x03 == byReceivedData[7]))
                 {
                     m_bIsNoiseReductSendMessage = false;
                     // Codes 0 to 4 map straight to the item index; any other code leaves the
@@ -97,7 +97,7 @@ namespace EZSplicer.UserInterfaceLayer
                 }
 
                 //Piece
-                if ((0x07 == byReceivedData[6]) && (0x03 == byReceivedData[7]))
+                if (((byte)MsgID.SCREEN_MATRIX == byReceivedData[6]) && (0x03 == byReceivedData[7]))
                 {
                     m_bIsPieceSendMessage = false;
                     if (byReceivedData[8] == 0)
@@ -120,7 +120,7 @@ namespace EZSplicer.UserInterfaceLayer
                 }
 
                 //Fan
-                if ((0x08 == byReceivedData[6]) && (0x03 == byReceivedData[7]))
+                if (((byte)MsgID.SCREEN_FAN == byReceivedData[6]) && (0x03 == byReceivedData[7]))
                 {
                     // A zero in byte 11 hides the fan bar and returns from the whole method, so
                     // the rest of this reply is not applied and is not added to the serial data
@@ -157,7 +157,7 @@ namespace EZSplicer.UserInterfaceLayer
                 }
 
                 //Temperature
-                if ((0x09 == byReceivedData[6]) && (0x03 == byReceivedData[7]))
+                if (((byte)MsgID.SCREEN_TEMPERATURE == byReceivedData[6]) && (0x03 == byReceivedData[7]))
                 {
                     m_bIsTemperatureSendMessage = false;
                     if (byReceivedData[8] == 0)

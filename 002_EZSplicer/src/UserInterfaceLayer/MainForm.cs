@@ -576,12 +576,12 @@ namespace EZSplicer.UserInterfaceLayer
                 nReadCount += SerialPortClass.SerialPortScreen.Read(byReceivedData, nReadCount, SystemPara.SPORT_BYTE_LENGTH - nReadCount);
             }
 
-            if (0x0D == byReceivedData[6] && 0x03 == byReceivedData[7])
+            if ((byte)MsgID.SCREEN_SYSTEMINFO == byReceivedData[6] && 0x03 == byReceivedData[7])
             {
                     // The raw byte is cast to COLOR_TYPE_E without any range check.
                     this.m_enColorType = (COLOR_TYPE_E)byReceivedData[9];
             }
-            if (0x0F == byReceivedData[6] && 0x03 == byReceivedData[7])
+            if ((byte)MsgID.SCREEN_SHARPNESS_GET == byReceivedData[6] && 0x03 == byReceivedData[7])
             {
                     // The byte is reinterpreted as signed, so 0x00 to 0x7F stay 0 to 127 and 0x80
                     // to 0xFF become -128 to -1. For example, 0xFF gives -1, which is the same
