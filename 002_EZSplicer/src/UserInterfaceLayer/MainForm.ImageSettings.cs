@@ -277,7 +277,7 @@ namespace EZSplicer.UserInterfaceLayer
                     // One command is sent per output from 1 to m_enoutputCount. For example, a
                     // count of 4 sends the source to outputs 1-4. A count of zero or less sends
                     // nothing.
-                    for (int i = 1; i <= (int)m_enoutputCount; ++i)
+                    for (int i = 1; i <= m_enoutputCount; ++i)
                     {
                         SendMatrixCommand(m_enSourceType, m_enSourceID, i);
                     }

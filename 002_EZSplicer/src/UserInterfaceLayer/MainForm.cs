@@ -308,8 +308,7 @@ namespace EZSplicer.UserInterfaceLayer
 
                 // The UI culture must be set before InitializeComponent, because the localized
                 // resources are loaded in the language active at that moment.
-                int nL = Settings.Default.LANGUAGE;
-                switch (nL)
+                switch (Settings.Default.LANGUAGE)
                 {
                     // A LANGUAGE setting of 0 selects Chinese, and every other value falls back to
                     // English.
