@@ -15,6 +15,6 @@ namespace EZSplicer.UserInterfaceLayer
         /// </summary>
         public static bool m_bIsFullBoard = false;
         public delegate void dgReceivedData(byte[] byReceivedData);
-        public delegate void otherdgReceivedData(string byReceivedData);
+        public delegate void otherdgReceivedData(string strReceivedData);
     }
 }

@@ -519,12 +519,12 @@ namespace EZSplicer.UserInterfaceLayer
                 SerialPort sp = sender as SerialPort;
                 // ReadLine blocks this worker thread until the port's NewLine sequence arrives, so
                 // a line is logged only once it is complete.
-                String byReceivedData = sp.ReadLine();
+                String strReceivedData = sp.ReadLine();
                 // The line is only logged when the call comes from a thread other than the UI
                 // thread. SerialPort always raises DataReceived that way.
                 if (this.InvokeRequired)
                 {
-                    this.Invoke(new otherdgReceivedData(DataReceivedProcess), byReceivedData);
+                    this.Invoke(new otherdgReceivedData(DataReceivedProcess), strReceivedData);
                     if (Type.GetType("Mono.Runtime") == null) //Mono 在串口线程上处理 X 事件，与界面线程同时进行会崩溃
                     {
                         Application.DoEvents();
@@ -540,13 +540,13 @@ namespace EZSplicer.UserInterfaceLayer
         /// <summary>
         /// 其他串口设置接收到数据的处理函数
         /// </summary>
-        public void DataReceivedProcess(String byReceivedData)
+        public void DataReceivedProcess(String strReceivedData)
         {
             int intRowCount = this.dgvSerialdata.Rows.Add();
             this.dgvSerialdata.Rows[intRowCount].Cells[0].Value = "************************"
                 + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss,fff ")+"  Receive ************************";
             intRowCount = this.dgvSerialdata.Rows.Add();
-            this.dgvSerialdata.Rows[intRowCount].Cells[0].Value = byReceivedData;
+            this.dgvSerialdata.Rows[intRowCount].Cells[0].Value = strReceivedData;
             // This scrolls so the newest row is always the first one shown.
             dgvSerialdata.FirstDisplayedScrollingRowIndex = this.dgvSerialdata.Rows.Count - 1;
         }
