@@ -1,5 +1,3 @@
-#region
-
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -11,8 +9,6 @@ using EZSplicer.Common;
 using EZSplicer.Properties;
 using EZSplicer.UserInterfaceLayer;
 using EZSplicer.Xml;
-
-#endregion
 
 namespace EZSplicer.UserInterfaceLayer
 {
@@ -281,7 +277,7 @@ namespace EZSplicer.UserInterfaceLayer
                     // One command is sent per output from 1 to m_enoutputCount. For example, a
                     // count of 4 sends the source to outputs 1-4. A count of zero or less sends
                     // nothing.
-                    for (int i = 1; i <= (int)m_enoutputCount; ++i)
+                    for (int i = 1; i <= m_enoutputCount; ++i)
                     {
                         SendMatrixCommand(m_enSourceType, m_enSourceID, i);
                     }
@@ -433,8 +429,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
                 // Byte 6 = 0x04 selects the picture group. Within it, byte 8 = 0 means byte 9
                 // carries the mode.
-                serialinfo.stSerialInfo[6] = 0x04;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.VIDEO_PARA_CONTOROL;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 // Combo index maps to byte 9 as 0 -> 1, 1 -> 2, 2 -> 3, 3 -> 0. Any other index
                 // leaves bytes 8 and 9 as InitSerialInfo set them.
                 if (cbImageType.SelectedIndex == 0)
@@ -473,8 +469,8 @@ namespace EZSplicer.UserInterfaceLayer
                     serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                     serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                     serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                    serialinfo.stSerialInfo[6] = 0x04;
-                    serialinfo.stSerialInfo[7] = 0x02;
+                    serialinfo.stSerialInfo[6] = (byte)MsgID.VIDEO_PARA_CONTOROL;
+                    serialinfo.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                     SerialPortClass.SendData(serialinfo);
                 }
             }
@@ -510,8 +506,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
                 // This is a picture group frame. Byte 8 picks the item: 1 brightness, 2 contrast,
                 // 3 saturation, 4 acuity, 5 tone. Byte 9 carries the spin box value.
-                serialinfo.stSerialInfo[6] = 0x04;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.VIDEO_PARA_CONTOROL;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 serialinfo.stSerialInfo[8] = 1;
                 // Convert.ToByte rounds the decimal and throws OverflowException outside 0-255, so
                 // every picture spin box range must fit in a byte.
@@ -543,8 +539,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x04;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.VIDEO_PARA_CONTOROL;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 // Item 2 is contrast; the layout matches the brightness frame.
                 serialinfo.stSerialInfo[8] = 2;
                 serialinfo.stSerialInfo[9] = Convert.ToByte(nudContrast.Value);
@@ -574,8 +570,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x04;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.VIDEO_PARA_CONTOROL;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 // Item 3 is saturation; the layout matches the brightness frame.
                 serialinfo.stSerialInfo[8] = 3;
                 serialinfo.stSerialInfo[9] = Convert.ToByte(nudSaturation.Value);
@@ -605,8 +601,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x04;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.VIDEO_PARA_CONTOROL;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 // Item 4 is acuity; the layout matches the brightness frame.
                 serialinfo.stSerialInfo[8] = 4;
                 serialinfo.stSerialInfo[9] = Convert.ToByte(nudAcuity.Value);
@@ -637,8 +633,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x04;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.VIDEO_PARA_CONTOROL;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 // Item 5 is tone; the layout matches the brightness frame.
                 serialinfo.stSerialInfo[8] = 5;
                 serialinfo.stSerialInfo[9] = Convert.ToByte(nudTone.Value);
@@ -672,8 +668,8 @@ namespace EZSplicer.UserInterfaceLayer
                 // Byte 6 = 0x05 is the adjustment group. Byte 8 picks horizontal (2), vertical
                 // (3), clock (4) or phase (5). Byte 9 gives the direction: 1 steps up and 0 steps
                 // down. Each click sends one step and keeps no value locally.
-                serialinfo.stSerialInfo[6] = 0x05;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.SCREEN_POSITION_ADJUST;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 serialinfo.stSerialInfo[8] = 2;
                 serialinfo.stSerialInfo[9] = 1;
                 SerialPortClass.SendData(serialinfo);
@@ -701,8 +697,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x05;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.SCREEN_POSITION_ADJUST;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 serialinfo.stSerialInfo[8] = 2;
                 // Byte 9 = 0 sends the decrease direction for item 2.
                 serialinfo.stSerialInfo[9] = 0;
@@ -731,8 +727,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x05;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.SCREEN_POSITION_ADJUST;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 serialinfo.stSerialInfo[8] = 3;
                 // Item 3 is vertical; 1 steps up.
                 serialinfo.stSerialInfo[9] = 1;
@@ -761,8 +757,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x05;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.SCREEN_POSITION_ADJUST;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 serialinfo.stSerialInfo[8] = 3;
                 serialinfo.stSerialInfo[9] = 0;
                 SerialPortClass.SendData(serialinfo);
@@ -791,8 +787,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x05;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.SCREEN_POSITION_ADJUST;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 // Item 4 is clock; 1 steps up.
                 serialinfo.stSerialInfo[8] = 4;
                 serialinfo.stSerialInfo[9] = 1;
@@ -822,8 +818,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x05;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.SCREEN_POSITION_ADJUST;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 serialinfo.stSerialInfo[8] = 4;
                 serialinfo.stSerialInfo[9] = 0;
                 SerialPortClass.SendData(serialinfo);
@@ -851,8 +847,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x05;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.SCREEN_POSITION_ADJUST;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 // Item 5 is phase; 1 steps up.
                 serialinfo.stSerialInfo[8] = 5;
                 serialinfo.stSerialInfo[9] = 1;
@@ -881,8 +877,8 @@ namespace EZSplicer.UserInterfaceLayer
                 serialinfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                 serialinfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 serialinfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                serialinfo.stSerialInfo[6] = 0x05;
-                serialinfo.stSerialInfo[7] = 0x01;
+                serialinfo.stSerialInfo[6] = (byte)MsgID.SCREEN_POSITION_ADJUST;
+                serialinfo.stSerialInfo[7] = (byte)MsgType_E.CONTROL;
                 serialinfo.stSerialInfo[8] = 5;
                 serialinfo.stSerialInfo[9] = 0;
                 SerialPortClass.SendData(serialinfo);

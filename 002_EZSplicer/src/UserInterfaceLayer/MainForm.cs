@@ -308,8 +308,7 @@ namespace EZSplicer.UserInterfaceLayer
 
                 // The UI culture must be set before InitializeComponent, because the localized
                 // resources are loaded in the language active at that moment.
-                int nL = Settings.Default.LANGUAGE;
-                switch (nL)
+                switch (Settings.Default.LANGUAGE)
                 {
                     // A LANGUAGE setting of 0 selects Chinese, and every other value falls back to
                     // English.
@@ -474,8 +473,8 @@ namespace EZSplicer.UserInterfaceLayer
                     stSerialInfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                     stSerialInfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                     stSerialInfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                    stSerialInfo.stSerialInfo[6] = 4;
-                    stSerialInfo.stSerialInfo[7] = 2;
+                    stSerialInfo.stSerialInfo[6] = (byte)MsgID.VIDEO_PARA_CONTOROL;
+                    stSerialInfo.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                     SerialPortClass.SendData(stSerialInfo);
                 }
             }
@@ -520,12 +519,12 @@ namespace EZSplicer.UserInterfaceLayer
                 SerialPort sp = sender as SerialPort;
                 // ReadLine blocks this worker thread until the port's NewLine sequence arrives, so
                 // a line is logged only once it is complete.
-                String byReceivedData = sp.ReadLine();
+                String strReceivedData = sp.ReadLine();
                 // The line is only logged when the call comes from a thread other than the UI
                 // thread. SerialPort always raises DataReceived that way.
                 if (this.InvokeRequired)
                 {
-                    this.Invoke(new otherdgReceivedData(DataReceivedProcess), byReceivedData);
+                    this.Invoke(new otherdgReceivedData(DataReceivedProcess), strReceivedData);
                     if (Type.GetType("Mono.Runtime") == null) //Mono 在串口线程上处理 X 事件，与界面线程同时进行会崩溃
                     {
                         Application.DoEvents();
@@ -541,13 +540,13 @@ namespace EZSplicer.UserInterfaceLayer
         /// <summary>
         /// 其他串口设置接收到数据的处理函数
         /// </summary>
-        public void DataReceivedProcess(String byReceivedData)
+        public void DataReceivedProcess(String strReceivedData)
         {
             int intRowCount = this.dgvSerialdata.Rows.Add();
             this.dgvSerialdata.Rows[intRowCount].Cells[0].Value = "************************"
                 + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss,fff ")+"  Receive ************************";
             intRowCount = this.dgvSerialdata.Rows.Add();
-            this.dgvSerialdata.Rows[intRowCount].Cells[0].Value = byReceivedData;
+            this.dgvSerialdata.Rows[intRowCount].Cells[0].Value = strReceivedData;
             // This scrolls so the newest row is always the first one shown.
             dgvSerialdata.FirstDisplayedScrollingRowIndex = this.dgvSerialdata.Rows.Count - 1;
         }
@@ -566,22 +565,22 @@ namespace EZSplicer.UserInterfaceLayer
                 // This is set before any parsing, so any data event at all marks the screen port
                 // as answering, even one whose bytes match none of the reply kinds below.
                 m_bIsReceive = true;
-            byte[] byReceivedData = new byte[21];
+            byte[] byReceivedData = new byte[SystemPara.SPORT_BYTE_LENGTH];
             // A new 21-byte buffer is filled on each event, reading again until all 21 bytes of
             // the frame are in, and every field below is taken from a fixed offset. Bytes 6 and 7
             // together select which kind of reply this is.
             int nReadCount = 0;
-            while (nReadCount < 21)
+            while (nReadCount < SystemPara.SPORT_BYTE_LENGTH)
             {
-                nReadCount += SerialPortClass.SerialPortScreen.Read(byReceivedData, nReadCount, 21 - nReadCount);
+                nReadCount += SerialPortClass.SerialPortScreen.Read(byReceivedData, nReadCount, SystemPara.SPORT_BYTE_LENGTH - nReadCount);
             }
 
-            if (0x0D == byReceivedData[6] && 0x03 == byReceivedData[7])
+            if ((byte)MsgID.SCREEN_SYSTEMINFO == byReceivedData[6] && 0x03 == byReceivedData[7])
             {
                     // The raw byte is cast to COLOR_TYPE_E without any range check.
                     this.m_enColorType = (COLOR_TYPE_E)byReceivedData[9];
             }
-            if (0x0F == byReceivedData[6] && 0x03 == byReceivedData[7])
+            if ((byte)MsgID.SCREEN_SHARPNESS_GET == byReceivedData[6] && 0x03 == byReceivedData[7])
             {
                     // The byte is reinterpreted as signed, so 0x00 to 0x7F stay 0 to 127 and 0x80
                     // to 0xFF become -128 to -1. For example, 0xFF gives -1, which is the same
