@@ -203,8 +203,8 @@ namespace EZSplicer.UserInterfaceLayer
                     serialInfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                     serialInfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                     serialInfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                    serialInfo.stSerialInfo[6] = 4;
-                    serialInfo.stSerialInfo[7] = 2;
+                    serialInfo.stSerialInfo[6] = (byte)MsgID.VIDEO_PARA_CONTOROL;
+                    serialInfo.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                     SerialPortClass.SendData(serialInfo);
 
                     // Blocks the UI thread until the receive flag is set or four 50 ms sleeps (200
@@ -224,8 +224,8 @@ namespace EZSplicer.UserInterfaceLayer
                         }
                     }
 
-                    serialInfo.stSerialInfo[6] = 6;
-                    serialInfo.stSerialInfo[7] = 2;
+                    serialInfo.stSerialInfo[6] = (byte)MsgID.VIDEO_NR_SENGIN;
+                    serialInfo.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                     SerialPortClass.SendData(serialInfo);
                 }
 
@@ -264,8 +264,8 @@ namespace EZSplicer.UserInterfaceLayer
                     serialInfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                     serialInfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                     serialInfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                    serialInfo.stSerialInfo[6] = 7;
-                    serialInfo.stSerialInfo[7] = 2;
+                    serialInfo.stSerialInfo[6] = (byte)MsgID.SCREEN_MATRIX;
+                    serialInfo.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                     SerialPortClass.SendData(serialInfo);
 
                     m_bIsReceive = false;
@@ -284,8 +284,8 @@ namespace EZSplicer.UserInterfaceLayer
                         }
                     }
 
-                    serialInfo.stSerialInfo[6] = 8;
-                    serialInfo.stSerialInfo[7] = 2;
+                    serialInfo.stSerialInfo[6] = (byte)MsgID.SCREEN_FAN;
+                    serialInfo.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                     SerialPortClass.SendData(serialInfo);
 
                     m_bIsReceive = false;
@@ -303,8 +303,8 @@ namespace EZSplicer.UserInterfaceLayer
                         }
                     }
 
-                    serialInfo.stSerialInfo[6] = 9;
-                    serialInfo.stSerialInfo[7] = 2;
+                    serialInfo.stSerialInfo[6] = (byte)MsgID.SCREEN_TEMPERATURE;
+                    serialInfo.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                     SerialPortClass.SendData(serialInfo);
                 }
             }
@@ -525,8 +525,8 @@ namespace EZSplicer.UserInterfaceLayer
                 // Begin and end are the same, so the command targets only that one screen.
                 serialInfo.stSerialInfo[4] = serialInfo.stSerialInfo[2];
                 serialInfo.stSerialInfo[5] = serialInfo.stSerialInfo[3];
-                serialInfo.stSerialInfo[6] = 7;
-                serialInfo.stSerialInfo[7] = 2;
+                serialInfo.stSerialInfo[6] = (byte)MsgID.SCREEN_MATRIX;
+                serialInfo.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                 SerialPortClass.SendData(serialInfo);
             }
             catch (Exception ex)
