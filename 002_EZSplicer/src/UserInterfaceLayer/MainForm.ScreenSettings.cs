@@ -42,9 +42,9 @@ namespace EZSplicer.UserInterfaceLayer
                 stSendInfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                 stSendInfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
                 stSendInfo.stSerialInfo[6] = (Byte)MsgID.SCREEN_POSITION_ADJUST;
-                // Byte 7 is the literal 1 here, and bytes 8 and 9 are fixed at 1, so the command
+                // Byte 7 is CONTROL here, and bytes 8 and 9 are fixed at 1, so the command
                 // carries no user input.
-                stSendInfo.stSerialInfo[7] = (Byte)1;
+                stSendInfo.stSerialInfo[7] = (byte)(EZSplicer.Common.MsgType_E.CONTROL);
                 stSendInfo.stSerialInfo[8] = 1;
                 stSendInfo.stSerialInfo[9] = 1;
                 SerialPortClass.SendData(stSendInfo);
