@@ -185,7 +185,7 @@ namespace EZSplicer.UserInterfaceLayer
 
                 if (rtiImageSet.Checked)
                 {
-                    int num = 0;
+                    int nTimeCount = 0;
                     // Only a single screen qualifies, meaning the begin area equals the end area.
                     if (!m_stSelectSpliceInfo.strBeginArea.Equals(m_stSelectSpliceInfo.strEndArea))
                     {
@@ -212,14 +212,14 @@ namespace EZSplicer.UserInterfaceLayer
                     m_bIsReceive = false;
                     for (; ; )
                     {
-                        if (false == m_bIsReceive && num < 4)
+                        if (false == m_bIsReceive && nTimeCount < 4)
                         {
                             System.Threading.Thread.Sleep(50);
-                            num++;
+                            nTimeCount++;
                         }
                         else
                         {
-                            num = 0;
+                            nTimeCount = 0;
                             break;
                         }
                     }
@@ -251,7 +251,7 @@ namespace EZSplicer.UserInterfaceLayer
 
                 if (rtiAdvance.Checked)
                 {
-                    int num = 0;
+                    int nTimeCount = 0;
                     if (!m_stSelectSpliceInfo.strBeginArea.Equals(m_stSelectSpliceInfo.strEndArea))
                     {
                         return;
@@ -271,15 +271,15 @@ namespace EZSplicer.UserInterfaceLayer
                     m_bIsReceive = false;
                     for (; ; )
                     {
-                        if (false == m_bIsReceive && num < 4)
+                        if (false == m_bIsReceive && nTimeCount < 4)
                         {
                             System.Threading.Thread.Sleep(50);
-                            num++;
+                            nTimeCount++;
                         }
                         else
                         {
-                            // num goes back to 0 so the next wait loop gets its own four tries.
-                            num = 0;
+                            // nTimeCount goes back to 0 so the next wait loop gets its own four tries.
+                            nTimeCount = 0;
                             break;
                         }
                     }
@@ -291,14 +291,14 @@ namespace EZSplicer.UserInterfaceLayer
                     m_bIsReceive = false;
                     for (; ; )
                     {
-                        if (false == m_bIsReceive && num < 4)
+                        if (false == m_bIsReceive && nTimeCount < 4)
                         {
                             System.Threading.Thread.Sleep(50);
-                            num++;
+                            nTimeCount++;
                         }
                         else
                         {
-                            num = 0;
+                            nTimeCount = 0;
                             break;
                         }
                     }
@@ -363,19 +363,19 @@ namespace EZSplicer.UserInterfaceLayer
             try
             {
                 QueryGamma();
-                int num = 0;
+                int nTimeCount = 0;
                 for (; ; )
                 {
                     // Waits until 256 LUT entries have arrived or ten 100 ms sleeps (1 s) have
                     // passed. The dialog opens either way, possibly with fewer entries.
-                    if (SystemPara.g_stLUTList.Count < 256 && num < 10)
+                    if (SystemPara.g_stLUTList.Count < 256 && nTimeCount < 10)
                     {
                         System.Threading.Thread.Sleep(100);
-                        num++;
+                        nTimeCount++;
                     }
                     else
                     {
-                        num = 0;
+                        nTimeCount = 0;
                         break;
                     }
                 }
