@@ -185,7 +185,7 @@ namespace EZSplicer.UserInterfaceLayer
 
                 if (rtiImageSet.Checked)
                 {
-                    int num = 0;
+                    int nTimeCount = 0;
                     // Only a single screen qualifies, meaning the begin area equals the end area.
                     if (!m_stSelectSpliceInfo.strBeginArea.Equals(m_stSelectSpliceInfo.strEndArea))
                     {
@@ -203,8 +203,8 @@ namespace EZSplicer.UserInterfaceLayer
                     serialInfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                     serialInfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                     serialInfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                    serialInfo.stSerialInfo[6] = 4;
-                    serialInfo.stSerialInfo[7] = 2;
+                    serialInfo.stSerialInfo[6] = (byte)MsgID.VIDEO_PARA_CONTOROL;
+                    serialInfo.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                     SerialPortClass.SendData(serialInfo);
 
                     // Blocks the UI thread until the receive flag is set or four 50 ms sleeps (200
@@ -212,20 +212,20 @@ namespace EZSplicer.UserInterfaceLayer
                     m_bIsReceive = false;
                     for (; ; )
                     {
-                        if (false == m_bIsReceive && num < 4)
+                        if (false == m_bIsReceive && nTimeCount < 4)
                         {
                             System.Threading.Thread.Sleep(50);
-                            num++;
+                            nTimeCount++;
                         }
                         else
                         {
-                            num = 0;
+                            nTimeCount = 0;
                             break;
                         }
                     }
 
-                    serialInfo.stSerialInfo[6] = 6;
-                    serialInfo.stSerialInfo[7] = 2;
+                    serialInfo.stSerialInfo[6] = (byte)MsgID.VIDEO_NR_SENGIN;
+                    serialInfo.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                     SerialPortClass.SendData(serialInfo);
                 }
 
@@ -251,7 +251,7 @@ namespace EZSplicer.UserInterfaceLayer
 
                 if (rtiAdvance.Checked)
                 {
-                    int num = 0;
+                    int nTimeCount = 0;
                     if (!m_stSelectSpliceInfo.strBeginArea.Equals(m_stSelectSpliceInfo.strEndArea))
                     {
                         return;
@@ -264,47 +264,47 @@ namespace EZSplicer.UserInterfaceLayer
                     serialInfo.stSerialInfo[3] = Convert.ToByte(m_stSelectSpliceInfo.strBeginArea.Substring(2, 2), 16);
                     serialInfo.stSerialInfo[4] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(0, 2), 16);
                     serialInfo.stSerialInfo[5] = Convert.ToByte(m_stSelectSpliceInfo.strEndArea.Substring(2, 2), 16);
-                    serialInfo.stSerialInfo[6] = 7;
-                    serialInfo.stSerialInfo[7] = 2;
+                    serialInfo.stSerialInfo[6] = (byte)MsgID.SCREEN_MATRIX;
+                    serialInfo.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                     SerialPortClass.SendData(serialInfo);
 
                     m_bIsReceive = false;
                     for (; ; )
                     {
-                        if (false == m_bIsReceive && num < 4)
+                        if (false == m_bIsReceive && nTimeCount < 4)
                         {
                             System.Threading.Thread.Sleep(50);
-                            num++;
+                            nTimeCount++;
                         }
                         else
                         {
-                            // num goes back to 0 so the next wait loop gets its own four tries.
-                            num = 0;
+                            // nTimeCount goes back to 0 so the next wait loop gets its own four tries.
+                            nTimeCount = 0;
                             break;
                         }
                     }
 
-                    serialInfo.stSerialInfo[6] = 8;
-                    serialInfo.stSerialInfo[7] = 2;
+                    serialInfo.stSerialInfo[6] = (byte)MsgID.SCREEN_FAN;
+                    serialInfo.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                     SerialPortClass.SendData(serialInfo);
 
                     m_bIsReceive = false;
                     for (; ; )
                     {
-                        if (false == m_bIsReceive && num < 4)
+                        if (false == m_bIsReceive && nTimeCount < 4)
                         {
                             System.Threading.Thread.Sleep(50);
-                            num++;
+                            nTimeCount++;
                         }
                         else
                         {
-                            num = 0;
+                            nTimeCount = 0;
                             break;
                         }
                     }
 
-                    serialInfo.stSerialInfo[6] = 9;
-                    serialInfo.stSerialInfo[7] = 2;
+                    serialInfo.stSerialInfo[6] = (byte)MsgID.SCREEN_TEMPERATURE;
+                    serialInfo.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                     SerialPortClass.SendData(serialInfo);
                 }
             }
@@ -363,19 +363,19 @@ namespace EZSplicer.UserInterfaceLayer
             try
             {
                 QueryGamma();
-                int num = 0;
+                int nTimeCount = 0;
                 for (; ; )
                 {
                     // Waits until 256 LUT entries have arrived or ten 100 ms sleeps (1 s) have
                     // passed. The dialog opens either way, possibly with fewer entries.
-                    if (SystemPara.g_stLUTList.Count < 256 && num < 10)
+                    if (SystemPara.g_stLUTList.Count < 256 && nTimeCount < 10)
                     {
                         System.Threading.Thread.Sleep(100);
-                        num++;
+                        nTimeCount++;
                     }
                     else
                     {
-                        num = 0;
+                        nTimeCount = 0;
                         break;
                     }
                 }
@@ -525,8 +525,8 @@ namespace EZSplicer.UserInterfaceLayer
                 // Begin and end are the same, so the command targets only that one screen.
                 serialInfo.stSerialInfo[4] = serialInfo.stSerialInfo[2];
                 serialInfo.stSerialInfo[5] = serialInfo.stSerialInfo[3];
-                serialInfo.stSerialInfo[6] = 7;
-                serialInfo.stSerialInfo[7] = 2;
+                serialInfo.stSerialInfo[6] = (byte)MsgID.SCREEN_MATRIX;
+                serialInfo.stSerialInfo[7] = (byte)MsgType_E.INQUIRY;
                 SerialPortClass.SendData(serialInfo);
             }
             catch (Exception ex)
