@@ -1344,17 +1344,17 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
             {
                 CommandTypeIndex = 2;
             }
-            bool flag = true;
+            bool bSendEachUnit = true;
             //根据切换类型调用不同的切换命令
             if ((SizeY + "").Equals(m_stSpliceWallInfo[0].strColumn) && (SizeX + "").Equals(m_stSpliceWallInfo[0].strRow))
             {
                 if (CommonFunc.protocolContentCollection[CommandTypeIndex].AllCommand.Equals(""))
                 {
-                    flag = true;
+                    bSendEachUnit = true;
                 }else
                 {
                     SendMatrixCommandForAll(ctrl.enSourceType, ctrl.enSourceID);
-                    flag = false;
+                    bSendEachUnit = false;
                 }
                 
             }
@@ -1362,16 +1362,16 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
             {
                 if (CommonFunc.protocolContentCollection[CommandTypeIndex].ManyCommand.Equals(""))
                 {
-                    flag = true;
+                    bSendEachUnit = true;
                 }
                 else
                 {
-                    SendMatrixCommandForMany((int)CloumnIndex - 1, SizeY, (int)RowIndex - 1, SizeX, ctrl.strTotalCloumn, ctrl.enSourceType, ctrl.enSourceID);
-                    flag = false;
+                    SendMatrixCommandForMany(CloumnIndex - 1, SizeY, RowIndex - 1, SizeX, ctrl.strTotalCloumn, ctrl.enSourceType, ctrl.enSourceID);
+                    bSendEachUnit = false;
                 }
             }
             
-            if(flag)
+            if(bSendEachUnit)
             {
                 for (int i = CloumnIndex; i < CloumnIndex + SizeY; i++)
                 {
