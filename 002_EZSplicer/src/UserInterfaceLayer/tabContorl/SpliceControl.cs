@@ -1688,10 +1688,10 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         SerialPortClass.SerialPortHdmi.Write(bs, 0, bs.Length);
                         break;
                 }
-                int num = m_mainform.dgvSerialdata.Rows.Add();
-                m_mainform.dgvSerialdata.Rows[num].Cells[0].Value = "************************" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss,fff ") + "  Send ************************";
-                num = m_mainform.dgvSerialdata.Rows.Add();
-                m_mainform.dgvSerialdata.Rows[num].Cells[0].Value = strSendData;
+                int index = m_mainform.dgvSerialdata.Rows.Add();
+                m_mainform.dgvSerialdata.Rows[index].Cells[0].Value = "************************" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss,fff ") + "  Send ************************";
+                index = m_mainform.dgvSerialdata.Rows.Add();
+                m_mainform.dgvSerialdata.Rows[index].Cells[0].Value = strSendData;
                 m_mainform.dgvSerialdata.FirstDisplayedScrollingRowIndex = m_mainform.dgvSerialdata.Rows.Count - 1;
             }
             catch (Exception e)
@@ -1809,10 +1809,10 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         SerialPortClass.SerialPortHdmi.Write(bs3, 0, bs3.Length);
                         break;
                 }
-                int num = m_mainform.dgvSerialdata.Rows.Add();
-                m_mainform.dgvSerialdata.Rows[num].Cells[0].Value = "************************" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss,fff ") + "  Send ************************";
-                num = m_mainform.dgvSerialdata.Rows.Add();
-                m_mainform.dgvSerialdata.Rows[num].Cells[0].Value = strSendData;
+                int index = m_mainform.dgvSerialdata.Rows.Add();
+                m_mainform.dgvSerialdata.Rows[index].Cells[0].Value = "************************" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss,fff ") + "  Send ************************";
+                index = m_mainform.dgvSerialdata.Rows.Add();
+                m_mainform.dgvSerialdata.Rows[index].Cells[0].Value = strSendData;
                 m_mainform.dgvSerialdata.FirstDisplayedScrollingRowIndex = m_mainform.dgvSerialdata.Rows.Count - 1;
             }
             catch (Exception e)
@@ -1945,10 +1945,10 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         SerialPortClass.SerialPortHdmi.Write(bs3, 0, bs3.Length);
                         break;
                 }
-                int num = m_mainform.dgvSerialdata.Rows.Add();
-                m_mainform.dgvSerialdata.Rows[num].Cells[0].Value = "************************" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss,fff ") + "  Send ************************";
-                num = m_mainform.dgvSerialdata.Rows.Add();
-                m_mainform.dgvSerialdata.Rows[num].Cells[0].Value = Command;
+                int index = m_mainform.dgvSerialdata.Rows.Add();
+                m_mainform.dgvSerialdata.Rows[index].Cells[0].Value = "************************" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss,fff ") + "  Send ************************";
+                index = m_mainform.dgvSerialdata.Rows.Add();
+                m_mainform.dgvSerialdata.Rows[index].Cells[0].Value = Command;
                 m_mainform.dgvSerialdata.FirstDisplayedScrollingRowIndex = m_mainform.dgvSerialdata.Rows.Count - 1;
             }
             catch(Exception e)
