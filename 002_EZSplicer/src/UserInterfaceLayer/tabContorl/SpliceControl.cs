@@ -176,7 +176,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                     stSerial = SerialPortClass.InitSerialInfo(stSerial);
                     stSerial.stSerialInfo[6] = 2;
                     stSerial.stSerialInfo[7] = 1;
-                    stSerial.stSerialInfo[8] = (byte)5;
+                    stSerial.stSerialInfo[8] = 5;
                     stSerial.stSerialInfo[9] = 4;
                     SerialPortClass.SendData(stSerial);
                     m_stSpliceCtrlList.Clear();
@@ -186,8 +186,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                     plRightRedraw.Controls.Clear();
                 }
                 m_stSpliceWallInfo = stSpliceWallInfo;
-                Point p = new Point(0, 0);
-                this.AutoScrollPosition = p;
+                this.AutoScrollPosition = new Point(0, 0);
                 //修改panel的大小定位
                 SetPanelPosition(stSpliceWallInfo);
                 plLeftRedraw.Invalidate();
@@ -514,8 +513,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                 {
                     return;
                 }
-                Point p = new Point(0, 0);
-                this.AutoScrollPosition = p;
+                this.AutoScrollPosition = new Point(0, 0);
                 //修改panel的大小定位
                 SetPanelPosition(m_stSpliceWallInfo);
                 plLeftRedraw.Invalidate();
@@ -705,7 +703,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                             label.Text = (i + 1).ToString("D2") + (u32BeginCloumn + j + 1).ToString("D2");
                             label.Top = (int)(panel.Height * (i + 0) / u32Row) + 5;
                             label.Left = (int)(panel.Width * (j + 0) / u32Cloumn) + 5;
-                            label.Font = new Font("微软雅黑", 12F, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
+                            label.Font = new Font("微软雅黑", 12F, FontStyle.Regular, GraphicsUnit.Pixel, 134);
                             label.Size = new Size(42, 17);
                             label.Tag = 400;
                             label.BackColor = Color.Transparent;
@@ -1662,28 +1660,24 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                 switch (enSourceType)
                 {
                     case SOURCE_TYPE_E.VGA:
-                        string s = CommonFunc.protocolContentCollection[0].AllCommand;
-                        strSendData = s.Replace("IN", In.ToString());
+                        strSendData = CommonFunc.protocolContentCollection[0].AllCommand.Replace("IN", In.ToString());
                         bs = System.Text.Encoding.Default.GetBytes(strSendData.Replace(" ", ""));
                         SerialPortClass.SerialPortVga.Write(bs, 0, bs.Length);
                         break;
                     case SOURCE_TYPE_E.AV:
-                        string p = CommonFunc.protocolContentCollection[1].AllCommand;
-                        strSendData = p.Replace("IN", In.ToString());
+                        strSendData = CommonFunc.protocolContentCollection[1].AllCommand.Replace("IN", In.ToString());
                         bs = System.Text.Encoding.Default.GetBytes(strSendData.Replace(" ", ""));
                         SerialPortClass.SerialPortVideo.Write(bs, 0, bs.Length);
                         break;
                     case SOURCE_TYPE_E.DVI:
-                        string d = CommonFunc.protocolContentCollection[2].AllCommand;
-                        strSendData = d.Replace("IN", In.ToString());
+                        strSendData = CommonFunc.protocolContentCollection[2].AllCommand.Replace("IN", In.ToString());
                         bs = System.Text.Encoding.Default.GetBytes(strSendData.Replace(" ", ""));
                         SerialPortClass.SerialPortDvi.Write(bs, 0, bs.Length);
                         break;
                     case SOURCE_TYPE_E.HDMIB:
                     case SOURCE_TYPE_E.HDMIA:
                     case SOURCE_TYPE_E.HDMILOOP:
-                        string c = CommonFunc.protocolContentCollection[3].AllCommand;
-                        strSendData = c.Replace("IN", In.ToString());
+                        strSendData = CommonFunc.protocolContentCollection[3].AllCommand.Replace("IN", In.ToString());
                         bs = System.Text.Encoding.Default.GetBytes(strSendData.Replace(" ", ""));
                         SerialPortClass.SerialPortHdmi.Write(bs, 0, bs.Length);
                         break;
