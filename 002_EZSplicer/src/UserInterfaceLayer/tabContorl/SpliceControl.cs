@@ -252,8 +252,8 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
         {
             try
             {
-                int ParentTotalWidth = 0, ParentTotalHeight = 0, TotalHeight = 0;
-                int top = 0, left = 0;
+                int ParentTotalWidth = 0, panelTop = 0, TotalHeight = 0;
+                int panelLeft = 0, leftMargin = 0;
                 int FourPx = 20, FiveFullPx = 30;
                 if (stSpliceWallInfo[0].strEnable.Equals("true"))
                 {
@@ -291,9 +291,9 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
 
                 if (ParentTotalWidth > this.Width - 2 * FiveFullPx - 2 * FourPx)
                 {
-                    left = FiveFullPx;
+                    leftMargin = FiveFullPx;
                 }
-                if (left == FiveFullPx)
+                if (leftMargin == FiveFullPx)
                 {
                     if (stSpliceWallInfo[1].strEnable.Equals("true"))
                     {
@@ -301,19 +301,19 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         {
                             if (u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow) >= TotalHeight)
                             {
-                                ParentTotalHeight = FiveFullPx;
+                                panelTop = FiveFullPx;
                             }
                             else
                             {
-                                ParentTotalHeight = FiveFullPx + (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow)) / 2;
+                                panelTop = FiveFullPx + (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow)) / 2;
                             }
                         }
                         else
                         {
-                            ParentTotalHeight = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow) - FiveFullPx) / 2;
+                            panelTop = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow) - FiveFullPx) / 2;
                         }
-                        top += left;
-                        SetPanel(plLeftRedraw, top, ParentTotalHeight, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow));
+                        panelLeft += leftMargin;
+                        SetPanel(plLeftRedraw, panelLeft, panelTop, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow));
                     }
 
 
@@ -323,27 +323,27 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         {
                             if (u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow) >= TotalHeight)
                             {
-                                ParentTotalHeight = FiveFullPx;
+                                panelTop = FiveFullPx;
                             }
                             else
                             {
-                                ParentTotalHeight = FiveFullPx + (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow)) / 2;
+                                panelTop = FiveFullPx + (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow)) / 2;
                             }
                         }
                         else
                         {
-                            ParentTotalHeight = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow) - FiveFullPx) / 2;
+                            panelTop = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow) - FiveFullPx) / 2;
                         }
 
                         if (stSpliceWallInfo[1].strEnable.Equals("false"))
                         {
-                            top = left;
+                            panelLeft = leftMargin;
                         }
                         else
                         {
-                            top += u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn) + FourPx;
+                            panelLeft += u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn) + FourPx;
                         }
-                        SetPanel(plRedraw, top, ParentTotalHeight, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow));
+                        SetPanel(plRedraw, panelLeft, panelTop, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow));
                     }
 
 
@@ -353,30 +353,30 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         {
                             if (u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow) >= TotalHeight)
                             {
-                                ParentTotalHeight = FiveFullPx;
+                                panelTop = FiveFullPx;
                             }
                             else
                             {
-                                ParentTotalHeight = FiveFullPx + (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow)) / 2;
+                                panelTop = FiveFullPx + (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow)) / 2;
                             }
                         }
                         else
                         {
-                            ParentTotalHeight = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow) - FiveFullPx) / 2;
+                            panelTop = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow) - FiveFullPx) / 2;
                         }
                         if (stSpliceWallInfo[1].strEnable.Equals("false") && stSpliceWallInfo[0].strEnable.Equals("false"))
                         {
-                            top = left;
+                            panelLeft = leftMargin;
                         }
                         else if (stSpliceWallInfo[0].strEnable.Equals("false"))
                         {
-                            top += u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn) + FourPx;
+                            panelLeft += u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn) + FourPx;
                         }
                         else
                         {
-                            top += u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn) + FourPx;
+                            panelLeft += u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn) + FourPx;
                         }
-                        SetPanel(plRightRedraw, top, ParentTotalHeight, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[2].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow));
+                        SetPanel(plRightRedraw, panelLeft, panelTop, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[2].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow));
                     }
                 }
                 else
@@ -387,19 +387,19 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         {
                             if (u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow) >= TotalHeight)
                             {
-                                ParentTotalHeight = 10;
+                                panelTop = 10;
                             }
                             else
                             {
-                                ParentTotalHeight = (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow) - FiveFullPx) / 2;
+                                panelTop = (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow) - FiveFullPx) / 2;
                             }
                         }
                         else
                         {
-                            ParentTotalHeight = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow) - FiveFullPx) / 2;
+                            panelTop = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow) - FiveFullPx) / 2;
                         }
-                        top = (this.Width - ParentTotalWidth - 2 * FourPx) / 2;
-                        SetPanel(plLeftRedraw, top, ParentTotalHeight, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow));
+                        panelLeft = (this.Width - ParentTotalWidth - 2 * FourPx) / 2;
+                        SetPanel(plLeftRedraw, panelLeft, panelTop, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow));
                     }
 
 
@@ -409,31 +409,31 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         {
                             if (u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow) >= TotalHeight)
                             {
-                                ParentTotalHeight = FiveFullPx;
+                                panelTop = FiveFullPx;
                             }
                             else
                             {
-                                ParentTotalHeight = (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow) - FiveFullPx) / 2;
+                                panelTop = (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow) - FiveFullPx) / 2;
                             }
                         }
                         else
                         {
-                            ParentTotalHeight = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow) - FiveFullPx) / 2;
+                            panelTop = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow) - FiveFullPx) / 2;
                         }
                         if (stSpliceWallInfo[1].strEnable.Equals("false") && stSpliceWallInfo[2].strEnable.Equals("false"))
                         {
-                            top = (this.Width - u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn)) / 2;
+                            panelLeft = (this.Width - u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn)) / 2;
                         }
                         else if (stSpliceWallInfo[1].strEnable.Equals("false"))
                         {
-                            top = (this.Width - u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn) - FourPx) / 2;
+                            panelLeft = (this.Width - u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn) - FourPx) / 2;
                         }
                         else
                         {
-                            top = top + u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn) + FourPx;
+                            panelLeft = panelLeft + u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn) + FourPx;
                         }
 
-                        SetPanel(plRedraw, top, ParentTotalHeight, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow));
+                        SetPanel(plRedraw, panelLeft, panelTop, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow));
                     }
 
 
@@ -443,31 +443,31 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         {
                             if (u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow) >= TotalHeight)
                             {
-                                ParentTotalHeight = 10;
+                                panelTop = 10;
                             }
                             else
                             {
-                                ParentTotalHeight = (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow) - FiveFullPx) / 2;
+                                panelTop = (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow) - FiveFullPx) / 2;
                             }
                         }
                         else
                         {
-                            ParentTotalHeight = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow) - FiveFullPx) / 2;
+                            panelTop = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow) - FiveFullPx) / 2;
                         }
                         if (stSpliceWallInfo[0].strEnable.Equals("false") && stSpliceWallInfo[1].strEnable.Equals("false"))
                         {
-                            top = (this.Width - u32OneWidth * Convert.ToInt32(stSpliceWallInfo[2].strColumn)) / 2;
+                            panelLeft = (this.Width - u32OneWidth * Convert.ToInt32(stSpliceWallInfo[2].strColumn)) / 2;
                         }
                         else if (stSpliceWallInfo[0].strEnable.Equals("false"))
                         {
-                            top = top + u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn) + FourPx;
+                            panelLeft = panelLeft + u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn) + FourPx;
                         }
                         else
                         {
-                            top = top + u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn) + FourPx;
+                            panelLeft = panelLeft + u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn) + FourPx;
                         }
 
-                        SetPanel(plRightRedraw, top, ParentTotalHeight, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[2].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow));
+                        SetPanel(plRightRedraw, panelLeft, panelTop, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[2].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow));
                     }
                 }
             }
