@@ -176,7 +176,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                     stSerial = SerialPortClass.InitSerialInfo(stSerial);
                     stSerial.stSerialInfo[6] = 2;
                     stSerial.stSerialInfo[7] = 1;
-                    stSerial.stSerialInfo[8] = (byte)5;
+                    stSerial.stSerialInfo[8] = 5;
                     stSerial.stSerialInfo[9] = 4;
                     SerialPortClass.SendData(stSerial);
                     m_stSpliceCtrlList.Clear();
@@ -186,8 +186,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                     plRightRedraw.Controls.Clear();
                 }
                 m_stSpliceWallInfo = stSpliceWallInfo;
-                Point p = new Point(0, 0);
-                this.AutoScrollPosition = p;
+                this.AutoScrollPosition = new Point(0, 0);
                 //修改panel的大小定位
                 SetPanelPosition(stSpliceWallInfo);
                 plLeftRedraw.Invalidate();
@@ -253,8 +252,8 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
         {
             try
             {
-                int ParentTotalWidth = 0, ParentTotalHeight = 0, TotalHeight = 0;
-                int top = 0, left = 0;
+                int ParentTotalWidth = 0, panelTop = 0, TotalHeight = 0;
+                int panelLeft = 0, leftMargin = 0;
                 int FourPx = 20, FiveFullPx = 30;
                 if (stSpliceWallInfo[0].strEnable.Equals("true"))
                 {
@@ -292,9 +291,9 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
 
                 if (ParentTotalWidth > this.Width - 2 * FiveFullPx - 2 * FourPx)
                 {
-                    left = FiveFullPx;
+                    leftMargin = FiveFullPx;
                 }
-                if (left == FiveFullPx)
+                if (leftMargin == FiveFullPx)
                 {
                     if (stSpliceWallInfo[1].strEnable.Equals("true"))
                     {
@@ -302,19 +301,19 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         {
                             if (u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow) >= TotalHeight)
                             {
-                                ParentTotalHeight = FiveFullPx;
+                                panelTop = FiveFullPx;
                             }
                             else
                             {
-                                ParentTotalHeight = FiveFullPx + (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow)) / 2;
+                                panelTop = FiveFullPx + (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow)) / 2;
                             }
                         }
                         else
                         {
-                            ParentTotalHeight = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow) - FiveFullPx) / 2;
+                            panelTop = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow) - FiveFullPx) / 2;
                         }
-                        top += left;
-                        SetPanel(plLeftRedraw, top, ParentTotalHeight, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow));
+                        panelLeft += leftMargin;
+                        SetPanel(plLeftRedraw, panelLeft, panelTop, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow));
                     }
 
 
@@ -324,27 +323,27 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         {
                             if (u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow) >= TotalHeight)
                             {
-                                ParentTotalHeight = FiveFullPx;
+                                panelTop = FiveFullPx;
                             }
                             else
                             {
-                                ParentTotalHeight = FiveFullPx + (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow)) / 2;
+                                panelTop = FiveFullPx + (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow)) / 2;
                             }
                         }
                         else
                         {
-                            ParentTotalHeight = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow) - FiveFullPx) / 2;
+                            panelTop = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow) - FiveFullPx) / 2;
                         }
 
                         if (stSpliceWallInfo[1].strEnable.Equals("false"))
                         {
-                            top = left;
+                            panelLeft = leftMargin;
                         }
                         else
                         {
-                            top += u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn) + FourPx;
+                            panelLeft += u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn) + FourPx;
                         }
-                        SetPanel(plRedraw, top, ParentTotalHeight, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow));
+                        SetPanel(plRedraw, panelLeft, panelTop, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow));
                     }
 
 
@@ -354,30 +353,30 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         {
                             if (u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow) >= TotalHeight)
                             {
-                                ParentTotalHeight = FiveFullPx;
+                                panelTop = FiveFullPx;
                             }
                             else
                             {
-                                ParentTotalHeight = FiveFullPx + (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow)) / 2;
+                                panelTop = FiveFullPx + (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow)) / 2;
                             }
                         }
                         else
                         {
-                            ParentTotalHeight = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow) - FiveFullPx) / 2;
+                            panelTop = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow) - FiveFullPx) / 2;
                         }
                         if (stSpliceWallInfo[1].strEnable.Equals("false") && stSpliceWallInfo[0].strEnable.Equals("false"))
                         {
-                            top = left;
+                            panelLeft = leftMargin;
                         }
                         else if (stSpliceWallInfo[0].strEnable.Equals("false"))
                         {
-                            top += u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn) + FourPx;
+                            panelLeft += u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn) + FourPx;
                         }
                         else
                         {
-                            top += u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn) + FourPx;
+                            panelLeft += u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn) + FourPx;
                         }
-                        SetPanel(plRightRedraw, top, ParentTotalHeight, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[2].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow));
+                        SetPanel(plRightRedraw, panelLeft, panelTop, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[2].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow));
                     }
                 }
                 else
@@ -388,19 +387,19 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         {
                             if (u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow) >= TotalHeight)
                             {
-                                ParentTotalHeight = 10;
+                                panelTop = 10;
                             }
                             else
                             {
-                                ParentTotalHeight = (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow) - FiveFullPx) / 2;
+                                panelTop = (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow) - FiveFullPx) / 2;
                             }
                         }
                         else
                         {
-                            ParentTotalHeight = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow) - FiveFullPx) / 2;
+                            panelTop = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow) - FiveFullPx) / 2;
                         }
-                        top = (this.Width - ParentTotalWidth - 2 * FourPx) / 2;
-                        SetPanel(plLeftRedraw, top, ParentTotalHeight, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow));
+                        panelLeft = (this.Width - ParentTotalWidth - 2 * FourPx) / 2;
+                        SetPanel(plLeftRedraw, panelLeft, panelTop, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[1].strRow));
                     }
 
 
@@ -410,31 +409,31 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         {
                             if (u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow) >= TotalHeight)
                             {
-                                ParentTotalHeight = FiveFullPx;
+                                panelTop = FiveFullPx;
                             }
                             else
                             {
-                                ParentTotalHeight = (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow) - FiveFullPx) / 2;
+                                panelTop = (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow) - FiveFullPx) / 2;
                             }
                         }
                         else
                         {
-                            ParentTotalHeight = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow) - FiveFullPx) / 2;
+                            panelTop = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow) - FiveFullPx) / 2;
                         }
                         if (stSpliceWallInfo[1].strEnable.Equals("false") && stSpliceWallInfo[2].strEnable.Equals("false"))
                         {
-                            top = (this.Width - u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn)) / 2;
+                            panelLeft = (this.Width - u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn)) / 2;
                         }
                         else if (stSpliceWallInfo[1].strEnable.Equals("false"))
                         {
-                            top = (this.Width - u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn) - FourPx) / 2;
+                            panelLeft = (this.Width - u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn) - FourPx) / 2;
                         }
                         else
                         {
-                            top = top + u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn) + FourPx;
+                            panelLeft = panelLeft + u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn) + FourPx;
                         }
 
-                        SetPanel(plRedraw, top, ParentTotalHeight, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow));
+                        SetPanel(plRedraw, panelLeft, panelTop, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[0].strRow));
                     }
 
 
@@ -444,31 +443,31 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         {
                             if (u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow) >= TotalHeight)
                             {
-                                ParentTotalHeight = 10;
+                                panelTop = 10;
                             }
                             else
                             {
-                                ParentTotalHeight = (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow) - FiveFullPx) / 2;
+                                panelTop = (TotalHeight - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow) - FiveFullPx) / 2;
                             }
                         }
                         else
                         {
-                            ParentTotalHeight = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow) - FiveFullPx) / 2;
+                            panelTop = (this.Height - u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow) - FiveFullPx) / 2;
                         }
                         if (stSpliceWallInfo[0].strEnable.Equals("false") && stSpliceWallInfo[1].strEnable.Equals("false"))
                         {
-                            top = (this.Width - u32OneWidth * Convert.ToInt32(stSpliceWallInfo[2].strColumn)) / 2;
+                            panelLeft = (this.Width - u32OneWidth * Convert.ToInt32(stSpliceWallInfo[2].strColumn)) / 2;
                         }
                         else if (stSpliceWallInfo[0].strEnable.Equals("false"))
                         {
-                            top = top + u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn) + FourPx;
+                            panelLeft = panelLeft + u32OneWidth * Convert.ToInt32(stSpliceWallInfo[1].strColumn) + FourPx;
                         }
                         else
                         {
-                            top = top + u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn) + FourPx;
+                            panelLeft = panelLeft + u32OneWidth * Convert.ToInt32(stSpliceWallInfo[0].strColumn) + FourPx;
                         }
 
-                        SetPanel(plRightRedraw, top, ParentTotalHeight, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[2].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow));
+                        SetPanel(plRightRedraw, panelLeft, panelTop, u32OneWidth * Convert.ToInt32(stSpliceWallInfo[2].strColumn), u32OneHeight * Convert.ToInt32(stSpliceWallInfo[2].strRow));
                     }
                 }
             }
@@ -514,8 +513,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                 {
                     return;
                 }
-                Point p = new Point(0, 0);
-                this.AutoScrollPosition = p;
+                this.AutoScrollPosition = new Point(0, 0);
                 //修改panel的大小定位
                 SetPanelPosition(m_stSpliceWallInfo);
                 plLeftRedraw.Invalidate();
@@ -705,7 +703,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                             label.Text = (i + 1).ToString("D2") + (u32BeginCloumn + j + 1).ToString("D2");
                             label.Top = (int)(panel.Height * (i + 0) / u32Row) + 5;
                             label.Left = (int)(panel.Width * (j + 0) / u32Cloumn) + 5;
-                            label.Font = new Font("微软雅黑", 12F, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
+                            label.Font = new Font("微软雅黑", 12F, FontStyle.Regular, GraphicsUnit.Pixel, 134);
                             label.Size = new Size(42, 17);
                             label.Tag = 400;
                             label.BackColor = Color.Transparent;
@@ -1344,17 +1342,17 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
             {
                 CommandTypeIndex = 2;
             }
-            bool flag = true;
+            bool bSendEachUnit = true;
             //根据切换类型调用不同的切换命令
             if ((SizeY + "").Equals(m_stSpliceWallInfo[0].strColumn) && (SizeX + "").Equals(m_stSpliceWallInfo[0].strRow))
             {
                 if (CommonFunc.protocolContentCollection[CommandTypeIndex].AllCommand.Equals(""))
                 {
-                    flag = true;
+                    bSendEachUnit = true;
                 }else
                 {
                     SendMatrixCommandForAll(ctrl.enSourceType, ctrl.enSourceID);
-                    flag = false;
+                    bSendEachUnit = false;
                 }
                 
             }
@@ -1362,16 +1360,16 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
             {
                 if (CommonFunc.protocolContentCollection[CommandTypeIndex].ManyCommand.Equals(""))
                 {
-                    flag = true;
+                    bSendEachUnit = true;
                 }
                 else
                 {
-                    SendMatrixCommandForMany((int)CloumnIndex - 1, SizeY, (int)RowIndex - 1, SizeX, ctrl.strTotalCloumn, ctrl.enSourceType, ctrl.enSourceID);
-                    flag = false;
+                    SendMatrixCommandForMany(CloumnIndex - 1, SizeY, RowIndex - 1, SizeX, ctrl.strTotalCloumn, ctrl.enSourceType, ctrl.enSourceID);
+                    bSendEachUnit = false;
                 }
             }
             
-            if(flag)
+            if(bSendEachUnit)
             {
                 for (int i = CloumnIndex; i < CloumnIndex + SizeY; i++)
                 {
@@ -1662,36 +1660,32 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                 switch (enSourceType)
                 {
                     case SOURCE_TYPE_E.VGA:
-                        string s = CommonFunc.protocolContentCollection[0].AllCommand;
-                        strSendData = s.Replace("IN", In.ToString());
+                        strSendData = CommonFunc.protocolContentCollection[0].AllCommand.Replace("IN", In.ToString());
                         bs = System.Text.Encoding.Default.GetBytes(strSendData.Replace(" ", ""));
                         SerialPortClass.SerialPortVga.Write(bs, 0, bs.Length);
                         break;
                     case SOURCE_TYPE_E.AV:
-                        string p = CommonFunc.protocolContentCollection[1].AllCommand;
-                        strSendData = p.Replace("IN", In.ToString());
+                        strSendData = CommonFunc.protocolContentCollection[1].AllCommand.Replace("IN", In.ToString());
                         bs = System.Text.Encoding.Default.GetBytes(strSendData.Replace(" ", ""));
                         SerialPortClass.SerialPortVideo.Write(bs, 0, bs.Length);
                         break;
                     case SOURCE_TYPE_E.DVI:
-                        string d = CommonFunc.protocolContentCollection[2].AllCommand;
-                        strSendData = d.Replace("IN", In.ToString());
+                        strSendData = CommonFunc.protocolContentCollection[2].AllCommand.Replace("IN", In.ToString());
                         bs = System.Text.Encoding.Default.GetBytes(strSendData.Replace(" ", ""));
                         SerialPortClass.SerialPortDvi.Write(bs, 0, bs.Length);
                         break;
                     case SOURCE_TYPE_E.HDMIB:
                     case SOURCE_TYPE_E.HDMIA:
                     case SOURCE_TYPE_E.HDMILOOP:
-                        string c = CommonFunc.protocolContentCollection[3].AllCommand;
-                        strSendData = c.Replace("IN", In.ToString());
+                        strSendData = CommonFunc.protocolContentCollection[3].AllCommand.Replace("IN", In.ToString());
                         bs = System.Text.Encoding.Default.GetBytes(strSendData.Replace(" ", ""));
                         SerialPortClass.SerialPortHdmi.Write(bs, 0, bs.Length);
                         break;
                 }
-                int num = m_mainform.dgvSerialdata.Rows.Add();
-                m_mainform.dgvSerialdata.Rows[num].Cells[0].Value = "************************" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss,fff ") + "  Send ************************";
-                num = m_mainform.dgvSerialdata.Rows.Add();
-                m_mainform.dgvSerialdata.Rows[num].Cells[0].Value = strSendData;
+                int index = m_mainform.dgvSerialdata.Rows.Add();
+                m_mainform.dgvSerialdata.Rows[index].Cells[0].Value = "************************" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss,fff ") + "  Send ************************";
+                index = m_mainform.dgvSerialdata.Rows.Add();
+                m_mainform.dgvSerialdata.Rows[index].Cells[0].Value = strSendData;
                 m_mainform.dgvSerialdata.FirstDisplayedScrollingRowIndex = m_mainform.dgvSerialdata.Rows.Count - 1;
             }
             catch (Exception e)
@@ -1809,10 +1803,10 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         SerialPortClass.SerialPortHdmi.Write(bs3, 0, bs3.Length);
                         break;
                 }
-                int num = m_mainform.dgvSerialdata.Rows.Add();
-                m_mainform.dgvSerialdata.Rows[num].Cells[0].Value = "************************" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss,fff ") + "  Send ************************";
-                num = m_mainform.dgvSerialdata.Rows.Add();
-                m_mainform.dgvSerialdata.Rows[num].Cells[0].Value = strSendData;
+                int index = m_mainform.dgvSerialdata.Rows.Add();
+                m_mainform.dgvSerialdata.Rows[index].Cells[0].Value = "************************" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss,fff ") + "  Send ************************";
+                index = m_mainform.dgvSerialdata.Rows.Add();
+                m_mainform.dgvSerialdata.Rows[index].Cells[0].Value = strSendData;
                 m_mainform.dgvSerialdata.FirstDisplayedScrollingRowIndex = m_mainform.dgvSerialdata.Rows.Count - 1;
             }
             catch (Exception e)
@@ -1945,10 +1939,10 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         SerialPortClass.SerialPortHdmi.Write(bs3, 0, bs3.Length);
                         break;
                 }
-                int num = m_mainform.dgvSerialdata.Rows.Add();
-                m_mainform.dgvSerialdata.Rows[num].Cells[0].Value = "************************" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss,fff ") + "  Send ************************";
-                num = m_mainform.dgvSerialdata.Rows.Add();
-                m_mainform.dgvSerialdata.Rows[num].Cells[0].Value = Command;
+                int index = m_mainform.dgvSerialdata.Rows.Add();
+                m_mainform.dgvSerialdata.Rows[index].Cells[0].Value = "************************" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss,fff ") + "  Send ************************";
+                index = m_mainform.dgvSerialdata.Rows.Add();
+                m_mainform.dgvSerialdata.Rows[index].Cells[0].Value = Command;
                 m_mainform.dgvSerialdata.FirstDisplayedScrollingRowIndex = m_mainform.dgvSerialdata.Rows.Count - 1;
             }
             catch(Exception e)
