@@ -89,7 +89,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
         /// <summary>
         /// Id
         /// </summary>
-        private int k = 0;
+        private int whiteBalanceUnitCount = 0;
 
         /// <summary>
         /// 白平衡传输使用信息列表
@@ -684,20 +684,20 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         lbl.MouseDown += new MouseEventHandler(label_MouseDown);
                         panel.Controls.Add(lbl);
 
-                        // k runs across all panels and every call. The list has 220 slots; once k
-                        // reaches 220 the index throws, the catch logs it, and the remaining tiles
-                        // of that panel get no value labels.
+                        // whiteBalanceUnitCount runs across all panels and every call. The list has
+                        // 220 slots; once whiteBalanceUnitCount reaches 220 the index throws, the
+                        // catch logs it, and the remaining tiles of that panel get no value labels.
                         if (m_enUserControlType == USER_CONTROL_TYPE_E.WHITEBALANCE)
                         {
                             // The stored ID uses hex ("X2") while the visible label uses decimal
                             // ("D2"). The two match only up to 9: column 10 shows "10" but is
                             // stored as "0A". SendEvent builds its key in hex too, so the
                             // ColorLabel lookup only works while both stay hex.
-                            m_stWhiteBalanceUnitList[k].ScreenId = (i + 1).ToString("X2") + (u32BeginCloumn + j + 1).ToString("X2");
+                            m_stWhiteBalanceUnitList[whiteBalanceUnitCount].ScreenId = (i + 1).ToString("X2") + (u32BeginCloumn + j + 1).ToString("X2");
                             // Six labels per tile: 0/1 red, 2/3 green, 4/5 blue. Each pair is
                             // shown as "a," then "b". The host gets these through the selection
                             // event.
-                            m_stWhiteBalanceUnitList[k].ColorLabel = new Label[6];
+                            m_stWhiteBalanceUnitList[whiteBalanceUnitCount].ColorLabel = new Label[6];
 
                             // A fresh array, so every value starts as 0.
                             uint[] u32ListR = new uint[6];
@@ -719,7 +719,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                             redL.BackColor = Color.Transparent;
                             redL.MouseDown += new MouseEventHandler(label_MouseDown);
                             panel.Controls.Add(redL);
-                            m_stWhiteBalanceUnitList[k].ColorLabel[0] = redL;
+                            m_stWhiteBalanceUnitList[whiteBalanceUnitCount].ColorLabel[0] = redL;
 
                             Label redR = new Label();
                             redR.Text = u32ListR[1].ToString();
@@ -730,7 +730,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                             redR.BackColor = Color.Transparent;
                             redR.MouseDown += new MouseEventHandler(label_MouseDown);
                             panel.Controls.Add(redR);
-                            m_stWhiteBalanceUnitList[k].ColorLabel[1] = redR;
+                            m_stWhiteBalanceUnitList[whiteBalanceUnitCount].ColorLabel[1] = redR;
 
                             PictureBox greenPic = new PictureBox();
                             greenPic.BackColor = Color.Green;
@@ -748,7 +748,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                             greenL.BackColor = Color.Transparent;
                             greenL.MouseDown += new MouseEventHandler(label_MouseDown);
                             panel.Controls.Add(greenL);
-                            m_stWhiteBalanceUnitList[k].ColorLabel[2] = greenL;
+                            m_stWhiteBalanceUnitList[whiteBalanceUnitCount].ColorLabel[2] = greenL;
 
                             Label greenR = new Label();
                             greenR.Text = u32ListR[3].ToString();
@@ -759,7 +759,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                             greenR.BackColor = Color.Transparent;
                             greenR.MouseDown += new MouseEventHandler(label_MouseDown);
                             panel.Controls.Add(greenR);
-                            m_stWhiteBalanceUnitList[k].ColorLabel[3] = greenR;
+                            m_stWhiteBalanceUnitList[whiteBalanceUnitCount].ColorLabel[3] = greenR;
 
                             PictureBox bluePic = new PictureBox();
                             bluePic.BackColor = Color.Blue;
@@ -777,7 +777,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                             blueL.BackColor = Color.Transparent;
                             blueL.MouseDown += new MouseEventHandler(label_MouseDown);
                             panel.Controls.Add(blueL);
-                            m_stWhiteBalanceUnitList[k].ColorLabel[4] = blueL;
+                            m_stWhiteBalanceUnitList[whiteBalanceUnitCount].ColorLabel[4] = blueL;
 
                             Label blueR = new Label();
                             blueR.Text = u32ListR[5].ToString();
@@ -788,8 +788,8 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                             blueR.BackColor = Color.Transparent;
                             blueR.MouseDown += new MouseEventHandler(label_MouseDown);
                             panel.Controls.Add(blueR);
-                            m_stWhiteBalanceUnitList[k].ColorLabel[5] = blueR;
-                            k++;
+                            m_stWhiteBalanceUnitList[whiteBalanceUnitCount].ColorLabel[5] = blueR;
+                            whiteBalanceUnitCount++;
                         }
                     }
                 }
