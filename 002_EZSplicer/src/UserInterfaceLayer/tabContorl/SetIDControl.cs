@@ -182,10 +182,9 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
         {
             try
             {
-                Point pt = new Point(0, 0);
                 // Reset scrolling first so the positions worked out below are taken from the
                 // unscrolled origin.
-                this.AutoScrollPosition = pt;
+                this.AutoScrollPosition = new Point(0, 0);
 
                 // Panels must get their final size before SetPannelSceenId, because the labels are
                 // placed from panel.Width and panel.Height.
