@@ -431,7 +431,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
             //全板卡显示增加HDMIA
             if (MainForm.m_bIsFullBoard)
             {
-                Boolean flag = true;
+                Boolean hdmiAMissing = true;
                 // In full-board mode the HDMIA item is removed first and a new one is inserted at
                 // index 2, after VGA and DVI. This leaves exactly one HDMIA item however many
                 // times it runs. The new item has no Tag, so choosing it sets enSourceID to null.
@@ -446,12 +446,12 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
 
                     if (toolstrip1.Text == "HDMIA" && toolstrip1.Name == "tsmiHDMI")
                     {
-                        flag = false;
+                        hdmiAMissing = false;
 
                     }
 
                 }
-                if (flag)
+                if (hdmiAMissing)
                 {
                     ToolStripMenuItem tsmiHDMI = new ToolStripMenuItem();
                     tsmiHDMI.Name = "tsmiHDMI";
@@ -465,7 +465,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
             {
                 // Outside full-board mode the HDMIB item is shown as HDMI and any HDMIA item is
                 // taken out, leaving a single HDMI entry.
-                Boolean flag = false;
+                Boolean hdmiAPresent = false;
                 foreach (ToolStripItem toolstrip1 in tsmiSwicthTo.DropDownItems)
                 {
                     if (toolstrip1.Text == "HDMIB")
@@ -474,11 +474,11 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                     }
                     if (toolstrip1.Text == "HDMIA" && toolstrip1.Name == "tsmiHDMI")
                     {
-                        flag = true;
+                        hdmiAPresent = true;
 
                     }
                 }
-                if (flag)
+                if (hdmiAPresent)
                 {
                     tsmiSwicthTo.DropDownItems.RemoveByKey("tsmiHDMI");
                 }
