@@ -95,21 +95,6 @@ namespace EZSplicer.Common
     } 
 
     /// <summary>
-    /// 窗体拖动
-    /// </summary>
-    class CSharp_Win32Api
-    {
-        public const int WM_LBUTTONDOWN = 0x201;
-        public const int WM_LBUTTONUP = 0x202;
-        public const int WM_MOUSEMOVE = 0x200;
-
-        [DllImport("user32")]
-        public static extern bool ReleaseCapture();
-        [DllImport("user32")]
-        public static extern bool SendMessage(IntPtr hwnd, int wMsg, int wParam, int lParam);
-    }
-
-    /// <summary>
     /// 拼接单元颜色下拉菜单颜色更换菜单
     /// </summary>
     public enum COLOR_TYPE_E
