@@ -27,8 +27,8 @@ namespace EZSplicer.UserInterfaceLayer
 
 
             //修改系统通知字体
-            ChangeFont deserializationChangeFont = new ChangeFont();
-            deserializationChangeFont.batchChangeFont(this.Controls);
+            ChangeFont changeFont = new ChangeFont();
+            changeFont.batchChangeFont(this.Controls);
 
 
             this.cbUserType.Enabled = false;

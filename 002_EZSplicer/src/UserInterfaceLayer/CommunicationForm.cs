@@ -25,14 +25,14 @@ namespace EZSplicer.UserInterfaceLayer
                 // The rates are added as boxed ints. Setting SelectedItem = 9600 matches them by
                 // value, and the handlers cast SelectedItem back to int, so the items must stay
                 // ints.
-                int[] canshu = new int[] { 1200,2400, 4800, 9600, 19200, 38400, 57600, 115200 };
-                foreach (int can in canshu)
+                int[] baudRates = new int[] { 1200,2400, 4800, 9600, 19200, 38400, 57600, 115200 };
+                foreach (int baudRate in baudRates)
                 {
-                    comboBoxScreenBound.Items.Add(can);
-                    comboBoxVgaBound.Items.Add(can);
-                    comboBoxVideoBound.Items.Add(can);
-                    comboBoxDviBound.Items.Add(can);
-                    comboBoxHdmiBound.Items.Add(can);
+                    comboBoxScreenBound.Items.Add(baudRate);
+                    comboBoxVgaBound.Items.Add(baudRate);
+                    comboBoxVideoBound.Items.Add(baudRate);
+                    comboBoxDviBound.Items.Add(baudRate);
+                    comboBoxHdmiBound.Items.Add(baudRate);
                 }
                 // GetPortNames gives no fixed order, so "first port" in the fallback below is
                 // whichever name comes first.
