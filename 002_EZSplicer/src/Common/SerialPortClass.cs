@@ -35,7 +35,7 @@ namespace EZSplicer.Common
                 SerialPortScreen = new System.IO.Ports.SerialPort();
                 if (Type.GetType("Mono.Runtime") == null) //Mono 未实现该属性
                 {
-                    SerialPortScreen.ReceivedBytesThreshold = 21;
+                    SerialPortScreen.ReceivedBytesThreshold = SystemPara.SPORT_BYTE_LENGTH;
                 }
                 if (string.Empty == Properties.Settings.Default.ScreenCOM)
                 {
@@ -413,7 +413,7 @@ namespace EZSplicer.Common
                         {
                             System.Threading.Thread.Sleep(10);
                         }
-                        else if (serialPort == SerialPortScreen && serialPort.BytesToRead >= 21)
+                        else if (serialPort == SerialPortScreen && serialPort.BytesToRead >= SystemPara.SPORT_BYTE_LENGTH)
                         {
                             m_mainform.serialPortScreen_DataReceived(serialPort, null);
                         }
@@ -492,19 +492,19 @@ namespace EZSplicer.Common
                         case 0: //HDMI
 
                                 strText = "HDMIPort";                              
-                            SerialPortHdmi.Write(stSerialInfo.stSerialInfo, 0, 21);
+                            SerialPortHdmi.Write(stSerialInfo.stSerialInfo, 0, SystemPara.SPORT_BYTE_LENGTH);
                             break;
                         case 1: //VGA 
                             strText = "VGAPort";
-                            SerialPortVga.Write(stSerialInfo.stSerialInfo, 0, 21);
+                            SerialPortVga.Write(stSerialInfo.stSerialInfo, 0, SystemPara.SPORT_BYTE_LENGTH);
                             break;
                         case 2: //S-VIDEO
                             strText = "VideoPort";
-                            SerialPortVideo.Write(stSerialInfo.stSerialInfo, 0, 21);
+                            SerialPortVideo.Write(stSerialInfo.stSerialInfo, 0, SystemPara.SPORT_BYTE_LENGTH);
                             break;
                         case 3:  //DVI
                             strText = "DVIPort";                           
-                            SerialPortDvi.Write(stSerialInfo.stSerialInfo, 0, 21);
+                            SerialPortDvi.Write(stSerialInfo.stSerialInfo, 0, SystemPara.SPORT_BYTE_LENGTH);
                             break;                       
                         default:
                             break;
@@ -514,7 +514,7 @@ namespace EZSplicer.Common
                 else
                 {
                     strText = "ScreenPort";
-                    SerialPortScreen.Write(stSerialInfo.stSerialInfo, 0, 21);
+                    SerialPortScreen.Write(stSerialInfo.stSerialInfo, 0, SystemPara.SPORT_BYTE_LENGTH);
                 }
                 
                 //显示通过串口发送的数据
@@ -563,7 +563,7 @@ namespace EZSplicer.Common
         public static SERIAL_INFO InitSerialInfo(SERIAL_INFO stSerialInfo)
         {
             //提示：此处加FF标志用来区分开机指令
-            stSerialInfo.stSerialInfo = new byte[21];
+            stSerialInfo.stSerialInfo = new byte[SystemPara.SPORT_BYTE_LENGTH];
             stSerialInfo.stSerialInfo[0] = 0xFF;
             stSerialInfo.stSerialInfo[1] = 0x15;
 
