@@ -46,7 +46,7 @@ namespace EZSplicer.UserInterfaceLayer
                 tempChangeFont.batchChangeFont(this.Controls);
 
 
-                setIDControl1 = new SetIDControl(2);
+                setIDControl1 = new SetIDControl((int)USER_CONTROL_TYPE_E.WHITEBALANCE);
                 // The control's layout comes from this form's resources under the key
                 // "setIDControl1".
                 ComponentResourceManager resources = new ComponentResourceManager(typeof(WhiteBalanceForm));
