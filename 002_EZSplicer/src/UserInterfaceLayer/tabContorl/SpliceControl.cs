@@ -1248,7 +1248,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
 
                 current.strStartPosition = (current.Left / u32OneWidth + 1).ToString() + "*" + (current.Top / u32OneHeight + 1).ToString();
                 current.strSize = (current.Width / u32OneWidth).ToString() + "*" + (current.Height / u32OneHeight).ToString();
-                current.strTotalCloumn = u32Cloumn;
+                current.u32TotalCloumn = u32Cloumn;
                 if (StrartPosition.Equals(current.strStartPosition) && size.Equals(current.strSize))
                 {
                     return;
@@ -1364,7 +1364,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                 }
                 else
                 {
-                    SendMatrixCommandForMany(CloumnIndex - 1, SizeY, RowIndex - 1, SizeX, ctrl.strTotalCloumn, ctrl.enSourceType, ctrl.enSourceID);
+                    SendMatrixCommandForMany(CloumnIndex - 1, SizeY, RowIndex - 1, SizeX, ctrl.u32TotalCloumn, ctrl.enSourceType, ctrl.enSourceID);
                     bSendEachUnit = false;
                 }
             }
@@ -1375,7 +1375,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                 {
                     for (int j = RowIndex; j < RowIndex + SizeX; j++)
                     {
-                        SendMatrixCommand(ctrl.enSourceType, ctrl.enSourceID, ctrl.strTotalCloumn, i - 1, j - 1);
+                        SendMatrixCommand(ctrl.enSourceType, ctrl.enSourceID, ctrl.u32TotalCloumn, i - 1, j - 1);
                         Delay(DelaySetting.getMatrixDelay());
                     }
                 }
@@ -1501,7 +1501,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                 //创建单元显示控件
                 SpliceUnitControl ctrl = new SpliceUnitControl();
                 m_mainform.modifyRightKeyMenu(ctrl, _mp);
-                ctrl.strTotalCloumn = u32Cloumn;
+                ctrl.u32TotalCloumn = u32Cloumn;
                 ctrl.enSourceID = enSourceID;
                 ctrl.enSceenType = m_enSceenType;
                 ctrl.enSourceType = enSourceType;
@@ -1603,7 +1603,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
 
 
 
-        private static string makeByteArray(string strCommand, uint strTotalCloumn, int CloumnIndex, int SizeY, int RowIndex, int SizeX, int In,string format)
+        private static string makeByteArray(string strCommand, uint u32TotalCloumn, int CloumnIndex, int SizeY, int RowIndex, int SizeX, int In,string format)
         {
             int indexOfOUTS = strCommand.IndexOf("[OUTS");
             int indexOfArr = strCommand.IndexOf("]");
@@ -1626,7 +1626,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
             {
                 for (int j = RowIndex; j < RowIndex + SizeX; j++)
                 {
-                    int Out = j * (int)strTotalCloumn + i + 1;
+                    int Out = j * (int)u32TotalCloumn + i + 1;
                     if (format != null)
                     {
                         newCommand += Out.ToString(format);
@@ -1702,8 +1702,8 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
         /// <param name="SizeY"></param>
         /// <param name="RowIndex"></param>
         /// <param name="SizeX"></param>
-        /// <param name="strTotalCloumn"></param>
-        public static void SendMatrixCommandForMany(int CloumnIndex, int SizeY, int RowIndex, int SizeX, uint strTotalCloumn, SOURCE_TYPE_E enSourceType, string enSourceID)
+        /// <param name="u32TotalCloumn"></param>
+        public static void SendMatrixCommandForMany(int CloumnIndex, int SizeY, int RowIndex, int SizeX, uint u32TotalCloumn, SOURCE_TYPE_E enSourceType, string enSourceID)
         {
             try
             {
@@ -1717,15 +1717,15 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         byte[] bs = new byte[] { };
                         if (type == 0)
                         {
-                            strSendData = makeByteArray(s, strTotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, null);
+                            strSendData = makeByteArray(s, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, null);
                         }
                         else if (1 == type)
                         {
-                            strSendData = makeByteArray(s, strTotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "X2");
+                            strSendData = makeByteArray(s, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "X2");
                         }
                         else if (2 == type)
                         {
-                            strSendData = makeByteArray(s, strTotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "D2");
+                            strSendData = makeByteArray(s, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "D2");
                         }
 
                         bs = System.Text.Encoding.Default.GetBytes(strSendData.Replace(" ", ""));
@@ -1741,15 +1741,15 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         byte[] bs1 = new byte[] { };
                         if (type1 == 0)
                         {
-                            strSendData = makeByteArray(p, strTotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, null);
+                            strSendData = makeByteArray(p, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, null);
                         }
                         else if (1 == type1)
                         {
-                            strSendData = makeByteArray(p, strTotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "X2");
+                            strSendData = makeByteArray(p, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "X2");
                         }
                         else if (2 == type1)
                         {
-                            strSendData = makeByteArray(p, strTotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "D2");
+                            strSendData = makeByteArray(p, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "D2");
                         }
                         bs1 = System.Text.Encoding.Default.GetBytes(strSendData.Replace(" ", ""));
                         SerialPortClass.SerialPortVideo.Write(bs1, 0, bs1.Length);
@@ -1764,15 +1764,15 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         byte[] bs2 = new byte[] { };
                         if (type2 == 0)
                         {
-                            strSendData = makeByteArray(d, strTotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, null);
+                            strSendData = makeByteArray(d, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, null);
                         }
                         else if (1 == type2)
                         {
-                            strSendData = makeByteArray(d, strTotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "X2");
+                            strSendData = makeByteArray(d, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "X2");
                         }
                         else if (2 == type2)
                         {
-                            strSendData = makeByteArray(d, strTotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "D2");
+                            strSendData = makeByteArray(d, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "D2");
                         }
                         bs2 = System.Text.Encoding.Default.GetBytes(strSendData.Replace(" ", ""));
                         SerialPortClass.SerialPortDvi.Write(bs2, 0, bs2.Length);
@@ -1789,15 +1789,15 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         byte[] bs3 = new byte[] { };
                         if (type3 == 0)
                         {
-                            strSendData = makeByteArray(c, strTotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, null);
+                            strSendData = makeByteArray(c, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, null);
                         }
                         else if (1 == type3)
                         {
-                            strSendData = makeByteArray(c, strTotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "X2");
+                            strSendData = makeByteArray(c, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "X2");
                         }
                         else if (2 == type3)
                         {
-                            strSendData = makeByteArray(c, strTotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "D2");
+                            strSendData = makeByteArray(c, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "D2");
                         }
                         bs3 = System.Text.Encoding.Default.GetBytes(strSendData.Replace(" ", ""));
                         SerialPortClass.SerialPortHdmi.Write(bs3, 0, bs3.Length);
@@ -1986,7 +1986,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         {
                             SpliceUnitControl ctrl = new SpliceUnitControl();
                             m_mainform.modifyRightKeyMenu(ctrl, _mp);
-                            ctrl.strTotalCloumn = u32Cloumn;
+                            ctrl.u32TotalCloumn = u32Cloumn;
                             ctrl.enSourceID = enSourceID;
                             ctrl.enSceenType = SCEEN_TYPE_E.MAIN;
                             ctrl.enSourceType = enSourceType;
@@ -2027,7 +2027,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         {
                             SpliceUnitControl ctrl = new SpliceUnitControl();
                             m_mainform.modifyRightKeyMenu(ctrl, _mp);
-                            ctrl.strTotalCloumn = u32Cloumn;
+                            ctrl.u32TotalCloumn = u32Cloumn;
                             ctrl.enSceenType = SCEEN_TYPE_E.LEFT;
                             ctrl.enSourceID = enSourceID;
                             ctrl.enSourceType = enSourceType;
@@ -2075,7 +2075,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         {
                             SpliceUnitControl ctrl = new SpliceUnitControl();
                             m_mainform.modifyRightKeyMenu(ctrl, _mp);
-                            ctrl.strTotalCloumn = u32Cloumn;
+                            ctrl.u32TotalCloumn = u32Cloumn;
                             ctrl.enSceenType = SCEEN_TYPE_E.RIGHT;
                             ctrl.enSourceID = enSourceID;
                             ctrl.enSourceType = enSourceType;
@@ -2396,7 +2396,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                     {
                         u32Cloumn = Convert.ToUInt32(m_stSpliceWallInfo[2].strColumn);
                     }
-                    ctrl.strTotalCloumn = u32Cloumn;
+                    ctrl.u32TotalCloumn = u32Cloumn;
                     //发送页面场景切换报文数据
                     if (SOURCE_TYPE_E.AV == ctrl.enSourceType || SOURCE_TYPE_E.VGA == ctrl.enSourceType || SOURCE_TYPE_E.DVI == ctrl.enSourceType || SOURCE_TYPE_E.HDMIA == ctrl.enSourceType || SOURCE_TYPE_E.HDMIB == ctrl.enSourceType)
                     {

@@ -101,7 +101,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
         public string strStartPosition;
 
         //拼接单元总列数
-        public uint strTotalCloumn;
+        public uint u32TotalCloumn;
 
         //拼接单元大小
         public string strSize;
