@@ -274,10 +274,10 @@ namespace EZSplicer.UserInterfaceLayer
                 if (null != m_enSourceID && (m_enSourceType == SOURCE_TYPE_E.AV || m_enSourceType == SOURCE_TYPE_E.VGA ||
                     m_enSourceType == SOURCE_TYPE_E.DVI || m_enSourceType == SOURCE_TYPE_E.HDMIA || m_enSourceType == SOURCE_TYPE_E.HDMIB || m_enSourceType == SOURCE_TYPE_E.HDMILOOP))
                 {
-                    // One command is sent per output from 1 to m_enoutputCount. For example, a
+                    // One command is sent per output from 1 to m_nOutputCount. For example, a
                     // count of 4 sends the source to outputs 1-4. A count of zero or less sends
                     // nothing.
-                    for (int i = 1; i <= m_enoutputCount; ++i)
+                    for (int i = 1; i <= m_nOutputCount; ++i)
                     {
                         SendMatrixCommand(m_enSourceType, m_enSourceID, i);
                     }

@@ -168,22 +168,22 @@ namespace EZSplicer.UserInterfaceLayer
             m_enSourceType = CommonFunc.GetSourceType(e.Node.Name);
             m_enSourceID = (string)e.Node.Tag;
 
-            // m_enoutputCount takes the Maximum of the up-down box for that source kind, with
+            // m_nOutputCount takes the Maximum of the up-down box for that source kind, with
             // HDMIA and HDMIB using the HDMI box. Any other type keeps the value from the previous click.
             switch (m_enSourceType)
             {
                 case SOURCE_TYPE_E.AV:
-                    m_enoutputCount = (int)this.numericUpDownVideo.Maximum;
+                    m_nOutputCount = (int)this.numericUpDownVideo.Maximum;
                     break;
                 case SOURCE_TYPE_E.DVI:
-                    m_enoutputCount = (int)this.numericUpDownDvi.Maximum;
+                    m_nOutputCount = (int)this.numericUpDownDvi.Maximum;
                     break;
                 case SOURCE_TYPE_E.HDMIA:
                 case SOURCE_TYPE_E.HDMIB:
-                    m_enoutputCount = (int)this.numericUpDownHdmi.Maximum;
+                    m_nOutputCount = (int)this.numericUpDownHdmi.Maximum;
                     break;
                 case SOURCE_TYPE_E.VGA:
-                    m_enoutputCount = (int)this.numericUpDownVga.Maximum;
+                    m_nOutputCount = (int)this.numericUpDownVga.Maximum;
                     break;
                 default:
                     break;

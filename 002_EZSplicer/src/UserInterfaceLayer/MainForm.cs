@@ -55,7 +55,7 @@ namespace EZSplicer.UserInterfaceLayer
         private bool m_bIsSendMessage = true;
         private WhiteBalanceForm m_WhiteBalanceForm = null;
         private string m_enSourceID = "1";
-        private int m_enoutputCount = 1;
+        private int m_nOutputCount = 1;
         /// <summary>
         /// This is static, so every form shares the same matrix parameters. It is filled by
         /// readMatrixSettings.
