@@ -1712,27 +1712,27 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                 switch (enSourceType)
                 {
                     case SOURCE_TYPE_E.VGA:
-                        string s = CommonFunc.protocolContentCollection[0].ManyCommand;
+                        string vgaCommand = CommonFunc.protocolContentCollection[0].ManyCommand;
                         int type = CommonFunc.protocolContentCollection[0].Type;
                         byte[] bs = new byte[] { };
                         if (type == 0)
                         {
-                            strSendData = makeByteArray(s, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, null);
+                            strSendData = makeByteArray(vgaCommand, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, null);
                         }
                         else if (1 == type)
                         {
-                            strSendData = makeByteArray(s, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "X2");
+                            strSendData = makeByteArray(vgaCommand, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "X2");
                         }
                         else if (2 == type)
                         {
-                            strSendData = makeByteArray(s, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "D2");
+                            strSendData = makeByteArray(vgaCommand, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "D2");
                         }
 
                         bs = System.Text.Encoding.Default.GetBytes(strSendData.Replace(" ", ""));
                         SerialPortClass.SerialPortVga.Write(bs, 0, bs.Length);
                         break;
                     case SOURCE_TYPE_E.AV:
-                        string p = CommonFunc.protocolContentCollection[1].ManyCommand;
+                        string avCommand = CommonFunc.protocolContentCollection[1].ManyCommand;
                         if (CommonFunc.protocolContentCollection[1].Name.Equals("勒矽迪"))
                         {
                             In = In - 1;
@@ -1741,21 +1741,21 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         byte[] bs1 = new byte[] { };
                         if (type1 == 0)
                         {
-                            strSendData = makeByteArray(p, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, null);
+                            strSendData = makeByteArray(avCommand, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, null);
                         }
                         else if (1 == type1)
                         {
-                            strSendData = makeByteArray(p, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "X2");
+                            strSendData = makeByteArray(avCommand, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "X2");
                         }
                         else if (2 == type1)
                         {
-                            strSendData = makeByteArray(p, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "D2");
+                            strSendData = makeByteArray(avCommand, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "D2");
                         }
                         bs1 = System.Text.Encoding.Default.GetBytes(strSendData.Replace(" ", ""));
                         SerialPortClass.SerialPortVideo.Write(bs1, 0, bs1.Length);
                         break;
                     case SOURCE_TYPE_E.DVI:
-                        string d = CommonFunc.protocolContentCollection[2].ManyCommand;
+                        string dviCommand = CommonFunc.protocolContentCollection[2].ManyCommand;
                         if (CommonFunc.protocolContentCollection[2].Name.Equals("勒矽迪"))
                         {
                             In = In - 1;
@@ -1764,15 +1764,15 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         byte[] bs2 = new byte[] { };
                         if (type2 == 0)
                         {
-                            strSendData = makeByteArray(d, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, null);
+                            strSendData = makeByteArray(dviCommand, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, null);
                         }
                         else if (1 == type2)
                         {
-                            strSendData = makeByteArray(d, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "X2");
+                            strSendData = makeByteArray(dviCommand, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "X2");
                         }
                         else if (2 == type2)
                         {
-                            strSendData = makeByteArray(d, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "D2");
+                            strSendData = makeByteArray(dviCommand, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "D2");
                         }
                         bs2 = System.Text.Encoding.Default.GetBytes(strSendData.Replace(" ", ""));
                         SerialPortClass.SerialPortDvi.Write(bs2, 0, bs2.Length);
@@ -1780,7 +1780,7 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                     case SOURCE_TYPE_E.HDMIB:
                     case SOURCE_TYPE_E.HDMIA:
                     case SOURCE_TYPE_E.HDMILOOP:
-                        string c = CommonFunc.protocolContentCollection[3].ManyCommand;
+                        string hdmiCommand = CommonFunc.protocolContentCollection[3].ManyCommand;
                         if (CommonFunc.protocolContentCollection[3].Name.Equals("勒矽迪"))
                         {
                             In = In - 1;
@@ -1789,15 +1789,15 @@ namespace EZSplicer.UserInterfaceLayer.tabContorl
                         byte[] bs3 = new byte[] { };
                         if (type3 == 0)
                         {
-                            strSendData = makeByteArray(c, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, null);
+                            strSendData = makeByteArray(hdmiCommand, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, null);
                         }
                         else if (1 == type3)
                         {
-                            strSendData = makeByteArray(c, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "X2");
+                            strSendData = makeByteArray(hdmiCommand, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "X2");
                         }
                         else if (2 == type3)
                         {
-                            strSendData = makeByteArray(c, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "D2");
+                            strSendData = makeByteArray(hdmiCommand, u32TotalCloumn, CloumnIndex, SizeY, RowIndex, SizeX, In, "D2");
                         }
                         bs3 = System.Text.Encoding.Default.GetBytes(strSendData.Replace(" ", ""));
                         SerialPortClass.SerialPortHdmi.Write(bs3, 0, bs3.Length);
