@@ -38,7 +38,6 @@ namespace GarmeMexDemo
             Controls.Add(m_Grid);
             Controls.Add(m_Pager);
             Controls.Add(buttons);
-            m_Pager.TotalNum = m_RecordCount;
             BindPage();
         }
 
@@ -48,6 +47,8 @@ namespace GarmeMexDemo
         private void BindPage()
         {
             m_Grid.ClearRows();
+            // 每页记录数改变后由 TotalNum 重算总页数和起止记录号
+            m_Pager.TotalNum = m_RecordCount;
             for (int i = m_Pager.BeginNum; i <= m_Pager.EndNum; i++)
             {
                 m_Grid.Rows.Add(false, i, "记录 " + i);
